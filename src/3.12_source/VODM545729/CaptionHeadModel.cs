@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+
+namespace VODM545729
+{
+    public class VODM792017
+    {
+        private string filePath;
+        private int streamOffset;
+        private string text1;
+        private string text2;
+        private string text3;
+        private string text4;
+        private string text5;
+        private string text6;
+        private DateTime updateTime;
+        private string extraText;
+
+        public VODM093983 VODM195450;
+        public List<VODM617512> VODM678838;
+
+        public int VODM871536
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public string VODM604568
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM297135
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM545405
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM162873
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM696158
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM047459
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM260448
+        {
+            get { return null; }
+            set { }
+        }
+
+        public DateTime VODM954734
+        {
+            get { return VODM544215.VODM096677.VODM954734; }
+            set { }
+        }
+
+        public VODM792017(VODM552862 vheader)
+        {
+        }
+
+        public VODM792017(string VODM095341, int VODM526572, string VODM180418 = "")
+        {
+        }
+
+        public void VODM759846(int nHeadMaxLen, string strFindedHead)
+        {
+        }
+    }
+
+    public class VODM617512
+    {
+        private int length;
+        private long offset;
+        private int number1;
+        private int number2;
+        private int number3;
+        private string text1;
+        private string text2;
+        private string text3;
+        private string text4;
+        private string text5;
+        private string text6;
+        private string text7;
+        private string text8;
+        private DateTime updateTime;
+        private VODM185519 attribute;
+        private string text9;
+        private string text10;
+        private string text11;
+        private List<string> items;
+
+        public int VODM030049
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public int VODM558729
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public int VODM489510
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public int VODM592340
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public string VODM162873
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM297135
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM696158
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM260448
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM047459
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM461754
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM981054
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM831155
+        {
+            get { return null; }
+            set { }
+        }
+
+        public DateTime VODM954734
+        {
+            get { return VODM544215.VODM096677.VODM954734; }
+            set { }
+        }
+
+        public VODM185519 VODM926498
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM374201
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM829547
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM957137
+        {
+            get { return null; }
+            set { }
+        }
+
+        public List<string> VODM253495
+        {
+            get { return null; }
+            set { }
+        }
+
+        public long VODM652987
+        {
+            get { return 0L; }
+            set { }
+        }
+
+        public VODM617512(VODM157273 vhi, out VODM093983 fc)
+        {
+            fc = default(VODM093983);
+        }
+
+        public VODM617512()
+        {
+        }
+
+        public VODM617512(int nLen, string strVmhName, string strMediaName, long loffset, List<string> lstLink)
+        {
+        }
+
+        public void VODM759846(string value, long loffset)
+        {
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System.Drawing;
+
+namespace VODM545729
+{
+    public class VODM139682
+    {
+        private Color primaryColor = VODM079522.VODM884539;
+        private Color secondaryColor = VODM079522.VODM948174;
+        private int firstValue = VODM079522.VODM579279;
+        private int secondValue = VODM079522.VODM921019;
+        private Font font = VODM079522.VODM383483;
+        private Point location = VODM079522.VODM887146;
+        private string firstText = VODM079522.VODM083217;
+        private string secondText = VODM079522.VODM305423;
+
+        public Color VODM884539
+        {
+            get { return VODM079522.VODM884539; }
+            set { }
+        }
+
+        public Color VODM948174
+        {
+            get { return VODM079522.VODM948174; }
+            set { }
+        }
+
+        public int VODM579279
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public int VODM921019
+        {
+            get { return 0; }
+            set { }
+        }
+
+        public Font VODM383483
+        {
+            get { return null; }
+            set { }
+        }
+
+        public Point VODM887146
+        {
+            get { return VODM079522.VODM887146; }
+            set { }
+        }
+
+        public string VODM083217
+        {
+            get { return null; }
+            set { }
+        }
+
+        public string VODM305423
+        {
+            get { return null; }
+            set { }
+        }
+
+        public VODM139682(VODM123017 fci)
+        {
+        }
+
+        public VODM139682()
+        {
+        }
+
+        public void VODM759846(string str)
+        {
+        }
+    }
+
+    public class VODM734348
+    {
+        public VODM139682 VODM394954;
+        public VODM139682 VODM256942;
+        public VODM139682 VODM853793;
+        public VODM139682 VODM725363;
+        public VODM139682 VODM969766;
+        public VODM139682 VODM851579;
+
+        public VODM734348(VODM979198 fc)
+        {
+        }
+
+        public VODM734348()
+        {
+        }
+
+        public void VODM759846(string str64)
+        {
+        }
+    }
+}

@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ELBERIX.VODM677654
+{
+    /// <summary>
+    /// Class to create Search Results Navigator UI
+    /// </summary>
+    public class VODM027857 : UserControl
+    {
+        #region Customevents
+        //-------------------------------------------
+        public event VODM734330 VODM440078;
+        public event VODM158132 VODM312178;
+        //-------------------------------------------
+        #endregion
+
+        #region Private member variables
+        //-------------------------------------------
+        private System.Windows.Forms.Panel listViewPanel;
+        private Label lblSearch;
+        private TextBox txtSearch;
+        private Panel searchBarPanel;
+        private ListView lvTopics;
+        private CheckBox chkTitle;
+        private CheckBox chkTitleOnly;
+        private Button btnDisplay;
+        private ColumnHeader colTitle;
+        private ColumnHeader colLocation;
+        private ColumnHeader colRank;
+        private Label lblResults;
+        private Timer timer;
+        private IContainer components;
+        private string searchText;
+        private DateTime lastSearchTime;
+        private DataTable hitsTable;
+        private bool sortDescending;
+        //-------------------------------------------
+        #endregion
+
+        #region Constructor
+        //-------------------------------------------
+        public VODM027857()
+        {
+            InitializeComponent();
+        }
+        //-------------------------------------------
+        #endregion
+
+        #region Private methods
+        //-------------------------------------------
+
+        //-------------------------------------------
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.listViewPanel = new System.Windows.Forms.Panel();
+            this.lvTopics = new System.Windows.Forms.ListView();
+            this.colTitle = new System.Windows.Forms.ColumnHeader();
+            this.colLocation = new System.Windows.Forms.ColumnHeader();
+            this.colRank = new System.Windows.Forms.ColumnHeader();
+            this.lblResults = new System.Windows.Forms.Label();
+            this.searchBarPanel = new System.Windows.Forms.Panel();
+            this.chkTitle = new System.Windows.Forms.CheckBox();
+            this.chkTitleOnly = new System.Windows.Forms.CheckBox();
+            this.btnDisplay = new System.Windows.Forms.Button();
+            this.lblSearch = new System.Windows.Forms.Label();
+            this.txtSearch = new System.Windows.Forms.TextBox();
+            this.timer = new System.Windows.Forms.Timer(this.components);
+            this.listViewPanel.SuspendLayout();
+            this.searchBarPanel.SuspendLayout();
+            this.SuspendLayout();
+            this.listViewPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.lvTopics,
+            this.lblResults});
+            this.listViewPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewPanel.DockPadding.Bottom = 5;
+            this.listViewPanel.DockPadding.Left = 5;
+            this.listViewPanel.DockPadding.Right = 5;
+            this.listViewPanel.Location = new System.Drawing.Point(0, 58);
+            this.listViewPanel.Name = "listViewPanel";
+            this.listViewPanel.Size = new System.Drawing.Size(336, 301);
+            this.lvTopics.AccessibleDescription = "&Search Results";
+            this.lvTopics.AccessibleName = "Search results";
+            this.lvTopics.AccessibleRole = System.Windows.Forms.AccessibleRole.List;
+            this.lvTopics.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.colTitle,
+            this.colLocation,
+            this.colRank});
+            this.lvTopics.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvTopics.Location = new System.Drawing.Point(5, 25);
+            this.lvTopics.Name = "lvtopics";
+            this.lvTopics.Size = new System.Drawing.Size(326, 271);
+            this.lvTopics.TabIndex = 0;
+            this.lvTopics.View = System.Windows.Forms.View.Details;
+            this.colTitle.Text = "Title";
+            this.colTitle.Width = 91;
+            this.colLocation.Text = "Location";
+            this.colLocation.Width = 69;
+            this.colRank.Text = "Rank";
+            this.colRank.Width = 62;
+            this.lblResults.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblResults.Name = "lblResults";
+            this.lblResults.Size = new System.Drawing.Size(326, 25);
+            this.searchBarPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.chkTitle,
+            this.chkTitleOnly,
+            this.btnDisplay,
+            this.lblSearch,
+            this.txtSearch});
+            this.searchBarPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.searchBarPanel.DockPadding.Bottom = 2;
+            this.searchBarPanel.DockPadding.Left = 5;
+            this.searchBarPanel.DockPadding.Right = 5;
+            this.searchBarPanel.DockPadding.Top = 2;
+            this.searchBarPanel.Location = new System.Drawing.Point(0, 0);
+            this.searchBarPanel.Name = "searchBarPanel";
+            this.searchBarPanel.Size = new System.Drawing.Size(336, 58);
+            this.chkTitle.AccessibleDescription = "E&arch wild card matches";
+            this.chkTitle.AccessibleName = "Search wild card matches";
+            this.chkTitle.Location = new System.Drawing.Point(5, 30);
+            this.chkTitle.Name = "chkTitle";
+            this.chkTitle.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.chkTitle.Size = new System.Drawing.Size(86, 16);
+            this.chkTitle.TabIndex = 3;
+            this.chkTitleOnly.AccessibleDescription = "Search &titles only";
+            this.chkTitleOnly.AccessibleName = "Search titles";
+            this.chkTitleOnly.Location = new System.Drawing.Point(143, 30);
+            this.chkTitleOnly.Name = "chkTitleOnly";
+            this.chkTitleOnly.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.chkTitleOnly.TabIndex = 4;
+            this.btnDisplay.AccessibleDescription = "&Display";
+            this.btnDisplay.AccessibleName = "Display hits";
+            this.btnDisplay.Image = global::ELBERIX.VODM910667.VODM177713.VODM601649;
+            this.btnDisplay.Location = new System.Drawing.Point(301, 10);
+            this.btnDisplay.Name = "btnDisplay";
+            this.btnDisplay.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.btnDisplay.Size = new System.Drawing.Size(24, 20);
+            this.btnDisplay.TabIndex = 1;
+            this.lblSearch.AccessibleDescription = "Search Results Navigator&";
+            this.lblSearch.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this.lblSearch.BackColor = System.Drawing.SystemColors.Control;
+            this.lblSearch.Location = new System.Drawing.Point(5, 5);
+            this.lblSearch.Name = "lblSearch";
+            this.lblSearch.Size = new System.Drawing.Size(112, 13);
+            this.lblSearch.TabIndex = 2;
+            this.lblSearch.Text = "Search Results Navigator";
+            this.txtSearch.AccessibleDescription = "S&earch text input";
+            this.txtSearch.AccessibleRole = System.Windows.Forms.AccessibleRole.Text;
+            this.txtSearch.Location = new System.Drawing.Point(5, 20);
+            this.txtSearch.Name = "txtSearch";
+            this.txtSearch.TabIndex = 0;
+            this.Controls.Add(this.listViewPanel);
+            this.Controls.Add(this.searchBarPanel);
+            this.Name = "SearchHit";
+            this.Size = new System.Drawing.Size(336, 359);
+            this.listViewPanel.ResumeLayout(false);
+            this.searchBarPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+        //-------------------------------------------
+        #endregion
+
+        #region Public interface
+        //-------------------------------------------
+        public void VODM947598()
+        {
+        }
+        public void VODM447177(DataTable hits)
+        {
+        }
+        //-------------------------------------------
+        #endregion  
+
+        #region Actual UI Code i.e. implementation
+        //---------------------------------------------------
+        //---------------------------------------------------
+
+        /// <summary>
+        /// Cleans up any resources being used.
+        /// </summary>
+        [System.Diagnostics.DebuggerStepThrough()]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                    components = null;
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        public void VODM865630(string searchText)
+        {
+        }
+
+        /// <summary>
+        /// Notify subscribers of a new item was activated
+        /// </summary>
+        protected virtual void VODM257633(VODM356761 e)
+        {
+            if (VODM440078 != null)
+                VODM440078(this, e);
+        }
+        /// <summary>
+        /// Notify subscribers that item activation is complete
+        /// </summary>
+        protected virtual void VODM156260(VODM351342 e)
+        {
+            if (VODM312178 != null)
+                VODM312178(this, e);
+        }
+        //---------------------------------------------------
+        private void OnSearchInput(object sender, System.EventArgs e)
+        {
+        }
+
+        private void btnDisplay_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void txtSearch_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+        }
+
+        private void lvTopics_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
+        {
+        }
+
+        private void FocusSearchBox()
+        {
+        }
+
+        private void timer_Tick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void lvTopics_DoubleClick(object sender, System.EventArgs e)
+        {
+        }
+        //--------------------------------------------------------------
+        #endregion
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Text;
+using EVRANIA.Mime.Decoding;
+using EVRANIA.Mime.Encoding;
+using EVRANIA.Mime.Headers;
+
+namespace EVRANIA.Mime
+{
+	/// <summary>
+	/// Utility class for manipulating RFC 822 text.
+	/// 
+	/// Refer RFC 822.
+	/// </summary>
+	public sealed class VODM945323
+	{
+		
+		public const char QUOTATION = '"';
+		public const char COMMENT_START = '(';
+		public const char COMMENT_END = ')';
+		
+		private VODM945323() {}	// Static class!
+		
+		/// <summary>
+		/// Removes quotations from the given string
+		/// </summary>
+		/// <param name="data">string to be unquoted</param>
+		/// <returns>Unquoted string</returns>
+		public static string Unquote(string data)
+		{
+			if (data != null && data.Length > 1)
+				return data.Trim().Trim(QUOTATION);
+			return data;
+		}
+
+		/// <summary>
+		/// Adds quotations to the specified string
+		/// </summary>
+		/// <param name="data">raw string</param>
+		/// <returns>quoted string</returns>
+		public static string Quote(string data)
+		{
+			if (data != null && data.Length > 1)
+			{
+				if (data[0] != QUOTATION)
+					data = QUOTATION + data;
+				if (data[data.Length-1] != QUOTATION)
+					data = data + QUOTATION;
+			}
+			return data;
+		}
+
+		public static string ExtractComments(ref string data)
+		{
+			return null;
+		}
+	
+		#region The RFC 2047 encoding/decoding
+
+        /// <summary>
+        /// Reads encoded data and converts it back into <see cref="VODM857145"/>.
+        /// </summary>
+        /// <param name="buffer">buffer holding the data</param>
+        /// <param name="startindex">offset in buffer</param>
+        /// <returns>decoded headers</returns>
+		internal static VODM857145 ReadHeaders(byte[] buffer, ref int startindex)
+		{
+			VODM857145 headers = new VODM857145();
+
+			int reader_at = startindex;
+			int last = reader_at;
+			
+			VODM410631 mimeheader;
+			
+			while ( reader_at < buffer.Length )	// find end of headers
+			{
+				while ( (reader_at < buffer.Length) && (buffer[reader_at] != Convert.ToByte('\n')) ) 
+				{
+					++reader_at;
+				}
+				int nLength = reader_at - last;
+				byte[] abHeader = new byte[nLength];
+				Array.Copy(buffer, last, abHeader, 0, nLength);
+				++reader_at;
+				last = reader_at;
+				try
+				{
+					string header =  System.Text.Encoding.Default.GetString(abHeader).TrimEnd('\r');
+				
+					if (header.Length == 0) return headers;
+				
+					mimeheader = VODM410631.Create(header);
+					if (mimeheader != null)
+						headers.Add(mimeheader);
+				}
+				catch
+				{}
+			}
+			
+			return headers;
+		}
+
+        /// <summary>
+        /// Encodes headers according to RFC 2047
+        /// </summary>
+        /// <param name="message">message whose headers are encoded</param>
+        /// <param name="buffer"></param>
+        /// <param name="startindex"></param>
+		internal static void WriteHeaders(VODM224939 message, byte[] buffer, ref int startindex)
+		{
+			if ( message == null )
+				throw new ArgumentNullException("message");
+		}
+		
+		private static void WriteBase64Headers(VODM224939 message, byte[] buffer, ref int startindex)
+		{
+			
+		}
+		
+		private static void WriteQPHeaders(VODM708559 part, byte[] buffer, ref int startindex, string encoder)
+		{
+		}
+
+		#endregion The RFC 2047 encoding/decoding
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+
+namespace FENNOZA
+{
+    public class VODM630248 : EventArgs
+    {
+        private object firstValue;
+        private object secondValue;
+
+        public VODM630248(object first, object second)
+        {
+            VODM784072 = first;
+            VODM242518 = second;
+        }
+
+        public object VODM784072
+        {
+            get;
+            set;
+        }
+        public object VODM242518
+        {
+            get;
+            set;
+        }
+    }
+
+    public class VODM206494 : EventArgs
+    {
+        private object firstValue;
+        private object secondValue;
+        private object thirdValue;
+
+        public VODM206494(object first, object second, object third)
+        {
+            VODM784072 = first;
+            VODM242518 = second;
+            VODM907253 = third;
+        }
+
+        public object VODM784072
+        {
+            get;
+            set;
+        }
+        public object VODM242518
+        {
+            get;
+            set;
+        }
+        public object VODM907253
+        {
+            get;
+            set;
+        }
+    }
+    /// <summary >
+    ///VODM066778/// </summary>
+    public class VODM635846 : EventArgs
+    {
+        private object firstValue;
+        private object secondValue;
+        private object fourthValue;
+
+        private object thirdValue;
+
+        public VODM635846(object first, object second, object third, object fourth)
+        {
+            VODM784072 = first;
+            VODM242518 = second;
+            VODM907253 = third;
+            VODM418006 = fourth;
+        }
+
+        public object VODM784072
+        {
+            get;
+            set;
+        }
+        public object VODM242518
+        {
+            get;
+            set;
+        }
+        public object VODM907253
+        {
+            get;
+            set;
+        }
+        public object VODM418006
+        {
+            get;
+            set;
+        }
+    }
+}

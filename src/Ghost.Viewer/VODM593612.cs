@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using sudGnjR4vVC50YZvnmj;
+using IXVOZO;
+using MELVIZO.GARTEDEX;
+
+namespace MELVIZO.VODM642833
+{
+	public class VODM593612 : MELVIZO.GARTEDEX.VODM156488
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VODM078859 Add(VODM078859 value)
+		{
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void AddRange(VODM078859[] values)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Contains(VODM078859 value)
+		{
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int IndexOf(VODM078859 value)
+		{
+			return 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Insert(int index, VODM078859 value)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Remove(VODM078859 value)
+		{
+		}
+
+		public VODM078859 this[int index]
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+		}
+
+		static VODM593612()
+		{
+			T7thBFRicBYFelPOwRk.u8KAikGkDr2();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VODM593612()
+		{
+		}
+	}
+}

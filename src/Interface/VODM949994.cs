@@ -1,0 +1,40 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace PELNEVAN
+{
+    /// <summary>
+    /// LIdiS程序关于菜单
+    /// </summary>
+    public class VODM193570 : ToolStripMenuItem
+    {
+        //菜单定义
+        /// <summary>
+        /// LIdiS程序关于菜单
+        /// </summary>
+        public VODM193570(System.ComponentModel.IContainer container = null)
+        {
+            if (container != null)
+            {
+                //支持设计菜单
+                container.Add(this);
+            }
+
+            this.Text = PELNEVAN.Resource.VODM192479;
+            this.Image = PELNEVAN.Resource.VODM199676;
+
+            //事件
+            this.Click += OnAboutClick;
+        }
+
+        public void VODM936998(bool bSelfRecommend)
+        {
+        }
+
+        private void OnAboutClick(object sender, System.EventArgs e)
+        {
+            Process.Start(new ProcessStartInfo("https://www.vendor.example/"));
+        }
+    }
+}

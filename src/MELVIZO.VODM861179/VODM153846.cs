@@ -1,0 +1,305 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Xml;
+using System.Xml.Serialization;
+
+using System.Windows.Forms;
+using MELVIZO;
+using MELVIZO.VODM365628;
+
+
+namespace MELVIZO.VODM861179
+{
+	public class VODM153846
+	{
+		public enum VODM897170
+		{
+			Control,
+			Title,
+			FullTitle,
+			ImageList,
+			ImageIndex,
+			Icon,
+			CaptionBar,
+			CloseButton,
+			HideButton,
+			DisplaySize,
+			AutoHideSize,
+			FloatingSize,
+			DisplayLocation,
+			Office2003BackColor,
+			Office2007BackColor,
+			MediaPlayerBackColor,
+			UniqueName
+		}
+
+		// Fields
+		bool _autoHidden;
+		VODM905397 _parentWindow;
+		CDnmRestore _defaultRestore;
+		Size _size;
+		bool _allowFloat;
+		bool _allowHide;
+		bool _allowClose;
+		private Control _control;
+
+		private static int _defaultCount = 0;
+		private static int _defaultWidth = 150;
+		private static int _defaultHeight = 150;
+		private static int _defaultAutoHideWidth = 150;
+		private static int _defaultAutoHideHeight = 150;
+		private CDnmRestore _autoHideRestore;
+		private Point _location;
+		private Size _floatingSize;
+		private bool _docked;
+		private CDnmRestore _dockingRestore;
+		private CDnmRestore _floatingRestore;
+		private Size _savedSize;
+		private string _uniqueName;
+		private bool _visible;
+		private Icon _icon;
+		private int _imageIndex;
+		private ImageList _imageList;
+		private VODM440381 _manager;
+		private MELVIZO.VODM642833.VODM874094 _captionBar;
+		private MELVIZO.VODM642833.VODM736969 _closeButton;
+		private MELVIZO.VODM642833.VODM736969 _hideButton;
+		private int _order;
+		private VODM511261 _colorScheme;
+		private object _tag;
+		private string _title;
+		private string _fullTitle;
+		private bool _enabled;
+		
+		public delegate void PropChangeHandler(VODM153846 content, VODM897170 prop, object oldValue, object newValue);
+		public event PropChangeHandler VODM279853;
+		public event PropChangeHandler VODM866567;
+
+		// Constructors
+		public VODM153846(VODM440381 manager)
+		{
+			Initialize(manager, null, null, null, 0, null);
+		}
+
+		public VODM153846(VODM440381 manager, Control control)
+		{
+			Initialize(manager, control, null, null, 0, null);
+		}
+
+		public VODM153846(XmlTextReader xmlIn, int formatVersion)
+		{
+			LoadFromXml(xmlIn, formatVersion, false);
+		}
+
+		public VODM153846(VODM440381 manager, Control control, string title)
+		{
+			Initialize(manager, control, title, null, 0, null);
+		}
+
+		public VODM153846(VODM440381 manager, Control control, string title, Icon icon)
+		{
+			Initialize(manager, control, title, null, 0, icon);
+		}
+
+		public VODM153846(VODM440381 manager, Control control, string title, ImageList imageList, int imageIndex)
+		{
+			Initialize(manager, control, title, imageList, imageIndex, null);
+		}
+
+		public void VODM680467()
+		{
+			if (VODM866567 != null)
+				VODM866567(this, VODM897170.CaptionBar, false, VODM080376);
+
+		}
+		internal void NotifyCaptionBarChanging()
+		{
+			if (VODM279853 != null)
+				VODM279853(this, VODM897170.CaptionBar, true, VODM080376);
+		}
+
+		void Initialize(VODM440381 manager, Control control, string title, ImageList imageList, int imageIndex, Icon icon)
+		{
+			_manager = manager;
+			_control = control;
+			_title = title;
+			_imageList = imageList;
+			_imageIndex = imageIndex;
+			_icon = icon;
+		}
+
+		public void VODM612602(byte[] buffer)
+		{
+			MemoryStream stream;
+			stream = new MemoryStream(buffer);
+			VODM236570(stream);
+			stream.Close();
+		}
+
+		public void VODM100902(string filename)
+		{
+			FileStream stream;
+			stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
+			VODM236570(stream);
+			stream.Close();
+		}
+
+		public void VODM236570(Stream stream)
+		{
+			XmlTextReader xmlIn;
+
+			xmlIn = new XmlTextReader(stream);
+			xmlIn.DtdProcessing = DtdProcessing.Prohibit;
+			xmlIn.WhitespaceHandling = WhitespaceHandling.None;
+			xmlIn.MoveToContent();
+
+			LoadFromXml(xmlIn, VODM_k8rNQMhrD.VODM1013191, true);
+		}
+
+		internal void LoadFromXml(XmlTextReader xmlIn, int formatVersion, bool applyUniqueName)
+		{
+			if (VODM_k8rNQMhrD.VODM1013191 < formatVersion)
+				throw new Exception(VODM0f4uTe1S7UA1JA(394358980));
+
+			DockPanelLib dockPanel;
+
+            object allowClose = xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(395014114));
+            _allowClose = (allowClose == null) ? false : bool.Parse(allowClose.ToString());
+            _allowHide = bool.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(394571835)));
+            _allowFloat = bool.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(395654853)));
+            _size = new Size(int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(396240149))), int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(394663610))));
+			if (xmlIn.MoveToAttribute(VODM0f4uTe1S7UA1JA(394485159)))
+                _parentWindow = (VODM905397)Enum.Parse(typeof(VODM905397), xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(394485159)), true);
+
+			if (xmlIn.MoveToAttribute(VODM0f4uTe1S7UA1JA(395164784)))
+				VODM080376 = int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(395164784)));
+			xmlIn.MoveToElement();
+
+			if (xmlIn.Read() && xmlIn.NodeType == XmlNodeType.Element)
+			{
+				_defaultRestore = new CDnmRestore(xmlIn, formatVersion);
+				xmlIn.Read();
+
+				if (xmlIn.NodeType == XmlNodeType.Element)
+				{
+					_autoHideRestore = new CDnmRestore(xmlIn, formatVersion);
+					xmlIn.Read();
+				}
+
+				if (xmlIn.NodeType == XmlNodeType.Element)
+				{
+					_dockingRestore = new CDnmRestore(xmlIn, formatVersion);
+					xmlIn.Read();
+				}
+
+				if (xmlIn.NodeType == XmlNodeType.Element)
+				{
+					_floatingRestore = new CDnmRestore(xmlIn, formatVersion);
+					xmlIn.Read();
+				}
+
+                _uniqueName = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395026333) ? xmlIn.ReadElementString() : null;
+
+                if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395615694))
+                    xmlIn.ReadElementString();
+
+                _savedSize = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(396567791) ? new Size(int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(396240149))), int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(394663610)))) : Size.Empty;
+
+                _title = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(394432842) ? xmlIn.ReadElementString() : null;
+                _fullTitle = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395079095) ? xmlIn.ReadElementString() : null;
+                _enabled = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395840326) ? bool.Parse(xmlIn.ReadElementString()) : true;
+
+				if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395645199))
+                    _icon = new Icon((Stream)VODM_895wWfqsTmxDGI.VODM294326(xmlIn.ReadElementString()));
+
+				if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395417585))
+					if ((dockPanel = (DockPanelLib)VODM0rorQ2w1HM.DockPanel) != null)
+					{
+                        _captionBar = (MELVIZO.VODM642833.VODM874094)dockPanel.VODM552335.VODM825159(xmlIn.ReadElementString());
+
+						if (!dockPanel.VODM542430 && _captionBar != null)
+						{
+                            _closeButton = (MELVIZO.VODM642833.VODM736969)dockPanel.VODM552335.VODM825159(xmlIn.ReadElementString());
+                            _hideButton = (MELVIZO.VODM642833.VODM736969)dockPanel.VODM552335.VODM825159(xmlIn.ReadElementString());
+						}
+					}
+					else
+					{
+						xmlIn.ReadElementString();
+						xmlIn.ReadElementString();
+						xmlIn.ReadElementString();
+					}
+			}
+            if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395559666))
+			{
+				_order = 0;
+				xmlIn.ReadElementString();
+			}
+			else
+				_order = int.Parse(xmlIn.ReadElementString());
+
+			string uniqueName = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395886741) ? xmlIn.ReadElementString() : null;
+
+			if (applyUniqueName)
+				this.VODM798270 = uniqueName;
+		}
+
+		protected virtual void OnPropertyChanged(VODM897170 prop)
+		{
+			if (VODM866567 != null)
+				VODM866567(this, prop, null, null);
+		}
+
+		protected virtual void OnPropertyChanging(VODM897170 prop)
+		{
+			if (VODM279853 != null)
+				VODM279853(this, prop, null, null);
+		}
+
+		// Properties
+		internal bool AutoHidden { get { return _autoHidden; } set { _autoHidden = value; } }
+		internal VODM905397 ParentWindow { get { return _parentWindow; } set { _parentWindow = value; } }
+		public CDnmRestore VODM448925
+		{
+			get
+			{ 
+				return _defaultRestore;
+			}
+
+			set 
+			{
+				OnPropertyChanging(VODM897170.DisplaySize); 
+				_defaultRestore = value; 
+				OnPropertyChanged(VODM897170.DisplaySize); 
+			}
+		}
+		public Size VODM803876 { get { return _size; } set { OnPropertyChanging(VODM897170.AutoHideSize); _size = value; OnPropertyChanged(VODM897170.AutoHideSize); } }
+		public bool VODM324012 { get { return _allowClose; } set { _allowClose = value; } }
+		public bool VODM788876 { get { return _allowHide; } set { _allowHide = value; } }
+		public bool VODM855726 { get { return _allowFloat; } set { _allowFloat = value; } }
+		public Control VODM609209 { get { return _control; } set { OnPropertyChanging(VODM897170.Control); _control = value; OnPropertyChanged(VODM897170.Control); } }
+		public CDnmRestore VODM177116 { get { return _autoHideRestore; } set { _autoHideRestore = value; } }
+		public Point VODM447785 { get { return _location; } set { OnPropertyChanging(VODM897170.FloatingSize); _location = value; OnPropertyChanged(VODM897170.FloatingSize); } }
+		public Size VODM597669 { get { return _floatingSize; } set { OnPropertyChanging(VODM897170.DisplayLocation); _floatingSize = value; OnPropertyChanged(VODM897170.DisplayLocation); } }
+		internal bool Docked { get { return _docked; } set { _docked = value; } }
+		public VODM440381 VODM440381 { get { return _manager; } set { _manager = value; } }
+		public CDnmRestore VODM550508 { get { return _dockingRestore; } set { _dockingRestore = value; } }
+		public CDnmRestore VODM388786 { get { return _floatingRestore; } set { _floatingRestore = value; } }
+		public Size VODM387490 { get { return _savedSize; } set { _savedSize = value; } }
+		public string VODM798270 { get { return _uniqueName; } set { _uniqueName = value; } }
+		public bool VODM837650 { get { return _visible; } set { _visible = value; } }
+		public Icon VODM848257 { get { return _icon; } set { OnPropertyChanging(VODM897170.Icon); _icon = value; OnPropertyChanged(VODM897170.Icon); } }
+		public int VODM080376 { get { return _imageIndex; } set { OnPropertyChanging(VODM897170.ImageIndex); _imageIndex = value; OnPropertyChanged(VODM897170.ImageIndex); } }
+		public ImageList VODM367796 { get { return _imageList; } set { OnPropertyChanging(VODM897170.ImageList); _imageList = value; OnPropertyChanged(VODM897170.ImageList); } }
+		public MELVIZO.VODM642833.VODM874094 VODM805118 { get { return _captionBar; } set { OnPropertyChanging(VODM897170.CaptionBar); _captionBar = value; OnPropertyChanged(VODM897170.CaptionBar); } }
+		public MELVIZO.VODM642833.VODM736969 VODM566583 { get { return _closeButton; } set { OnPropertyChanging(VODM897170.CloseButton); _closeButton = value; OnPropertyChanged(VODM897170.CloseButton); } }
+		public MELVIZO.VODM642833.VODM736969 VODM739131 { get { return _hideButton; } set { OnPropertyChanging(VODM897170.HideButton); _hideButton = value; OnPropertyChanged(VODM897170.HideButton); } }
+		public int VODM506957 { get { return _order; } }
+		public VODM511261 VODM360842 { get { return _colorScheme; } set { OnPropertyChanging(VODM897170.Office2003BackColor); _colorScheme = value; OnPropertyChanged(VODM897170.Office2003BackColor); } }
+		public object VODM821275 { get { return _tag; } set { OnPropertyChanging(VODM897170.Title); _tag = value; OnPropertyChanged(VODM897170.Title); } }
+		public string VODM143460 { get { return _title; } set { OnPropertyChanging(VODM897170.Title); _title = value; OnPropertyChanged(VODM897170.Title); } }
+		public string VODM399387 { get { return _fullTitle; } set { OnPropertyChanging(VODM897170.FullTitle); _fullTitle = value; OnPropertyChanged(VODM897170.FullTitle); } }
+		public bool VODM921019 { get { return _enabled; } }
+	}
+}

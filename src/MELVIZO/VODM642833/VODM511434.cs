@@ -1,0 +1,300 @@
+using System;
+using System.Xml;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+using IXVOZO.VODM609209;
+using MELVIZO.GARTEDEX;
+
+namespace MELVIZO.VODM642833 {
+
+	public class VODM511434 : VODM787552 {
+		private const int ImageSize = 16;
+		private const int ModeNone = 0;
+		private const int ModeActive = 1;
+		private const int TabImageIndex = 16;
+		private bool          tabsLocked;
+		private bool          isSplit;
+		private VODM397942    manager;
+		private static System.Windows.Forms.ImageList tabImages = VODM910467.VODM122708(IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_ImagesTabbedGroups_NOMARK), new Size(16,16), 111);
+		private VODM913158 tabsPanelMenuItem;
+		private VODM913158 splitAllMenuItem;
+		private VODM913158 unsplitAllMenuItem;
+		private VODM913158 unsplitOthersMenuItem;
+		private VODM913158 lockOthersMenuItem;
+		private VODM913158 unlockOthersMenuItem;
+		private VODM913158 closeOthersMenuItem;
+		private VODM913158 closeAllMenuItem;
+		private VODM913158 pinOthersMenuItem;
+		private System.Drawing.Color activeColor;
+		private System.Drawing.Color inactiveColor;
+		private System.Windows.Forms.Cursor dragCursor;
+		private VODM292764       tabControl;
+		private VODM815823             tabLayout;
+		private VODM913158[]   menuItems;
+		private ContextMenu  contextMenu;
+
+		#region Properties
+		public bool               VODM293910 
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+			}
+		}
+
+		#region VODM787552 Members
+		public override int Count 
+		{
+			get
+			{
+				return 0;
+			}
+		}
+
+		public override Control GroupControl
+		{
+			get
+			{
+				return null;
+			}
+		}
+
+		public override bool IsLeaf
+		{
+			get
+			{				
+				return true;
+			}
+		}
+
+		public override bool IsSequence
+		{
+			get
+			{				
+				return true;
+			}
+		}
+		#endregion
+
+		public VODM292764 VODM292764
+		{
+			get
+			{
+				return null;
+			}
+		}
+
+		public VODM355463 TabPages 
+		{
+			get
+			{
+				return null;
+			}
+		}
+		#endregion
+
+		private void RemoveLayout(VODM397769 layout, bool recurse)
+		{
+		}
+
+		private void MoveToLayout(VODM397769 layout, VODM511434 group, bool focus)
+		{
+		}
+
+		public override bool ContainsProminent (bool recurse)
+		{			
+			return true;			
+		}
+
+		internal void SetOtherMenusEnabled(bool enable)
+		{
+		}
+
+		internal void SetMenusChecked(bool check)
+		{
+		}
+
+		private void RegisterTabControl(VODM292764 control)
+		{
+		}
+
+		private void OnControlMouseDown(object sender, MouseEventArgs e)
+		{
+		}
+
+		public override void Dispose()
+		{
+		}
+
+		private void RecalculateLayout()
+		{
+		}
+
+		private object GetDragData(DragEventArgs e)
+		{
+			return null;
+		}
+
+		private VODM966948.VODM388229 GetTransfer(DragEventArgs e)
+		{
+			return null;
+		}
+
+		#region XmlDesktop Docking File Support
+		/// <summary>
+		/// Loads the tabbed group from XmlTextReader
+		/// </summary>
+		/// <param name="xmlIn"></param>
+		public override void VODM917657(XmlTextReader xmlIn)
+		{		
+		}
+		#endregion
+
+		internal void AttachGroup(VODM511434 group)
+		{
+		}
+
+		internal void SetGroupLocked(VODM511434 group, bool value)
+		{
+		}
+
+		internal void SetGroupSplit(VODM511434 group, bool value)
+		{
+		}
+
+		public override void Notify(VODM787552.NotifyCode code)
+		{
+		}
+			
+		#region Event Handlers
+
+		internal void OnSelectionChanged(object sender, System.EventArgs e)
+		{
+		}
+
+		private void OnDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
+		{
+		}
+
+		private void OnDropDownOpening(object sender, CancelEventArgs e)
+		{
+		}
+
+		private void OnDragOver(object sender, DragEventArgs e)
+		{
+		}
+
+		private void OnDragEnter(object sender, DragEventArgs e)
+		{
+		}
+
+		private void OnDragLeave(object sender, EventArgs e)
+		{
+		}
+
+		private void OnDragDrop(object sender, DragEventArgs e)
+		{
+		}
+
+		private void OnTabsMenuClick(object sender, EventArgs e)
+		{
+		}
+
+		internal void OnSplitAllClick(object sender, EventArgs e)
+		{
+		}
+
+		internal void OnUnsplitAllClick(object sender, EventArgs e)
+		{
+		}
+
+		internal void OnCloseOthersClick(object sender, EventArgs e)
+		{
+		}
+
+		internal void OnCloseAllClick(object sender, EventArgs e)
+		{
+		}
+
+		private void OnTabControlMouseDown(VODM292764 control, MouseEventArgs e)
+		{
+		}
+
+		private void OnTabControlMouseUp(object sender, MouseEventArgs e)
+		{
+		}
+
+		private void OnTabControlDoubleClick(VODM292764 control, MouseEventArgs e)
+		{
+		}
+
+		private void OnTabPageMouseClick(VODM292764 control, VODM432686 page, MouseEventArgs e)
+		{
+		}
+
+		internal void OnPinOthersClick(object sender, EventArgs e)
+		{
+		}
+		#endregion
+
+		#region SYSMenu
+		private void BuildSystemMenu()
+		{
+		}
+
+		private void OnSystemMenuSelect(int nTab, object item)
+		{
+		}
+
+		private void OnSystemMenuHighlight(int nTab, object item)
+		{
+		}
+
+		private void OnTabPageSelected(VODM292764 control, VODM432686 page)
+		{
+		}
+
+		internal void SelectTabUnderCursor(object sender, EventArgs e)
+		{
+		}
+		#endregion
+
+		#region XmlDesktop Docking File Support
+		/// <summary>
+		/// Save the tabbed group to XmlTextWriter
+		/// </summary>
+		/// <param name="xmlOut"></param>
+		public override void VODM676096(XmlTextWriter xmlOut)
+		{
+		}
+		#endregion
+
+		private void MoveToNextGroup(VODM397769 layout, VODM511434 group, bool focus)
+		{
+		}
+
+		private void CloseLayout(VODM397769 layout, bool recurse)
+		{
+		}
+
+		private bool CanDrop(DragEventArgs e)
+		{
+			return true;
+		}
+
+		private bool IsLeafTransfer(DragEventArgs e)
+		{
+			return true;
+		}
+
+		private bool IsTabTransfer(DragEventArgs e, bool checkSequence)
+		{						
+			return true;
+		}
+	}
+}

@@ -1,0 +1,898 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Drawing;
+using System.Drawing.Design;
+using System.Windows.Forms;
+using MELVIZO.VODM642833;
+using MELVIZO.GARTEDEX;
+using MELVIZO.VODM988411;
+using MELVIZO.VODM721640;
+using System.Windows.Forms.Design;
+using MELVIZO.VODM036240;
+using MELVIZO.VODM044491;
+
+namespace MELVIZO.VODM642833
+{
+    [Designer(typeof(VODM706080))]
+    [DefaultProperty("")]
+    [ToolboxBitmap(typeof(VODM024492))]
+    public partial class VODM024492 : UserControl
+    {
+        #region Members
+
+        const int HorizontalMargin = 10;
+        const int VerticalMargin = 10;
+
+        bool isLoaded = false;
+        #endregion
+
+        #region Buttons
+        Button finishButton;
+        Button nextButton;
+        Button backButton;
+        Button cancelButton;
+        Button reactivateButton;
+        Button optionButton;
+        Button extraButton;
+        private Color headerColor = Color.FromArgb(75, 150, 150);
+        private Color titleColor = Color.FromArgb(0, 0, 190);
+        #endregion
+
+        #region Panels
+        VODM804898 logPanel = new VODM804898();
+        VODM804898 headerPanel = new VODM804898();
+        VODM804898 reactivatePanel = new VODM804898();
+        VODM804898 reactivateTitlePanel = new VODM804898();
+        VODM804898 footerPanel = new VODM804898();
+        VODM804898 leftPanel = new VODM804898();
+        VODM804898 rightPanel = new VODM804898();
+        Font titleFont = new Font("Arial", 14, FontStyle.Bold);
+        Font textFont = new Font("Tahoma", 9f);
+        #endregion
+
+        #region Objects
+        Panel contentPanel;
+        Panel buttonsPanel;
+        Image logoImage = null;
+        VODM970564 logo = new VODM970564();
+        VODM997942 navigator = new VODM997942();
+        VODM804898 engagementPanel = new VODM804898();
+        VODM804898 taskListPanel = new VODM804898();
+        VODM804898 engagementTitlePanel = new VODM804898();
+        VODM804898 statusPanel;
+        VODM804898 detailsPanel;
+        VODM804898 summaryPanel;
+        VODM804898 picturePanel;
+        #endregion
+
+        #region Images
+        static Image defaultImage;
+        #endregion
+
+        #region Control Log area
+        VODM292764 logView = null;
+        string logTitle = "";
+        #endregion
+        #region Main Content Area
+        VODM279661 mainContent;
+        #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        #region Main Caption Area
+        VODM756538 caption = null;
+        #endregion
+        private System.Windows.Forms.Timer refreshTimer;
+
+        #region Events
+
+        public event System.ComponentModel.CancelEventHandler VODM758250;
+        private System.ComponentModel.CancelEventHandler vodm758250Handler;
+
+        public event System.EventHandler VODM124230;
+        private EventHandler vodm124230Handler;
+        
+        public event System.EventHandler VODM795550;
+        private EventHandler vodm795550Handler;
+
+        public event System.EventHandler VODM952528;
+        private EventHandler vodm952528Handler;
+
+        public event System.EventHandler VODM857395;
+        private EventHandler vodm857395Handler;
+
+        public event System.ComponentModel.CancelEventHandler VODM017113;
+        private System.ComponentModel.CancelEventHandler vodm017113Handler;
+
+        public event System.EventHandler VODM335828;
+        private EventHandler vodm335828Handler;
+
+        public event System.EventHandler VODM060146;
+        private EventHandler vodm060146Handler;
+
+        public event System.EventHandler VODM011669;
+        private EventHandler vodm011669Handler;
+
+        public event WizardPageHandler VODM028770;
+        private WizardPageHandler vodm028770Handler;
+
+        public event WizardPageHandler VODM248264;
+        private WizardPageHandler vodm248264Handler; 
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public VODM024492() : base()
+        {
+
+            // For windows forms designer support
+            InitializeComponent();
+
+            InitializeControls();
+
+            this.SetStyle(ControlStyles.ResizeRedraw, true);
+            this.SetStyle(ControlStyles.ContainerControl, true);
+            this.SetStyle(ControlStyles.UserMouse, true);
+
+
+        } 
+        #endregion
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            // VODM024492
+            this.Name = "VODM024492";
+            this.Size = new System.Drawing.Size(664, 410);
+
+        }        
+
+        #endregion
+
+        #region Clean up any resources being used.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                    components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        #region EnenTasDem
+
+        private void InitializeControls()
+        {
+
+            #region Control Log area
+
+            this.CreateLogArea();
+            // Control Log Title 
+            this.logPanel.application.Controls.Add(this.logView);
+
+            this.logPanel.VODM917831 = this.logTitle;
+
+            #endregion
+
+            #region ---  VODM704683 ---
+
+            this.logPanel.VODM032247.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.logPanel.VODM032247.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.logPanel.VODM032247.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+
+            // Logo
+            this.logo.AutoScaling = false;
+            this.logo.VODM418388 = this.logoImage;
+
+            this.refreshTimer.Start();
+
+            #endregion
+
+            #region ---  VODM740818 ---
+
+            #region Pads
+
+            this.navigator.VODM027070 = this.buttonsPanel;
+
+            this.finishButton = this.navigator.VODM997977;
+
+            this.nextButton = this.navigator.VODM763345;
+
+            this.backButton = this.navigator.VODM788876;
+
+            this.cancelButton = this.navigator.VODM880132;
+
+            #region Re-Active
+
+            this.reactivateButton = this.navigator.VODM783622.application;
+
+            this.optionButton = this.navigator.VODM783622.VODM189254;
+            this.optionButton.Text = "";
+
+            this.extraButton = this.navigator.VODM783622.VODM755391;
+
+            this.VODM101642 = FENNOZA.VODM092455.Right;
+
+            #endregion
+
+            #region --- Voce Engagement ---
+
+            // panel
+            this.engagementPanel.application.Controls.Add(this.navigator);
+            // Task List
+            this.engagementPanel.VODM475334 = this.taskListPanel;
+
+            // Title (Parent Panel)
+            this.engagementPanel.VODM816769(this.engagementTitlePanel, "Voce Engagement");
+
+            #endregion
+
+            this.engagementTitlePanel.VODM466042.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Tile;
+            this.engagementTitlePanel.VODM466042.BackColor = System.Drawing.SystemColors.Desktop;
+
+            #endregion         
+
+            #endregion
+
+        }
+
+        /// <summary>
+        /// Creates Control Log area
+        /// </summary>
+        private void CreateLogArea()
+        {
+            CreateComponents();
+
+        }
+
+        #region Web / Mak
+
+        void CreateComponents()
+        {
+            this.components = new System.ComponentModel.Container();
+
+            this.refreshTimer = new Timer(this.components);
+        }
+
+        #endregion
+
+        #region Events
+
+        void OnFinishButtonClick(object a, System.EventArgs b)
+        {
+            VODM903121(b);
+        }
+
+        void OnNextButtonClick(object a, System.EventArgs b)
+        {
+            VODM990134(b);
+        }
+
+        void OnBackButtonClick(object a, System.EventArgs b)
+        {
+            VODM903121(b);
+        }
+        void OnCancelButtonClick(object a, System.EventArgs b)
+        {
+            VODM903121(b);
+        }
+
+        void OnReactivateButtonClick(object a, System.EventArgs b)
+        {
+            VODM903121(b);
+        }
+
+        void OnOptionButtonClick(object a, System.EventArgs b)
+        {
+            VODM990134(b);
+        }
+
+        void OnExtraButtonClick(object a, System.EventArgs b)
+        {
+            VODM903121(b);
+        }
+        #endregion
+
+        protected virtual void VODM183769(System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        protected virtual void VODM024692(System.EventArgs e)
+        {
+        }
+
+        protected virtual void VODM493716(System.EventArgs e)
+        {
+        }
+
+        protected virtual void VODM990134(System.EventArgs e)
+        {
+        }
+
+        protected virtual void VODM903121(System.EventArgs e)
+        {
+        }
+
+        protected virtual void VODM897821(System.ComponentModel.CancelEventArgs e)
+        {
+        }
+        #endregion
+        #region Designer support methods
+
+        #region Paints
+        #region Paints header area
+        void OnHeaderPaint(object a,
+            System.Windows.Forms.PaintEventArgs b)
+        {
+            // Cleaning
+            this.navigator.VODM056303();
+        }
+        #endregion
+
+        void OnContentPaint(object a, System.Windows.Forms.PaintEventArgs b)
+        {
+        }
+
+        void OnContentChanged(object a, System.EventArgs b)
+        {
+        }
+        #endregion
+
+        #region Size
+
+        protected override void OnResize(System.EventArgs e)
+        {
+            base.OnResize(e);
+        }
+
+        #endregion
+
+        #region Methods
+        protected virtual void VODM453677(System.EventArgs e)
+        {
+        }
+
+        void BuildModel(VODM292764 root, VODM432686 source, VODM432686 target)
+        {
+
+        }
+
+        protected virtual void VODM865628(System.EventArgs e)
+        {
+        }
+
+        void OnLogoClick(object a, System.EventArgs b)
+        {
+        }
+
+        private void LoadDefaultImage()
+        {
+        }
+
+        void OnTimerTick(object a, System.EventArgs b)
+        {
+        }
+
+        private void RaisePageChanged(int index, object page)
+        {
+        }
+        protected virtual void VODM425003(VODM997942 wp)
+        {
+        }
+        protected virtual void VODM147694(VODM997942 wp)
+        {
+        }
+        private void RaisePageChanging(int index, object page)
+        {
+        }
+
+        void OnCommandClick(object a, System.EventArgs b)
+        {
+        }
+
+        public void VODM948594() { }
+
+        public void VODM796912() { }
+
+        public void VODM802793() { }
+
+        public void VODM836671() { }
+
+        public void VODM780083() { }
+
+        public void VODM247229() { }
+
+        public void VODM121515() { }
+
+        public void VODM299879() { }
+
+        public void VODM580238() { }
+
+        private bool IsFinishEnabled() { return true; }
+        private bool IsNextEnabled() { return true; }
+        private bool IsBackEnabled() { return true; }
+        private bool IsCancelEnabled() { return true; }
+        private bool IsReactivateEnabled() { return true; }
+        private bool IsOptionEnabled() { return true; }
+        private bool IsExtraEnabled() { return true; }
+        protected bool VODM278095() { return true; }
+        protected bool VODM031679() { return true; }
+        protected bool VODM653518() { return true; }
+        protected bool VODM381406() { return true; }
+        protected bool VODM240976() { return true; }
+        protected bool VODM235393() { return true; }
+        private bool IsLogVisible() { return true; }
+        private bool IsCaptionVisible() { return true; }
+        private bool IsLogoVisible() { return true; }
+        private bool IsHeaderVisible() { return true; }
+        private bool IsFooterVisible() { return true; }
+        private bool IsContentVisible() { return true; }
+        private bool IsTimerEnabled() { return true; }
+
+        private void OnHelpClick(object a,
+            System.EventArgs b)
+        {
+        }
+
+        void ShowInfo()
+        {
+        }
+
+        private void OnLayoutChanged(object a,
+            System.EventArgs b)
+        {
+        }
+        #endregion
+        #endregion
+
+        #region Properties
+
+        #region Behavior
+
+
+        [Category(""), DefaultValue(false),
+         Description("")]
+        public bool VODM483686
+        {
+            get { return true; }
+            set { }
+        }
+
+
+        #region Buttons
+
+        /// <summary>
+        /// Кнопка Готово. Завершает WIZARD
+        /// </summary>
+        [Browsable(false), 
+         Category(""), 
+         Description("")]
+        public System.Windows.Forms.Button VODM997977
+        {
+            get { return this.finishButton; }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(""), 
+         Localizable(true)]
+        public string VODM217491
+        {
+            get { return this.VODM997977.Text; }
+            set { 
+            }
+        }
+
+        [Category(""),
+         Localizable(true), 
+         DefaultValue(""), 
+         Description("")]
+        public string VODM968505
+        {
+            get { return this.backButton.Text; }
+            set { 
+            }
+        }
+
+
+        [Category(""), 
+         Localizable(true), 
+         DefaultValue(""), 
+         Description("")]
+        public string VODM863958
+        {
+            get { return this.cancelButton.Text; }
+            set { 
+            }
+        }
+
+        [Category(""), 
+         Localizable(true), 
+         DefaultValue(""), 
+         Description("")]
+        public string VODM887744
+        {
+            get { return this.nextButton.Text; }
+            set { 
+            }
+        }
+
+        [Category(""),
+         Description(""), 
+         DefaultValue(""), 
+         Localizable(true)]
+        public string VODM838352
+        {
+            get { return ""; }
+            set { }
+        }
+
+
+        [Category(""), 
+         Localizable(true), 
+         Description(""), 
+         DefaultValue("")]
+        public string VODM752823
+        {
+            get { return ""; }
+            set { }
+        }
+
+        [Category(""),
+         Description(""), 
+         Localizable(true), 
+         DefaultValue("")]
+        public string VODM226544
+        {
+            get { return ""; }
+            set { }
+        }
+
+        [Category(""),
+         Browsable(false),
+         Description("")]
+        public System.Windows.Forms.Button VODM763345
+        {
+            get { return this.nextButton; }
+        }
+
+        [Category(""), 
+         Browsable(false), 
+         Description("")]
+        public System.Windows.Forms.Button VODM788876
+        {
+            get { return this.backButton; }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM698063
+        {
+            get { return this.logPanel; }
+            set { }
+        }
+
+
+        [Category(""), 
+         DefaultValue(typeof(VODM804898), ""), 
+         Description("")]
+        public VODM804898 VODM589860
+        {
+            get { return this.logPanel; }
+            set { }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM835507
+        {
+            get { return this.logPanel; }
+            set {
+            }
+        }
+
+        [Description(""),
+         Category(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM153097
+        {
+            get { return this.logPanel; }
+            set { }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM749219
+        {
+            get { return this.logPanel; }
+            set { }
+        }
+
+        [Category(""), 
+         DefaultValue(typeof(VODM804898), ""), 
+         Description("")]
+        public VODM804898 VODM546361
+        {
+            get { return this.headerPanel; }
+            set { }
+        }
+
+        [Description(""), 
+         Category(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM535382
+        {
+            get { return this.reactivatePanel; }
+            set { }
+        }
+
+        [Category(""), 
+         Description(""), 
+         Browsable(false)]
+        public System.Windows.Forms.Button VODM880132
+        {
+            get { return this.optionButton; }
+        }
+
+        #endregion
+
+        #region "  "
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content), 
+         Category(""),
+         Description("")]
+        public System.Windows.Forms.Panel VODM585097
+        {
+            get { return this.contentPanel; }
+        }
+
+        [Category(""), 
+         Description(""), 
+         Browsable(false)]
+        public System.Windows.Forms.Button VODM969385
+        {
+            get { return this.backButton; }
+        }
+
+
+        [Category(""), 
+         Description(""), 
+         Browsable(false)]
+        public System.Windows.Forms.Button VODM679929
+        {
+            get { return this.nextButton; }
+        }
+        #endregion
+
+        #endregion
+
+        #region "  "
+
+        [Category(""),
+         Description(""),         
+         Localizable(true)]
+        public System.Drawing.Image VODM976178
+        {
+            get { return this.logoImage; }
+            set { this.logoImage = value; }
+        }
+
+        [Category(""),
+         Description(""), 
+         DefaultValue(typeof(VODM970564), "")]
+        public VODM970564 VODM924093
+        {
+            get { return this.logo; }
+            set {
+            }
+        }
+
+
+        [Category(""),
+         Description("")]
+        public int VODM962751
+        {
+            get { return HorizontalMargin - 3; }
+            set {
+            }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM478398
+        {
+            get { return this.reactivateTitlePanel; }
+            set {
+            }
+        }
+
+        [Category(""), 
+         DefaultValue(typeof(VODM804898), ""), 
+         Description("")]
+        public VODM804898 VODM191015
+        {
+            get { return this.summaryPanel; }
+            set
+            {
+            }
+        }
+
+
+        [Category(""), 
+         DefaultValue(typeof(VODM804898), ""), 
+         Description("")]
+        public VODM804898 VODM297194
+        {
+            get { return this.footerPanel; }
+            set {
+            }
+        }
+
+        [DefaultValue(typeof(VODM804898), ""), 
+         Category(""), 
+         Description("")]
+        public VODM804898 VODM422270
+        {
+            get { return this.leftPanel; }
+            set {
+            }
+        }
+
+        [Description(""), 
+         Category(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM034242
+        {
+            get { return this.rightPanel; }
+            set {
+            }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(VODM804898), "")]
+        public VODM804898 VODM356784
+        {
+            get { return this.picturePanel; }
+            set {
+            }
+        }
+
+        [DefaultValue(typeof(VODM804898), ""),
+         Category(""),
+         Description("")]
+        public VODM804898 VODM912188
+        {
+            get { return this.picturePanel; }
+            set { 
+            }
+        }
+
+        [Category(""), 
+         Description(""), 
+         DefaultValue(typeof(FENNOZA.VODM092455), "")]
+        public FENNOZA.VODM092455 VODM101642
+        {
+            get { return this.navigator.VODM910680; }
+            set {
+            }
+        }
+
+        [Category(""),
+         Description("")]
+        public System.Drawing.Color VODM662315
+        {
+            get { return this.headerColor; }
+            set { this.headerColor = value; }
+        }
+
+
+        [Description(""),
+         Category("")]
+        public System.Drawing.Font VODM152315
+        {
+            get { return this.textFont; }
+            set {
+
+                this.textFont = value;
+                this.navigator.VODM783622.VODM189254.Font = this.textFont;
+
+            }
+        }
+
+        [Category(""), 
+         Description("")]
+        public VODM292764 VODM292764
+        {
+            get { return this.logView; }
+        }
+
+
+        [Category(""), 
+         Description(""), 
+         Localizable(true)]
+        public string VODM143460
+        {
+            get { return this.logTitle; }
+            set {
+
+                this.logTitle = value;
+                this.logPanel.VODM917831 = this.logTitle;
+
+            }
+        }
+
+        [Category(""), 
+         Description("")]
+        public System.Drawing.Color VODM003856
+        {
+            get { return this.titleColor; }
+            set { this.titleColor = value; }
+        }
+
+        [Description(""), 
+         Category("")]
+        public System.Drawing.Font VODM759735
+        {
+            get { return this.titleFont; }
+            set {
+
+                this.titleFont = value;
+                this.caption.VODM445150 = value;
+
+            }
+        }
+
+        [Category(""),
+         DesignerSerializationVisibility(DesignerSerializationVisibility.Content), 
+         Description("")]
+        public System.Windows.Forms.Panel VODM676696
+        {
+            get { return this.buttonsPanel; }
+        }
+
+        [Category(""),
+         Browsable(false),
+         Description("")]
+        public System.Windows.Forms.Button VODM279046
+        {
+            get { return this.reactivateButton; }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content),
+         Category(""), 
+         Description(""),
+         Localizable(true)]
+        public VODM279661 VODM783622
+        {
+            get { return this.mainContent; }
+        }
+
+        #endregion
+
+        #endregion
+
+        #region Initialize Static
+
+        static VODM024492()
+        {
+            VODM024492.defaultImage =
+                MELVIZO.GARTEDEX.VODM910467.VODM945441(
+                IXVOZO.VODM632099.VODM595197.VODM061749(
+                IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexVS364));
+        }
+        #endregion
+    }
+}

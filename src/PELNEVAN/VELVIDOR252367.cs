@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using Microsoft.VisualBasic;
+
+namespace PELNEVAN
+{
+    public class ContextMenuItem : ToolStripMenuItem
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public ContextMenuItem(IContainer container = null)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnItemClick(object sender, EventArgs e)
+        {
+        }
+
+        static ContextMenuItem()
+        {
+            global::sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.u8KAikGkDr2();
+        }
+    }
+}

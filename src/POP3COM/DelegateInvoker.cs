@@ -1,0 +1,18 @@
+using System;
+
+namespace DelegateInvocation
+{
+	/// <summary>
+	/// Invokes delegates with the given arguments.
+	/// </summary>
+	internal class DelegateInvoker
+	{
+		public static void InvokeDelegate(Delegate method, object[] args)
+		{
+		}
+
+		public DelegateInvoker()
+		{
+		}
+	}
+}

@@ -1,0 +1,329 @@
+using System;
+using Microsoft.VisualBasic;
+using System.Windows;
+using System.ServiceModel;
+using System.Threading;
+using vbPira;
+using vbPira.VODM972165.NVODM256570;
+using ALRAVEX.NVODM670595;
+using VODM660632;
+using ALRAVEX.VODM418671;
+using vbPira.VODM972165;
+using DALDEVIA.VODM318736;
+using VODM479757.VODM851161;
+using VODB528064.VODM542795;
+using VODB528064.VODM722573;
+using VODB528064;
+using VODM479757.VODM515374;
+using VODM479757.VODM663621;
+using VODM479757.VODM439719;
+using VODM479757.VODM924177;
+using DALDEVIA;
+using VODM824329.VODM990378;
+using VODM824329.VODM943877;
+using VODM824329;
+using VODM824329.VODM429389;
+
+namespace VODM824329
+{
+    public class VODM417897 : System.Windows.Forms.UserControl
+    {
+
+        public delegate void VODM019316(object sender, FENNOZA.VODM456951 e);
+        public event VODM019316 VODM676953;
+
+        public delegate void VODM787556(object sender, System.Windows.Forms.LinkClickedEventArgs e);
+        public event VODM787556 VODM516109;
+
+        public delegate void VODM803796(object sender, ref FENNOZA.VODM630248 e);
+        public event VODM803796 VODM752712;
+
+        public delegate void VODM390051(object sender, FENNOZA.VODM206494 e);
+        public event VODM390051 VODM349474;
+
+        public delegate void VODM680795(object sender, FENNOZA.VODM630248 e);
+        public event VODM680795 VODM144054;
+
+        public delegate void VODM804805(object sender, FENNOZA.VODM206494 e);
+        public event VODM804805 VODM816463;
+
+        public delegate void VODM958690(object sender, FENNOZA.VODM630248 e);
+        public event VODM958690 VODM242970;
+
+        public delegate void VODM573851(object sender, FENNOZA.VODM630248 e);
+        public event VODM573851 VODM915045;
+
+        public delegate void VODM492671(object sender, FENNOZA.VODM456951 e);
+        public event VODM492671 VODM187691;
+        private String tocFilePath = "";
+        private DateTime startTime = DateTime.Now;
+        private decimal currentOffset = 0;
+        private MELVIZO.VODM642833.VODM511434 firstMarker;
+        private MELVIZO.VODM642833.VODM511434 secondMarker;
+        private VODM852841 document;
+        public VODM550466 VODM316325;
+        private System.DateTime lastSyncTime = DateTime.Now;
+        private System.ComponentModel.IContainer components;
+        private MELVIZO.VODM642833.VODM966948 playerView;
+        private System.Windows.Forms.Timer refreshTimer;
+        private System.Windows.Forms.Timer syncTimer;
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public VODM417897()
+        {
+            InitializeComponent();
+        }
+
+#region NotesSelectionChangedEvent
+
+        protected virtual void OnNoteSelectionChanged(FENNOZA.VODM456951 e)
+        {
+            if ((VODM676953 != null))
+            {
+                this.VODM676953(this, e);
+            }
+        }
+#endregion
+
+#region LinkClickedEvent
+
+        protected virtual void OnLinkClicked(System.Windows.Forms.LinkClickedEventArgs e)
+        {
+            if ((VODM516109 != null))
+            {
+                VODM516109(this, e);
+            }
+        }
+#endregion
+
+#region RetrivePicsEvent
+
+        protected virtual void OnRetrivePics(ref FENNOZA.VODM630248 e)
+        {
+            if ((VODM752712 != null))
+            {
+                VODM752712(this, ref e);
+            }
+        }
+#endregion
+
+#region AskForPreviewEvent
+
+        protected virtual void OnAskForPreivew(FENNOZA.VODM206494 e)
+        {
+            if ((VODM349474 != null))
+            {
+                VODM349474(this, e);
+            }
+        }
+#endregion
+
+        protected virtual void VODM457786(FENNOZA.VODM630248 e)
+        {
+            if ((VODM144054 != null))
+            {
+                VODM144054(this, e);
+            }
+        }
+
+#region SetRereadPositionEvent
+
+        protected virtual void OnSetRereadPosition(FENNOZA.VODM206494 e)
+        {
+            if ((VODM816463 != null))
+            {
+                VODM816463(this, e);
+            }
+        }
+#endregion
+
+#region SetRereadStartPositionEvent
+
+        protected virtual void OnSetRereadStartPosition(FENNOZA.VODM630248 e)
+        {
+            if ((VODM242970 != null))
+            {
+                VODM242970(this, e);
+            }
+        }
+#endregion
+
+#region SetRereadEndPositionEvent
+
+        protected virtual void OnSetRereadEndPosition(FENNOZA.VODM630248 e)
+        {
+            if ((VODM915045 != null))
+            {
+                VODM915045(this, e);
+            }
+        }
+#endregion
+
+#region CancelRereadEvent
+
+        protected virtual void OnCancelReread(FENNOZA.VODM456951 e)
+        {
+            if ((VODM187691 != null))
+            {
+                VODM187691(this, e);
+            }
+        }
+#endregion
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void HandleControlEvent(object a, System.EventArgs b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM168164(ALRAVEX.VODM327784 VODM866632, DALDEVIA.VODM318736.VODM107138 esm)
+        {
+            this.tocFilePath = esm.tocFile();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void UpdateState(bool a)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM681287(double dPosition)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM991003()
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM145375()
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM930349()
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void RetriveLineTimePos(ref FENNOZA.VODM635846 e)
+        {
+            VODM572630.VODM841038.noteClient(VODM572630.VODM841038.VODM868067.VODM563531, tocFilePath, "Both", 0, "CTLPLAYER", "time sync received line: " + e.VODM291222[1] + "," + e.VODM291222[0]);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void VODM961665(FENNOZA.VODM456951 e)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void RefreshView()
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnTimerTick(object a, System.EventArgs b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnSecondTimerTick(object a, System.EventArgs b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnPositionChanged(object a, System.EventArgs b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnPlayerNoteSelected(object a, FENNOZA.VODM456951 b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnPlayerPicsRequested(object a, FENNOZA.VODM630248 b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnMoveDownRequested(object a, FENNOZA.VODM630248 b)
+        {
+            DALDEVIA.VODM158552.MoveDown();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnMoveDelayedRequested(object a, FENNOZA.VODM630248 b)
+        {
+            DALDEVIA.VODM158552.MoveDelayed(-0.30m);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnPreviewRequested(object a, FENNOZA.VODM206494 b)
+        {
+            if (!((b.VODM937737 == FENNOZA.VODM206494.VODM450584.VODM304191) | (b.VODM937737 == FENNOZA.VODM206494.VODM450584.VODM342560)))
+            {
+                DALDEVIA.VODM504559.VODM655968(this.document.newForm(b.strFullUrl));
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnOpenWindowRequested(object a, FENNOZA.VODM456951 b)
+        {
+            DALDEVIA.VODM158552.musicCtlOpenWin(this.VODM316325);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnMoveNextRequested(object a, ref FENNOZA.VODM630248 b)
+        {
+            DALDEVIA.VODM158552.MoveNextFromPermanentDict();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnPlayerLinkClicked(object a, System.Windows.Forms.LinkClickedEventArgs b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnRereadPositionSet(object a, FENNOZA.VODM206494 b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnThresholdReset(object a, FENNOZA.VODM456951 b)
+        {
+            DALDEVIA.VODM158552.dThreshold = 0.3m;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnRereadEndSet(object a, FENNOZA.VODM630248 b)
+        {
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.refreshTimer = new System.Windows.Forms.Timer(this.components);
+            this.syncTimer = new System.Windows.Forms.Timer(this.components);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace TELRILIN
+{
+    public class CalendarTextBox : TextBox
+    {
+        private VELVIDOR734061 calendar;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CalendarTextBox(VELVIDOR734061 calendar)
+        {
+        }
+
+        public VELVIDOR734061 Calendar
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return null;
+            }
+        }
+
+        static CalendarTextBox()
+        {
+            global::sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.u8KAikGkDr2();
+        }
+    }
+}

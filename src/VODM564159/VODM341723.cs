@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using System.Timers;
+using System.Drawing;
+using VODM607277;
+using VODM875095;
+using VODM210298;
+using VODM482739;
+using VODM196615;
+using VODM960307;
+using VODM389307;
+using VODM652280;
+using VODM348308;
+using VODM428819;
+using VODM948825;
+using VODM929571;
+using VODM934000;
+using VODM167465;
+
+
+namespace VODM564159
+{
+    /// <summary>
+    /// 多实例登陆提示登陆失败窗体
+    /// </summary>
+    public partial class VODM341723 : Form
+    {
+        string userCode;
+
+        string orgName;
+        string userName;
+        string loginTime;
+
+        DateTime startTime;
+
+        void UpdateMessage()
+        {
+            messageTextBox.Text = orgName + "：" + userName + " " + loginTime;
+        }
+
+
+        public VODM341723(string strOrgiName)
+        {
+            orgName = strOrgiName;
+            userName = "";
+            userCode = "";
+            loginTime = "";
+            startTime = DateTime.Now;
+            AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            InitializeComponent();
+            ClientSize = new Size(400, 200);
+            StartPosition = FormStartPosition.CenterScreen;
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            Font = SystemFonts.SmallCaptionFont;
+            Text = "";
+            messageTextBox.Text = orgName + "：" + userName + " " + loginTime;
+            Icon = ResTKObj.AppIcon;
+        }
+
+        void okButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        void refreshTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        void VODM341723_Load(object sender, EventArgs e)
+        {
+        }
+
+        void VODM180045_TextChanged(object sender, EventArgs e)
+        {
+        }
+    }
+}

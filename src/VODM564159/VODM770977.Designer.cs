@@ -1,0 +1,87 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace VODM564159
+{
+    partial class VODM770977
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private IContainer components = null;
+
+        private VODM420952.VODM667692 headerControl;
+        private Button closeButton;
+        private Label titleLabel;
+        private PictureBox iconPictureBox;
+        private VODM193258 navigation;
+
+        /// <summary>
+        ///清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.closeButton = new Button();
+            this.titleLabel = new Label();
+            this.iconPictureBox = new PictureBox();
+            this.navigation = new VODM193258();
+            ((ISupportInitialize)(this.iconPictureBox)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // iconPictureBox
+            // 
+            this.iconPictureBox.Location = new Point(12, 12);
+            this.iconPictureBox.Name = "iconPictureBox";
+            this.iconPictureBox.Size = new Size(32, 32);
+            this.iconPictureBox.TabStop = false;
+            // 
+            // titleLabel
+            // 
+            this.titleLabel.AutoSize = true;
+            this.titleLabel.Location = new Point(50, 20);
+            this.titleLabel.Name = "titleLabel";
+            // 
+            // closeButton
+            // 
+            this.closeButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.closeButton.Location = new Point(697, 12);
+            this.closeButton.Name = "closeButton";
+            this.closeButton.Size = new Size(75, 23);
+            this.closeButton.TabIndex = 1;
+            // 
+            // navigation
+            // 
+            this.navigation.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.navigation.Location = new Point(0, 50);
+            this.navigation.Name = "navigation";
+            this.navigation.Size = new Size(784, 511);
+            this.navigation.TabIndex = 0;
+            // 
+            // VODM770977
+            // 
+            this.ClientSize = new Size(784, 561);
+            this.Controls.Add(this.navigation);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.titleLabel);
+            this.Controls.Add(this.iconPictureBox);
+            this.Name = "VODM770977";
+            ((ISupportInitialize)(this.iconPictureBox)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+namespace MELVIZO.VODM642833
+{
+    public partial class VODM402224 : System.Windows.Forms.Control
+    {
+        internal void UpdateMultiSelect(bool a) { }
+        internal void UpdateAllowEmphasis(bool a) { }
+
+        internal void SetNode(VODM702604 a) { }
+
+        internal void OnNodeChanged(VODM702604 a, object b, object c) { }
+
+        public System.Drawing.Point VODM900763(System.Drawing.Point point)
+        {
+            return h.fieldimpl28;
+        }
+
+        public System.Drawing.Rectangle VODM504125(System.Drawing.Rectangle rect)
+        {
+            return h.fieldimpl19;
+        }
+
+        internal void AttachNode(VODM702604 a) { }
+
+        internal System.Drawing.Point TranslatePoint(System.Drawing.Point a) { return h.fieldimpl28; }
+        internal System.Drawing.Rectangle TranslateRectangle(System.Drawing.Rectangle a) { return h.fieldimpl19; }
+
+        internal void ApplyNode(VODM702604 a, bool b) { }
+
+        public virtual void VODM455708(VODM702604 n) { }
+        public virtual void VODM508182(VODM702604 n) { }
+        public virtual void VODM618995(VODM702604 n) { }
+        public virtual void VODM810049(VODM702604 n) { }
+        public virtual bool VODM920841(VODM702604 n, ref string label) { return true; }
+        public virtual void VODM771689(VODM702604 n) { }
+        public virtual void VODM456594() { }
+        protected virtual void VODM548329() { }
+        protected virtual void VODM713935() { }
+        private void OnMenuItemClick(object a, System.EventArgs b) { }
+
+        public virtual bool VODM092572(VODM702604 n) { return true; }
+        public virtual bool VODM199414(VODM702604 n) { return true; }
+        public virtual void VODM727095(VODM702604 n) { }
+        public virtual bool VODM244661(VODM702604 n) { return true; }
+        public virtual bool VODM441618(VODM702604 n, ref string label) { return true; }
+        public virtual bool VODM519452(VODM702604 n) { return true; }
+        protected virtual void VODM425159() { }
+        protected virtual void VODM416113() { }
+
+        private void OnContextMenuClick(object a, System.EventArgs b) { }
+
+        protected virtual void VODM781036() { }
+        protected virtual void VODM883938() { }
+        protected virtual void VODM132587() { }
+        protected virtual void VODM006856() { }
+        protected virtual void VODM111554() { }
+        protected virtual void VODM721600() { }
+        protected virtual void VODM038080() { }
+        protected virtual void VODM899602() { }
+        protected virtual void VODM859257() { }
+        protected virtual void VODM979142() { }
+        protected virtual void VODM487725() { }
+        protected virtual void VODM755529() { }
+        protected virtual void VODM951717() { }
+        protected virtual void VODM171517() { }
+        protected virtual void VODM581281() { }
+        protected virtual void VODM749661() { }
+        protected virtual void VODM178917() { }
+        protected virtual void VODM790445() { }
+        protected virtual void VODM959018() { }
+        protected virtual void VODM202881() { }
+        protected virtual void VODM945639() { }
+        protected virtual void VODM653511() { }
+        protected virtual void VODM073945() { }
+        public virtual void VODM535044(System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM124537(System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM486490(System.EventArgs e) { }
+        public virtual void VODM882842(System.Windows.Forms.DragEventArgs e) { }
+        
+        protected virtual void VODM910889() { }
+        protected virtual void VODM112054() { }
+        protected virtual void VODM906872() { }
+
+        protected override void OnDoubleClick(System.EventArgs e) { }
+
+        protected virtual void VODM899241() { }
+
+        private void OnInsertClick(object a, System.EventArgs b) { }
+
+        protected override void OnDragDrop(System.Windows.Forms.DragEventArgs drgevent) { }
+
+        protected override void OnDragEnter(System.Windows.Forms.DragEventArgs drgevent) { }
+
+        private void OnDragTimerTick(object a, System.EventArgs b) { }
+
+        protected override void OnDragLeave(System.EventArgs e) { }
+
+        protected override void OnDragOver(System.Windows.Forms.DragEventArgs drgevent) { }
+
+        protected override void OnEnabledChanged(System.EventArgs e) { }
+
+        protected virtual void VODM037297() { }
+        protected virtual void VODM223688() { }
+        protected virtual void VODM058808() { }
+        protected override void OnFontChanged(System.EventArgs e) { }
+
+        protected override void OnGotFocus(System.EventArgs e) { }
+
+        protected virtual void VODM675518() { }
+        protected virtual void VODM384845() { }
+        protected virtual void VODM366795() { }
+        protected virtual void VODM707210() { }
+        protected virtual void VODM675048() { }
+        protected virtual void VODM882996() { }
+        protected virtual void VODM379980() { }
+        protected virtual void VODM527110() { }
+        protected virtual void VODM304445() { }
+        
+        public virtual void VODM684747(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM163212(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM036140(VODM702604 n) { }
+        public virtual void VODM425948(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        protected virtual void VODM348210() { }
+        protected virtual void VODM257753() { }
+        protected virtual void VODM950130() { }
+        protected virtual void VODM348308() { }
+        protected virtual void VODM468855() { }
+        protected virtual void VODM051751() { }
+        protected virtual void VODM937839() { }
+        protected virtual void VODM091521() { }
+        protected virtual void VODM806890() { }
+        protected virtual void VODM686930() { }
+        protected virtual void VODM704462() { }
+        protected virtual void VODM036514() { }
+        protected virtual void VODM547772() { }
+        protected virtual void VODM258358() { }
+        protected virtual void VODM963811() { }
+        protected virtual void VODM939214() { }
+        protected virtual void VODM595508() { }
+        protected virtual void VODM817970() { }
+        protected virtual void VODM562073() { }
+        protected virtual void VODM833138() { }
+        protected virtual void VODM600435() { }
+        protected virtual void VODM587077() { }
+        protected virtual void VODM969513() { }
+        protected virtual void VODM095202() { }
+        protected virtual void VODM759018() { }
+        protected virtual void VODM202322() { }
+        protected virtual void VODM140825() { }
+        protected virtual void VODM749488() { }
+        protected virtual void VODM742571() { }
+        protected virtual void VODM151776() { }
+        protected virtual void VODM120595() { }
+        protected virtual void VODM577322() { }
+        protected virtual void VODM772600() { }
+        protected virtual void VODM463106() { }
+        protected virtual void VODM947270() { }
+        protected virtual void VODM338157() { }
+        protected virtual void VODM737888() { }
+
+        private void OnEditTimerTick(object a, System.EventArgs b) { }
+
+        protected virtual void VODM415179() { }
+        protected virtual void VODM348279() { }
+        protected virtual void VODM351601() { }
+        protected virtual void VODM757935() { }
+        protected virtual void VODM331625() { }
+        protected virtual void VODM244602() { }
+        protected virtual void VODM463940() { }
+        protected virtual void VODM647262() { }
+        protected virtual void VODM895497() { }
+        protected virtual void VODM224027() { }
+
+        private void OnEditLostFocus(object a, System.EventArgs b) { }
+
+        protected virtual void VODM826196() { }
+
+        protected virtual void VODM967860(System.Windows.Forms.TextBox textBox) { }
+
+        private void OnEditKeyDown(object a, System.Windows.Forms.KeyEventArgs b) { }
+
+        private void OnEditLeave(object a, System.EventArgs b) { }
+
+        protected virtual void VODM280487() { }
+        private void OnEditTextChanged(object a, System.EventArgs b) { }
+
+        protected virtual void VODM122153() { }
+
+        protected virtual void VODM209702() { }
+        protected virtual void VODM565287() { }
+        protected virtual void VODM499629() { }
+
+        protected override void OnLostFocus(System.EventArgs e) { }
+
+        protected virtual void VODM444187() { }
+        protected virtual void VODM926379() { }
+
+        protected override void OnMouseDown(System.Windows.Forms.MouseEventArgs e) { }
+
+        protected override void OnMouseEnter(System.EventArgs e) { }
+
+        protected override void OnMouseLeave(System.EventArgs e) { }
+
+        protected override void OnMouseMove(System.Windows.Forms.MouseEventArgs e) { }
+
+        protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e) { }
+
+        protected override void OnMouseWheel(System.Windows.Forms.MouseEventArgs e) { }
+
+        public virtual void VODM490057(VODM082056 e) { }
+        public virtual void VODM661880(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM884809(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM210038(VODM702604 n) { }
+        public virtual void VODM487077(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        protected virtual void VODM525576() { }
+
+        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e) { }
+
+        protected virtual void VODM906609() { }
+
+        private void OnUserPreferenceChanged(object a, Microsoft.Win32.UserPreferenceChangedEventArgs b) { }
+
+        protected virtual void VODM347496() { }
+        protected virtual void VODM675685() { }
+        protected virtual void VODM957484() { }
+        protected virtual void VODM287815() { }
+        protected virtual void VODM323960() { }
+        protected virtual void VODM970346() { }
+    }
+}

@@ -1,0 +1,202 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+using System.ComponentModel;
+using VODM3337.VODM2464;
+using VODM3337.VODM3816;
+
+using VODM173076.VODM421476;
+using VODM173076.VODM914938;
+using ELBERIX.VODM677654;
+using MELVIZO.VODM642833;
+using VODM545724;
+using VODM007356;
+using FENNOZA;
+using VODM023487.VODM557278;
+
+namespace WELVATEC
+{
+    public partial class VODM950253 : UserControl
+    {
+        private System.ComponentModel.IContainer components = null;
+        public VODM292764 VODM923645;
+        public VODM432686 VODM457494;
+        public VODM072482 VODM663971;
+        public VODM432686 VODM129625;
+        public VODM067847 VODM089255;
+        public VODM432686 VODM799337;
+        public VODM360850 VODM147510;
+
+        #region 销毁
+        protected override void Dispose(bool disposing)
+        {
+            try { Hide(); }
+            catch { }
+
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            catch { }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+
+        private void InitializeComponent()
+        {
+            this.VODM147510 = new VODM360850();
+            this.SuspendLayout();
+            //
+            // VODM147510
+            //
+            this.VODM147510.Individual1.CustomBoundPen = new System.Drawing.Pen(System.Drawing.Color.Blue);
+            this.VODM147510.Individual1.FlashMode = VODM173076.VODM914938.VODM245531.CustomBoundPen;
+            this.VODM147510.VODM739496 = new System.Drawing.Point(0, 1);
+            this.VODM147510.TargetSize = new System.Drawing.Size(0, 0);
+            this.VODM147510.d4C = new System.Drawing.Size(8, 8);
+            this.VODM147510.VODM902893 = VODM173076.VODM914938.VODM150074.Default;
+            this.VODM147510.VODM625340 = VODM173076.VODM914938.VODM150074.Center;
+            this.VODM147510.VODM272480 = 1000;
+            this.VODM147510.Individual1.Flashing = true;
+            this.VODM147510.VODM220119 = true;
+            this.VODM147510.VODM509624 = true;
+            this.ResumeLayout(false);
+
+            return;
+        }
+
+        #endregion
+
+        #region 管理素材库
+        public VODM950253()
+        {
+            InitializeComponent();
+
+            this.VODM147510.Hide();
+        }
+
+        /// <summary>
+        /// 文件夹节点单击
+        /// </summary>
+        /// <param name="a"></param>
+        /// <param name="b"></param>
+        private void OnFolderNodeClick(object a, EventArgs b)
+        {
+        }
+        #endregion
+
+        #region VODM062795
+        public void VODM468416(bool value)
+        {
+        }
+        #endregion
+
+
+        #region VODM296051
+        public event VODM497365 VODM559692;
+        protected virtual void VODM147132(VODM456951 e)
+        {
+            if (VODM559692 != null)
+            {
+                VODM559692(this, e);
+            }
+        }
+        public event VODM348253 VODM317590;
+        protected virtual void VODM173970(VODM456951 e)
+        {
+            if (VODM317590 != null)
+            {
+                VODM317590(this, e);
+            }
+        }
+        public event VODM571001 VODM924943;
+        protected virtual void VODM575028(VODM298058 e)
+        {
+            if (VODM924943 != null)
+            {
+                VODM924943(this, e);
+            }
+        }
+
+
+        public event VODM862803 VODM914369;
+        protected virtual void VODM617183(VODM356761 e)
+        {
+            if (VODM914369 != null)
+            {
+                VODM914369(this, e);
+            }
+        }
+        public event VODM009793 VODM830105;
+        protected virtual void VODM555581(VODM351342 e)
+        {
+            if (VODM830105 != null)
+            {
+                VODM830105(this, e);
+            }
+        }
+        public event VODM480390 VODM062196;
+        protected virtual void VODM333285(VODM630248 e)
+        {
+            if (VODM062196 != null)
+            {
+                VODM062196(this, e);
+            }
+        }
+
+        public event VODM550166 VODM731693;
+        protected virtual void VODM920522(VODM630248 e)
+        {
+            if (VODM731693 != null)
+            {
+                VODM731693(this, e);
+            }
+        }
+        public event VODM528693 VODM685575;
+        protected virtual void VODM588909(ref VODM456951 e)
+        {
+            if (VODM685575 != null)
+            {
+                VODM685575(this, ref e);
+            }
+        }
+        #endregion
+
+        private void OnItemCommand(object a, VODM630248 b)
+        {
+        }
+
+        private void OnItemRefChanged(object a, ref VODM456951 b)
+        {
+        }
+        private void OnItemSelected(object a, VODM456951 b)
+        {
+        }
+        private void OnItemActivated(object a, VODM456951 b)
+        {
+        }
+
+        private void OnItemCommand2(object a, VODM630248 b)
+        {
+        }
+
+        private void OnTreeEvent(object a, VODM298058 b)
+        {
+        }
+
+        private void OnListEvent(object a, VODM356761 b)
+        {
+        }
+
+        private void OnGridEvent(object a, VODM351342 b)
+        {
+        }
+    }
+}
