@@ -24,18 +24,96 @@ namespace LorroVel
 
 		private void btnHelp_Click(object sender, EventArgs e)
 		{
+			MessageBox.Show(this, label2.Text, label1.Text);
 		}
 
 		private void btnQuit_Click(object sender, EventArgs e)
 		{
+			Close();
 		}
 
 		protected override void Dispose(bool disposing)
 		{
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
 		{
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.logo = new System.Windows.Forms.PictureBox();
+			this.label1 = new System.Windows.Forms.Label();
+			this.label2 = new System.Windows.Forms.Label();
+			this.btnHelp = new System.Windows.Forms.Button();
+			this.btnQuit = new System.Windows.Forms.Button();
+			this.panel1.SuspendLayout();
+			this.SuspendLayout();
+			//
+			// panel1
+			//
+			this.panel1.Controls.Add(this.logo);
+			this.panel1.Controls.Add(this.label1);
+			this.panel1.Controls.Add(this.label2);
+			this.panel1.Location = new System.Drawing.Point(12, 36);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(400, 100);
+			this.panel1.TabIndex = 0;
+			//
+			// logo
+			//
+			this.logo.Image = new System.Drawing.Bitmap(64, 64);
+			this.logo.Location = new System.Drawing.Point(8, 18);
+			this.logo.Name = "logo";
+			this.logo.Size = new System.Drawing.Size(64, 64);
+			this.logo.TabIndex = 0;
+			this.logo.TabStop = false;
+			//
+			// label1
+			//
+			this.label1.AutoSize = true;
+			this.label1.Font = new System.Drawing.Font(this.Font.FontFamily, 12F, System.Drawing.FontStyle.Bold);
+			this.label1.Location = new System.Drawing.Point(84, 24);
+			this.label1.Name = "label1";
+			this.label1.TabIndex = 1;
+			this.label1.Text = "Bridetra CHM Reviewer";
+			//
+			// label2
+			//
+			this.label2.AutoSize = true;
+			this.label2.Location = new System.Drawing.Point(84, 56);
+			this.label2.Name = "label2";
+			this.label2.TabIndex = 2;
+			this.label2.Text = "Review compiled HTML help (.chm) files.";
+			//
+			// btnHelp
+			//
+			this.btnHelp.Location = new System.Drawing.Point(256, 148);
+			this.btnHelp.Name = "btnHelp";
+			this.btnHelp.Size = new System.Drawing.Size(75, 25);
+			this.btnHelp.TabIndex = 1;
+			this.btnHelp.Text = "Help";
+			this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+			//
+			// btnQuit
+			//
+			this.btnQuit.Location = new System.Drawing.Point(337, 148);
+			this.btnQuit.Name = "btnQuit";
+			this.btnQuit.Size = new System.Drawing.Size(75, 25);
+			this.btnQuit.TabIndex = 2;
+			this.btnQuit.Text = "Quit";
+			this.btnQuit.Click += new System.EventHandler(this.btnQuit_Click);
+			//
+			// CHMReviewer
+			//
+			this.ClientSize = new System.Drawing.Size(424, 185);
+			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.btnHelp);
+			this.Controls.Add(this.btnQuit);
+			this.Name = "CHMReviewer";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "Bridetra CHM Reviewer";
+			this.panel1.ResumeLayout(false);
+			this.panel1.PerformLayout();
+			this.ResumeLayout(false);
 		}
 	}
 
