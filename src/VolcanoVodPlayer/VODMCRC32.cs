@@ -20,5 +20,21 @@ namespace VolcanoVodPlayer
                 Table[i] = crc;
             }
         }
+
+        /// <summary>
+        /// 计算字节流的 CRC-32
+        /// </summary>
+        public static uint Compute(System.IO.Stream stream)
+        {
+            uint crc = 0xFFFFFFFF;
+            byte[] buffer = new byte[4096];
+            int read;
+            while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
+            {
+                for (int i = 0; i < read; i++)
+                    crc = (crc >> 8) ^ Table[(crc ^ buffer[i]) & 0xFF];
+            }
+            return ~crc;
+        }
     }
 }

@@ -21,6 +21,10 @@ namespace VolcanoVodPlayer.Properties
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    resourceMan = new global::System.Resources.ResourceManager("VolcanoVodPlayer.Properties.Resources", typeof(Resources).Assembly);
+                }
                 return resourceMan;
             }
         }
