@@ -4,38 +4,8 @@ using System.Windows.Forms;
 using ALRAVEX;
 using IXVOZO;
 using VODM482739;
-using VODM000669;
-using VODM002365;
-using VODM300457;
-using VODM972544;
 using VODM687607;
-using VODM647594;
-using VODM328133;
-using VODM173599;
-using VODM566576;
-using VODM383342;
 using FENNOZA;
-using VODM566785;
-using VODM143023;
-using VODM530769;
-using VODM682078;
-using VODM566339;
-using VODM795965;
-using VODM566576;
-using VODM622646;
-using VODM428819;
-using VODM956707;
-using VODM728631;
-using VODM051141;
-using VODM915071;
-using VODM403299;
-using VODM468682;
-using VODM855094;
-using VODM855094;
-using VODM605999;
-using VODM934000;
-using VODM242939;
-using VODM580837;
 
 
 namespace VODM564159
@@ -58,18 +28,18 @@ namespace VODM564159
         /// <summary>
         /// 外挂库
         /// </summary>
-        public VODM482739.VODM293648 VODM808775 { get { return null; } }
+        public VODM482739.VODM293648 VODM808775 { get { return pluginLibrary; } }
 
-        public VODM687607.VODM611953 VODM868780 { get { return null; } }
+        public VODM687607.VODM611953 VODM868780 { get { return currentView; } }
 
         bool? loadedState = null;
 
-        public string VODM351570 { get { return null; } }
+        public string VODM351570 { get { return caption; } }
 
 
-        public ALRAVEX.VODM174728 VODM626435 { get { return null; } }
+        public ALRAVEX.VODM174728 VODM626435 { get { return currentItem; } }
 
-        public ALRAVEX.VODM327784 VODM866632 { get { return null; } }
+        public ALRAVEX.VODM327784 VODM866632 { get { return currentRecord; } }
 
         public VODM193258()
         {
@@ -90,6 +60,16 @@ namespace VODM564159
 
         private void LoadContent()
         {
+            caption = currentRecord == null ? "" : currentRecord.Text;
+            loadedState = currentRecord != null;
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!string.IsNullOrEmpty(caption))
+                TextRenderer.DrawText(e.Graphics, caption, Font, new Point(4, 4), ForeColor);
         }
 
         public void VODM777126(byte[] dbImage)

@@ -52,6 +52,7 @@ namespace VODM564159
             this.titleLabel.AutoSize = true;
             this.titleLabel.Location = new Point(12, 12);
             this.titleLabel.Name = "titleLabel";
+            this.titleLabel.Text = "登录失败：此用户已在其他位置登录";
             // 
             // messageTextBox
             // 
@@ -67,6 +68,7 @@ namespace VODM564159
             this.hintLabel.AutoSize = true;
             this.hintLabel.Location = new Point(12, 108);
             this.hintLabel.Name = "hintLabel";
+            this.hintLabel.Text = "用户：";
             // 
             // VODM180045
             // 
@@ -74,6 +76,7 @@ namespace VODM564159
             this.VODM180045.Name = "VODM180045";
             this.VODM180045.Size = new Size(376, 21);
             this.VODM180045.TabIndex = 1;
+            this.VODM180045.TextChanged += new System.EventHandler(this.VODM180045_TextChanged);
             // 
             // okButton
             // 
@@ -81,10 +84,13 @@ namespace VODM564159
             this.okButton.Name = "okButton";
             this.okButton.Size = new Size(75, 23);
             this.okButton.TabIndex = 2;
+            this.okButton.Text = "确定";
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
             // refreshTimer
             // 
             this.refreshTimer.Interval = 1000;
+            this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
             // 
             // VODM341723
             // 
@@ -93,7 +99,9 @@ namespace VODM564159
             this.Controls.Add(this.hintLabel);
             this.Controls.Add(this.messageTextBox);
             this.Controls.Add(this.titleLabel);
+            this.AcceptButton = this.okButton;
             this.Name = "VODM341723";
+            this.Load += new System.EventHandler(this.VODM341723_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -2,20 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Timers;
 using System.Drawing;
-using VODM607277;
-using VODM875095;
-using VODM210298;
 using VODM482739;
-using VODM196615;
-using VODM960307;
-using VODM389307;
-using VODM652280;
-using VODM348308;
-using VODM428819;
-using VODM948825;
-using VODM929571;
-using VODM934000;
-using VODM167465;
 
 
 namespace VODM564159
@@ -60,18 +47,27 @@ namespace VODM564159
 
         void okButton_Click(object sender, EventArgs e)
         {
+            refreshTimer.Stop();
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         void refreshTimer_Tick(object sender, EventArgs e)
         {
+            UpdateMessage();
         }
 
         void VODM341723_Load(object sender, EventArgs e)
         {
+            loginTime = startTime.ToString("yyyy-MM-dd HH:mm:ss");
+            UpdateMessage();
+            refreshTimer.Start();
         }
 
         void VODM180045_TextChanged(object sender, EventArgs e)
         {
+            userName = VODM180045.Text.Trim();
+            UpdateMessage();
         }
     }
 }

@@ -4,99 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Web;
-using VODM622646;
-using VODM143715;
 using ALRAVEX;
-using VODM566670;
 using VODM482739;
 using VODM870282;
-using VODM142633;
-using VODM942636;
 using VODM687607;
-using VODM048836;
-using VODM383342;
-using VODM330743;
-using VODM443992;
-using VODM937003;
-using VODM839800;
-using VODM370555;
-using VODM994913;
-using VODM000669;
-using VODM271705;
-using VODM069606;
-using VODM003144;
-using VODM398976;
-using VODM944382;
-using VODM098762;
-using VODM275674;
-using VODM197131;
-using VODM272024;
-using VODM185503;
-using VODM934000;
-using VODM412573;
-using VODM431579;
-using VODM038953;
-using VODM522592;
-using VODM787247;
-using VODM158945;
-using VODM676937;
-using VODM088321;
-using VODM090649;
-using VODM059450;
-using VODM325827;
-using VODM298196;
-using VODM264943;
-using VODM253870;
-using VODM966580;
-using VODM457294;
-using VODM601460;
-using VODM929655;
-using VODM301396;
-using VODM568609;
-using VODM616237;
-using VODM935367;
-using VODM567298;
-using VODM894312;
-using VODM335893;
-using VODM965786;
-using VODM710670;
-using VODM627660;
-using VODM642842;
 using System.Drawing.Printing;
-using VODM870327;
-using VODM833284;
-using VODM984943;
-using VODM133118;
-using VODM930030;
-using VODM785995;
-using VODM212555;
-using VODM505844;
-using VODM120863;
-using VODM278347;
-using VODM447389;
-using VODM1427;
-using VODM638580;
-using VODM429114;
-using VODM211083;
-using VODM697350;
-using VODM388254;
-using VODM949369;
-using VODM900154;
-using VODM405507;
-using VODM202479;
-using VODM629634;
-using VODM921641;
-using VODM666747;
 using System.Windows.Forms;
-using BRALALIN;
-using VODM803459;
-using VODM211107;
-using VODM797241;
-using VODM921798;
-using VODM296107;
-using VODM935282;
-using VODM391268;
-using VODM284539;
 
 
 namespace VODM564159
@@ -174,15 +87,76 @@ namespace VODM564159
             lastActivity = DateTime.Now;
 
             currentRecord = new ALRAVEX.VODM327784();
+            items = new List<ALRAVEX.VODM174728>();
+            pages = new List<TabPage>();
+            pendingItems = new List<ALRAVEX.VODM174728>();
+            pages.Add(defaultPage);
+
+            base.Load += new EventHandler(Control_Load);
+            this.tabControl.SelectedIndexChanged += new EventHandler(OnSelectedPageChanged);
+            this.tabControl.Selecting += new TabControlCancelEventHandler(OnPageSelecting);
+            this.refreshTimer.Tick += new EventHandler(OnTimerTick);
+            this.tabContextMenu.Opening += new CancelEventHandler(OnMenuOpening);
+            this.tabContextMenu.Items.Add("关闭", null, new EventHandler(OnMenuCloseClick));
+            this.tabContextMenu.Items.Add("关闭其他", null, new EventHandler(OnMenuCloseOthersClick));
+            this.tabContextMenu.Items.Add("全部关闭", null, new EventHandler(OnMenuCloseAllClick));
+            this.tabContextMenu.Items.Add("刷新", null, new EventHandler(OnMenuRefreshClick));
+            this.VisibleChanged += new EventHandler(OnVisibleStateChanged);
+        }
+
+        /// <summary>
+        /// 按钮组
+        /// </summary>
+        public IXVOZO.VODM011290.VODM219622 VODM757382 = IXVOZO.VODM011290.VODM219622.VODM570948;
+
+        /// <summary>
+        /// 图文开关
+        /// </summary>
+        public IXVOZO.VODM011290.VODM332974 VODM757382GsmSwitch = IXVOZO.VODM011290.VODM332974.Show;
+
+        /// <summary>
+        /// 工具栏高度
+        /// </summary>
+        public int VODM802143 = 25;
+
+        /// <summary>
+        /// 载入设置和页面
+        /// </summary>
+        public void Load()
+        {
+            LoadPages();
+            isLoaded = true;
         }
 
         void Control_Load(object sender, EventArgs e)
         {
-
+            if (!isLoaded)
+                Load();
         }
 
         public void VODM168164(ALRAVEX.VODM327784 VODM866632, ALRAVEX.VODM480423 note, bool bUpdateTitle = false)
         {
+            currentRecord = VODM866632;
+            currentNote = note;
+            lastActivity = DateTime.Now;
+
+            int index = FindPageIndex(VODM866632.Text);
+            if (index < 0)
+            {
+                TabPage page = CreatePage();
+                page.Text = VODM866632.Text;
+                page.Tag = VODM866632;
+                tabControl.TabPages.Add(page);
+                pages.Add(page);
+                index = tabControl.TabPages.Count - 1;
+            }
+            tabControl.SelectedIndex = index;
+            ChildOpened(this, new FENNOZA.VODM456951());
+
+            if (bUpdateTitle)
+            {
+                RefreshTitle();
+            }
         }
 
         List<VODM687607.VODM611953> FindViews(string key)
@@ -192,10 +166,19 @@ namespace VODM564159
 
         void LoadPages()
         {
+            foreach (ALRAVEX.VODM174728 item in pendingItems)
+            {
+                if (!items.Contains(item))
+                    items.Add(item);
+            }
+            pendingItems.Clear();
+            lastRefresh = DateTime.Now;
         }
 
         void ClearPages()
         {
+            tabControl.TabPages.Clear();
+            pages.Clear();
         }
 
         void UpdatePages()
@@ -204,12 +187,19 @@ namespace VODM564159
 
         int FindPageIndex(string caption)
         {
-            return 0;
+            for (int i = 0; i < tabControl.TabPages.Count; i++)
+            {
+                if (tabControl.TabPages[i].Text == caption)
+                    return i;
+            }
+            return -1;
         }
 
         TabPage CreatePage()
         {
-            return null;
+            TabPage page = new TabPage();
+            page.BackColor = Color.White;
+            return page;
         }
 
         bool IsMatch(ALRAVEX.VODM174728 item, ALRAVEX.VODM327784 record)
@@ -299,30 +289,64 @@ namespace VODM564159
 
         void RefreshTitle()
         {
+            if (tabControl.SelectedTab != null && currentRecord != null)
+                tabControl.SelectedTab.Text = currentRecord.Text;
         }
 
         void OnTimerTick(object sender, EventArgs e)
         {
+            LoadPages();
         }
 
         void OnSelectedPageChanged(object sender, EventArgs e)
         {
+            if (tabControl.SelectedTab != null && tabControl.SelectedTab.Tag is ALRAVEX.VODM327784)
+                currentRecord = (ALRAVEX.VODM327784)tabControl.SelectedTab.Tag;
+            ChildSelected(this, new FENNOZA.VODM456951());
+        }
+
+        void OnPageSelecting(object sender, TabControlCancelEventArgs e)
+        {
+            FENNOZA.VODM635846 args = new FENNOZA.VODM635846(tabControl.SelectedTab, e.TabPage, e.TabPageIndex, false);
+            ChildChanging(this, args);
         }
 
         void OnMenuCloseClick(object sender, EventArgs e)
         {
+            TabPage page = tabControl.SelectedTab;
+            if (page == null)
+                return;
+            tabControl.TabPages.Remove(page);
+            pages.Remove(page);
+            ChildClosed(this, new FENNOZA.VODM456951());
         }
 
         void OnMenuCloseOthersClick(object sender, EventArgs e)
         {
+            TabPage page = tabControl.SelectedTab;
+            foreach (TabPage other in pages.ToArray())
+            {
+                if (other != page)
+                {
+                    tabControl.TabPages.Remove(other);
+                    pages.Remove(other);
+                    ChildClosed(this, new FENNOZA.VODM456951());
+                }
+            }
         }
 
         void OnMenuCloseAllClick(object sender, EventArgs e)
         {
+            int count = pages.Count;
+            ClearPages();
+            for (int i = 0; i < count; i++)
+                ChildClosed(this, new FENNOZA.VODM456951());
         }
 
         void OnMenuRefreshClick(object sender, EventArgs e)
         {
+            RefreshTitle();
+            LoadPages();
         }
 
         void OnMenuOpening(object sender, EventArgs e)

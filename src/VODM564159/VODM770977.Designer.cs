@@ -34,6 +34,7 @@ namespace VODM564159
         private void InitializeComponent()
         {
             this.components = new Container();
+            this.headerControl = new VODM420952.VODM667692(this);
             this.closeButton = new Button();
             this.titleLabel = new Label();
             this.iconPictureBox = new PictureBox();
@@ -53,6 +54,7 @@ namespace VODM564159
             this.titleLabel.AutoSize = true;
             this.titleLabel.Location = new Point(50, 20);
             this.titleLabel.Name = "titleLabel";
+            this.titleLabel.Text = "历史";
             // 
             // closeButton
             // 
@@ -61,6 +63,14 @@ namespace VODM564159
             this.closeButton.Name = "closeButton";
             this.closeButton.Size = new Size(75, 23);
             this.closeButton.TabIndex = 1;
+            this.closeButton.Text = "关闭";
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+            // 
+            // headerControl
+            // 
+            this.headerControl.Dock = DockStyle.Top;
+            this.headerControl.Name = "headerControl";
+            this.headerControl.Size = new Size(784, 4);
             // 
             // navigation
             // 
@@ -77,6 +87,8 @@ namespace VODM564159
             this.Controls.Add(this.closeButton);
             this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.iconPictureBox);
+            this.Controls.Add(this.headerControl);
+            this.CancelButton = this.closeButton;
             this.Name = "VODM770977";
             ((ISupportInitialize)(this.iconPictureBox)).EndInit();
             this.ResumeLayout(false);
