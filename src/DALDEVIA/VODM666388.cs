@@ -8,7 +8,7 @@ namespace DALDEVIA
             VODM897753,
         }
 
-        public int[] VODM756417 = null;
+        public int[] VODM756417 = new int[(int)VODM902245.VODM897753];
 
         public void VODM492610(int nKey, int nValue)
         {

@@ -34,7 +34,7 @@ namespace DALDEVIA
         public void Parse(string value, ref string strName, ref string strValue)
         {
             const char separator = '|';
-            string[] s = value.Split(separator); // 分割
+            string[] s = value.Split(new char[] { separator }, 2); // 分割
 
             strName = s[0];
 

@@ -11,7 +11,7 @@ namespace DALDEVIA
             VODM897753,
         }
 
-        public string[] VODM509350= null;
+        public string[] VODM509350= new string[(int)VODM902245.VODM897753];
 
         public void VODM492610(int nKey, string value)
         {

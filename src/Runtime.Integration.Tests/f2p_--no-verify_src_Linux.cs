@@ -146,32 +146,32 @@ namespace LorroVel
 
 		public static string DecimalToString(decimal value)
 		{
-			return null;
+			return decimalConverter.ConvertToInvariantString(value);
 		}
 
 		public static string PointToString(global::System.Drawing.Point point)
 		{
-			return null;
+			return pointConverter.ConvertToInvariantString(point);
 		}
 
 		public static string SizeToString(global::System.Drawing.Size size)
 		{
-			return null;
+			return sizeConverter.ConvertToInvariantString(size);
 		}
 
 		public static decimal StringToDecimal(string str)
 		{
-			return global::MELVIZO.GARTEDEX.h.fieldimpl13;
+			return (decimal)decimalConverter.ConvertFromInvariantString(str);
 		}
 
 		public static global::System.Drawing.Point StringToPoint(string str)
 		{
-			return global::MELVIZO.GARTEDEX.h.fieldimpl28;
+			return (global::System.Drawing.Point)pointConverter.ConvertFromInvariantString(str);
 		}
 
 		public static global::System.Drawing.Size StringToSize(string str)
 		{
-			return global::MELVIZO.GARTEDEX.h.fieldimpl15;
+			return (global::System.Drawing.Size)sizeConverter.ConvertFromInvariantString(str);
 		}
 
 		static DesignValueConverter()

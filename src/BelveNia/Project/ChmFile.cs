@@ -38,11 +38,13 @@ namespace ELBERIX
             mLocal = local;
             mCompileFile = compilefile;
             mChmPath = chmpath;
+            mPath = compilefile;
+            mPathObj = new VODM171016(mChmPath + mPath);
         }
 
         internal static VODM847461 Create(VODM976162 source)
         {
-            return null;
+            return new VODM847461(source.Title, source.Local, source.FileName, source.ChmPath) { mFileObj = source.File };
         }
         internal VODM847461(int topicOffset, VODM795881 associatedFile)
         {

@@ -128,12 +128,14 @@ namespace ELBERIX.VODM677654
             this.chkTitle.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.chkTitle.Size = new System.Drawing.Size(86, 16);
             this.chkTitle.TabIndex = 3;
+            this.chkTitle.Text = "Wild cards";
             this.chkTitleOnly.AccessibleDescription = "Search &titles only";
             this.chkTitleOnly.AccessibleName = "Search titles";
             this.chkTitleOnly.Location = new System.Drawing.Point(143, 30);
             this.chkTitleOnly.Name = "chkTitleOnly";
             this.chkTitleOnly.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.chkTitleOnly.TabIndex = 4;
+            this.chkTitleOnly.Text = "Titles only";
             this.btnDisplay.AccessibleDescription = "&Display";
             this.btnDisplay.AccessibleName = "Display hits";
             this.btnDisplay.Image = global::ELBERIX.VODM910667.VODM177713.VODM601649;
@@ -155,6 +157,13 @@ namespace ELBERIX.VODM677654
             this.txtSearch.Location = new System.Drawing.Point(5, 20);
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.TabIndex = 0;
+            this.timer.Interval = 500;
+            this.btnDisplay.Click += new System.EventHandler(this.btnDisplay_Click);
+            this.txtSearch.TextChanged += new System.EventHandler(this.OnSearchInput);
+            this.txtSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSearch_KeyPress);
+            this.lvTopics.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lvTopics_ColumnClick);
+            this.lvTopics.DoubleClick += new System.EventHandler(this.lvTopics_DoubleClick);
+            this.timer.Tick += new System.EventHandler(this.timer_Tick);
             this.Controls.Add(this.listViewPanel);
             this.Controls.Add(this.searchBarPanel);
             this.Name = "SearchHit";
@@ -170,9 +179,22 @@ namespace ELBERIX.VODM677654
         //-------------------------------------------
         public void VODM947598()
         {
+            timer.Stop();
+            lvTopics.Items.Clear();
+            lblResults.Text = string.Empty;
+            txtSearch.Text = string.Empty;
+            searchText = null;
+            hitsTable = null;
         }
         public void VODM447177(DataTable hits)
         {
+            hitsTable = hits;
+            lvTopics.BeginUpdate();
+            lvTopics.Items.Clear();
+            foreach (DataRow row in hits.Rows)
+                lvTopics.Items.Add(new ListViewItem(new string[] { Convert.ToString(row["Title"]), Convert.ToString(row["Location"]), Convert.ToString(row["Rank"]) }));
+            lvTopics.EndUpdate();
+            lblResults.Text = string.Format("Found: {0}", hits.Rows.Count);
         }
         //-------------------------------------------
         #endregion  
@@ -200,6 +222,29 @@ namespace ELBERIX.VODM677654
 
         public void VODM865630(string searchText)
         {
+            timer.Stop();
+            this.searchText = searchText;
+            if (hitsTable == null || string.IsNullOrEmpty(searchText))
+                return;
+            string pattern = System.Text.RegularExpressions.Regex.Escape(searchText);
+            if (chkTitle.Checked)
+                pattern = pattern.Replace(@"\*", @"\w*").Replace(@"\?", @"\w");
+            System.Text.RegularExpressions.Regex rx = new System.Text.RegularExpressions.Regex(pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            DataTable hits = hitsTable.Clone();
+            foreach (DataRow row in hitsTable.Rows)
+            {
+                int rank = rx.Matches(Convert.ToString(row["Title"])).Count;
+                if (!chkTitleOnly.Checked && hitsTable.Columns.Contains("Content"))
+                    rank += rx.Matches(Convert.ToString(row["Content"])).Count;
+                if (rank == 0)
+                    continue;
+                DataRow hit = hits.Rows.Add(row.ItemArray);
+                hit["Rank"] = rank;
+            }
+            hits.DefaultView.Sort = "Rank DESC";
+            DataTable source = hitsTable;
+            VODM447177(hits.DefaultView.ToTable());
+            hitsTable = source;
         }
 
         /// <summary>
@@ -221,30 +266,68 @@ namespace ELBERIX.VODM677654
         //---------------------------------------------------
         private void OnSearchInput(object sender, System.EventArgs e)
         {
+            lastSearchTime = DateTime.Now;
+            timer.Start();
         }
 
         private void btnDisplay_Click(object sender, System.EventArgs e)
         {
+            if (lvTopics.SelectedItems.Count == 0)
+            {
+                VODM865630(txtSearch.Text);
+                FocusSearchBox();
+                return;
+            }
+            lvTopics_DoubleClick(sender, e);
         }
 
         private void txtSearch_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                VODM865630(txtSearch.Text);
+            }
         }
 
         private void lvTopics_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
+            sortDescending = !sortDescending;
+            int column = e.Column;
+            bool descending = sortDescending;
+            List<ListViewItem> items = new List<ListViewItem>();
+            foreach (ListViewItem item in lvTopics.Items)
+                items.Add(item);
+            items.Sort(delegate (ListViewItem a, ListViewItem b)
+            {
+                int na, nb, n = int.TryParse(a.SubItems[column].Text, out na) && int.TryParse(b.SubItems[column].Text, out nb) ? na.CompareTo(nb) : string.Compare(a.SubItems[column].Text, b.SubItems[column].Text, StringComparison.CurrentCultureIgnoreCase);
+                return descending ? -n : n;
+            });
+            lvTopics.BeginUpdate();
+            lvTopics.Items.Clear();
+            lvTopics.Items.AddRange(items.ToArray());
+            lvTopics.EndUpdate();
         }
 
         private void FocusSearchBox()
         {
+            txtSearch.Focus();
+            txtSearch.SelectAll();
         }
 
         private void timer_Tick(object sender, System.EventArgs e)
         {
+            if (DateTime.Now - lastSearchTime >= TimeSpan.FromMilliseconds(timer.Interval) && txtSearch.Text != searchText)
+                VODM865630(txtSearch.Text);
         }
 
         private void lvTopics_DoubleClick(object sender, System.EventArgs e)
         {
+            if (lvTopics.SelectedItems.Count == 0)
+                return;
+            ListViewItem item = lvTopics.SelectedItems[0];
+            VODM257633(new VODM356761(item.SubItems[0].Text, item.SubItems[1].Text));
+            VODM156260(new VODM351342());
         }
         //--------------------------------------------------------------
         #endregion

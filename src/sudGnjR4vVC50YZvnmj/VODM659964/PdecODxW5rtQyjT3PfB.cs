@@ -45,6 +45,8 @@ namespace VODM659964
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnFormLoad(object a, System.EventArgs b)
         {
+            timeStamp = DateTime.Now;
+            VODM122141.Focus();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CloseButton_Click(object a, EventArgs b)
@@ -60,6 +62,17 @@ namespace VODM659964
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Verify()
         {
+            // 每个字段都必须填写; 没有可用来核对的数据, 所以填写完整也不会通过
+            Control empty = VODM122141.Text.Trim().Length == 0 ? VODM122141 : VODM624582.Text.Length == 0 ? VODM624582 : VODM763753.Text.Trim().Length == 0 ? (Control)VODM763753 : null;
+            if (empty != null)
+            {
+                promptLabel.Text = "Please fill in every field.";
+                empty.Focus();
+                return;
+            }
+            promptLabel.Text = "Verification failed.";
+            VODM624582.Clear();
+            VODM624582.Focus();
         }
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ExitApplication()
