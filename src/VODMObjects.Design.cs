@@ -6,6 +6,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
 using Microsoft.VisualBasic;
+using VODM929925 = VODM545729.VODM607533;
 
 namespace VODM545729
 {
@@ -251,6 +252,11 @@ namespace VODM545729
 			}
 		}
 
+		// key and value of a header used as a JSON entry by the note store (VODM063720, VODM157008)
+		public string VODM265397 { get; set; }
+
+		public string VODM628603 { get; set; }
+
 		#endregion
 		#region Инициализация методов
 
@@ -331,7 +337,7 @@ namespace VODM545729
 			this.VODM592340 = VODM941980.VODM943899();
 			this.VODM617423 = 4;
 			this.VODM871536 = 64L;
-			this.VODM929592 = vheader.VODM962858;
+			this.VODM929592 = vheader.VODM929592;
 			if (string.IsNullOrEmpty(this.rootUrl))
 			{
 				this.VODM162873 = this.VODM696158.Replace("/", "\\");
@@ -1081,10 +1087,10 @@ namespace VODM545729
 
 		public VODM461080(VODM860678 vhi31, int nIndex)
 		{
-			this.VODM030049 = vhi31.VODM676551;
-			this.VODM558729 = vhi31.VODM902590;
-			this.VODM489510 = vhi31.VODM264560;
-			this.VODM755198 = vhi31.VODM104038;
+			this.VODM030049 = vhi31.VODM030049;
+			this.VODM558729 = vhi31.VODM558729;
+			this.VODM489510 = vhi31.VODM489510;
+			this.VODM755198 = vhi31.VODM755198;
 			this.VODM459856 = nIndex;
 		}
 
@@ -1371,6 +1377,41 @@ namespace VODM545729
 			clone.VODM305423 = this.style;
 			return clone;
 		}
+
+		/// <summary>
+		/// Reads the format written by VODM217513 (Base64, so that it holds no '|')
+		/// </summary>
+		public void VODM759846(string str)
+		{
+			string[] array = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(str)).Split('\0');
+			if (array.Length >= 8)
+			{
+				this.foreColor = Color.FromArgb(int.Parse(array[0]));
+				this.backColor = Color.FromArgb(int.Parse(array[1]));
+				this.spacingBefore = int.Parse(array[2]);
+				this.spacingAfter = int.Parse(array[3]);
+				this.font = array[4].Length == 0 ? null : (Font)new FontConverter().ConvertFromInvariantString(array[4]);
+				this.location = new Point(int.Parse(array[5].Split(',')[0]), int.Parse(array[5].Split(',')[1]));
+				this.text = array[6];
+				this.style = array[7];
+			}
+		}
+
+		public string VODM217513()
+		{
+			string str = string.Join("\0", new string[]
+			{
+				this.foreColor.ToArgb().ToString(),
+				this.backColor.ToArgb().ToString(),
+				this.spacingBefore.ToString(),
+				this.spacingAfter.ToString(),
+				this.font == null ? "" : new FontConverter().ConvertToInvariantString(this.font),
+				this.location.X + "," + this.location.Y,
+				this.text,
+				this.style
+			});
+			return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(str));
+		}
 		#endregion
 	}
 	public class VODM388776
@@ -1391,12 +1432,12 @@ namespace VODM545729
 
 		public VODM388776(VODM734348 fc31)
 		{
-			this.VODM394954 = fc31.VODM394954;
-			this.VODM256942 = fc31.VODM256942;
-			this.VODM853793 = fc31.VODM853793;
-			this.VODM725363 = fc31.VODM725363;
-			this.VODM969766 = fc31.VODM969766;
-			this.VODM851579 = fc31.VODM851579;
+			this.VODM394954 = new VODM070194(fc31.VODM394954);
+			this.VODM256942 = new VODM070194(fc31.VODM256942);
+			this.VODM853793 = new VODM070194(fc31.VODM853793);
+			this.VODM725363 = new VODM070194(fc31.VODM725363);
+			this.VODM969766 = new VODM070194(fc31.VODM969766);
+			this.VODM851579 = new VODM070194(fc31.VODM851579);
 		}
 
 		public VODM388776()

@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.ServiceModel;
 using System.Management;
-using AxWMPLib;
-using WMPLib;
 using System.Net.NetworkInformation;
 using System.Reflection.Emit;
 using Newtonsoft.Json;

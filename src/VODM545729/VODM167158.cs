@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace VODM545729.Word2CHM
+{
+	/// <summary>
+	/// Children of a CHM table-of-contents node
+	/// </summary>
+	public class VODM167158 : List<VODM679817>
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using System.Drawing;
+
+namespace VODM545729
+{
+	/// <summary>
+	/// Link info of a VMH link item: its link texts, the file it opens and its place on the page.
+	/// VODMObjects.Design.cs names it VODM929925 too (one type, joined there by a using alias).
+	/// </summary>
+	public class VODM607533
+	{
+		public string VODM260381 { get; set; }
+
+		public string VODM374201 { get; set; }
+
+		public string FileName { get; set; }
+
+		public string VODM666813 { get; set; }
+
+		public string VODM396360 { get; set; }
+
+		public Point VODM479557 { get; set; }
+	}
+}
