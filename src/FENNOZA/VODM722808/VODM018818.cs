@@ -53,6 +53,15 @@ namespace FENNOZA
             get;
             set;
         }
+
+        public enum VODM450584
+        {
+            VODM304191,
+            VODM342560
+        }
+
+        public VODM450584 VODM937737;
+        public string strFullUrl;
     }
     /// <summary >
     ///VODM066778/// </summary>
@@ -91,6 +100,13 @@ namespace FENNOZA
         {
             get;
             set;
+        }
+
+        public double m_Pos;
+        public string DisplayText;
+        public object[] VODM291222
+        {
+            get { return new object[] { VODM784072, VODM242518, VODM907253, VODM418006 }; }
         }
     }
 }
