@@ -3,7 +3,8 @@ namespace LorroVel.Resources
 	public class ImageResource
 	{
 		public static int CurrentIndex = 0;
-		public static string[] ImageNames = new string[0];
+		public static string[] ImageNames = global::System.Enum.GetNames(typeof(eImageIndexEnum));
+		private static global::System.Collections.Generic.Dictionary<string, global::System.Drawing.Image> images = new global::System.Collections.Generic.Dictionary<string, global::System.Drawing.Image>();
 
 		public enum eImageIndexEnum
 		{
@@ -587,7 +588,11 @@ namespace LorroVel.Resources
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static global::System.Drawing.Image GetImage(string name)
 		{
-			return null;
+			// the product's pictures are not here: each name gets a blank placeholder of its own
+			global::System.Drawing.Image image;
+			if (!images.TryGetValue(name, out image))
+				images[name] = image = new global::System.Drawing.Bitmap(16, 16);
+			return image;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -605,11 +610,11 @@ namespace LorroVel.Resources
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static global::System.Drawing.Image GetImageByIndex(eImageIndexEnum eii)
 		{
-			if ((CurrentIndex < ImageNames.Length) && (ImageNames[CurrentIndex] != null))
+			if (((int)eii < ImageNames.Length) && (ImageNames[(int)eii] != null))
 			{
 				try
 				{
-					return GetImage(ImageNames[CurrentIndex]);
+					return GetImage(ImageNames[(int)eii]);
 				}
 				catch { }
 			}
