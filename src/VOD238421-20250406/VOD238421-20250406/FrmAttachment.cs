@@ -6,20 +6,11 @@ using System.IO;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VODM144204;
-using VODM160020;
-using VODM160048;
-using VODM200557.Properties;
 using VODM238421.Properties;
 using IXVOZO;
 using ALRAVEX;
 using DALDEVIA;
-using VODM56146;
-using VODM564768;
-using VODM586399;
-using VODM600476;
 using VODM667372;
-using VODM672496;
 using VODM863208;
 using FENNOZA;
 
@@ -56,6 +47,7 @@ namespace VODM238421
         private ComboBox cbResult;
         private TextBox tbIpAddress;
         private Button btnOK;
+        private Button btnCancel;
         private Timer Timer1;
 
         #endregion 字段
@@ -68,31 +60,52 @@ namespace VODM238421
             this.Label1.BackColor = Color.FromArgb(255, 128, 128);
             this.Label1.Location = new Point(16, 32);
             this.Label1.Name = "Label1";
+            this.Label1.Text = "来源";
             this.Label1.TabIndex = 0;
             this.Label2.BackColor = Color.FromArgb(128, 255, 128);
             this.Label2.Location = new Point(8, 80);
             this.Label2.Name = "Label2";
+            this.Label2.Text = "类型";
             this.Label2.TabIndex = 0;
             this.Label3.BackColor = SystemColors.Control;
+            this.Label3.Location = new Point(8, 56);
             this.Label3.Name = "Label3";
+            this.Label3.Text = "操作";
             this.Label3.TabIndex = 0;
+            this.Label4.Location = new Point(8, 104);
             this.Label4.Name = "Label4";
+            this.Label4.Text = "地址";
             this.Label4.TabIndex = 0;
-            this.cbSource.Items.AddRange(new object[1] { "*文件夹" });
+            this.cbSource.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbSource.Items.AddRange(new object[4] { "*文档", "*FTP", "*代码文件夹", "*无输出" });
+            this.cbSource.Location = new Point(120, 8);
             this.cbSource.Name = "cbSource";
             this.cbSource.TabIndex = 0;
             this.cbSource.SelectedIndexChanged += this.cbSource_SelectedIndexChanged;
             this.cbAnswer.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbAnswer.Items.AddRange(new object[4] { "*文件夹", "*文件夹", "*文件夹", "*文件夹" });
+            this.cbAnswer.Location = new Point(120, 80);
             this.cbAnswer.Name = "cbAnswer";
             this.cbAnswer.TabIndex = 0;
             this.cbResult.Items.AddRange(new object[1] { "&O" });
+            this.cbResult.Location = new Point(120, 56);
             this.cbResult.Name = "cbResult";
             this.cbResult.TabIndex = 0;
             this.tbIpAddress.ImeMode = ImeMode.NoControl;
+            this.tbIpAddress.Location = new Point(120, 104);
             this.tbIpAddress.Name = "tbIpAddress";
+            this.btnOK.Location = new Point(120, 124);
             this.btnOK.Name = "btnOK";
+            this.btnOK.Text = "确定";
             this.btnOK.TabIndex = 1;
+            this.btnOK.Click += this.btnOK_Click;
+            this.btnCancel.Location = new Point(204, 124);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Text = "取消";
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Click += this.btnCancel_Click;
+            this.CancelButton = this.btnCancel;
+            this.Controls.Add(this.btnCancel);
             this.Timer1.Interval = 3000;
             this.AcceptButton = this.btnOK;
             this.BackColor = SystemColors.ControlLight;
@@ -147,6 +160,15 @@ namespace VODM238421
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        private void cbSource_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 只有 FTP 需要地址，无输出时不选择类型和操作
+            this.tbIpAddress.Enabled = this.cbSource.SelectedIndex == 1;
+            this.cbAnswer.Enabled = this.cbSource.SelectedIndex != 3;
+            this.cbResult.Enabled = this.cbSource.SelectedIndex != 3;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public ALRAVEX.VODM116122 VODM162445()
         {
             return this.m_Check;
@@ -166,7 +188,7 @@ namespace VODM238421
                     this.m_Check.EditorType = 0;
 
                     // 配置文件路径
-                    this.m_Check.SourcePath = "docs/" + File.GetLastWriteTimeUtc(this.m_TargetSituation.Filename);
+                    this.m_Check.SourcePath = "docs/" + File.GetLastWriteTimeUtc(this.m_TargetSituation.Filename).ToString("yyyyMMddHHmmss");
                     break;
                 case 1:
                     this.m_Check.EditorType = 3;
@@ -227,8 +249,23 @@ namespace VODM238421
             this.cbResult = new ComboBox();
             this.tbIpAddress = new TextBox();
             this.btnOK = new Button();
+            this.btnCancel = new Button();
             this.Timer1 = new Timer(this.components);
             this.InitializeLayout();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM657338(ALRAVEX.VODM327784 VODM866632)
+        {
+            this.InitializeComponent();
+            this.m_Check = new ALRAVEX.VODM116122();
+            this.m_TargetSituation = VODM866632;
+            this.m_Teams = GlobalParameter.CurrentContest?.Teams ?? new List<DALDEVIA.VODM994283.CTeamItem>();
+            this.m_TimeBuffer = DateTime.Now;
+            this.FillLists();
+            this.cbSource.SelectedIndex = 0;
+            this.cbAnswer.SelectedIndex = 0;
+            this.cbResult.SelectedIndex = 0;
         }
 
         #endregion 初始化与销毁

@@ -7,30 +7,14 @@ using System.IO;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VODM053523;
-using VODM108625;
-using VODM129672;
-using VODM144204;
-using VODM160020;
-using VODM160048;
 using VODM180365;
-using VODM196955;
-using VODM200557;
-using VODM200557.Properties;
 using VODM238421.Properties;
 using IXVOZO;
 using ALRAVEX;
 using DALDEVIA;
-using DALDEVIA.Properties;
-using VODM586399;
-using VODM600476;
 using VODM667372;
-using VODM672496;
 using VODM792305;
 using VODM863208;
-using VODM865514;
-using VODM865514.Properties;
-using VODM9105;
 using VODM922277;
 using MELVIZO;
 
@@ -146,7 +130,7 @@ namespace VODM238421
             if (m_Modified && IsNotFileEditor())
             {
                 // 修改后的文件，保存
-                SaveChanges();
+                CheckAndSaveChanges();
             }
 
             // 是否为另一份文件
@@ -215,7 +199,8 @@ namespace VODM238421
         /// </summary>
         private void LoadNote()
         {
-            m_AnswerText = m_CurrentFilename = "";
+            m_AnswerText = "";
+            m_SourceText = this.m_TargetSituation.EditorType == 0 && File.Exists(m_CurrentFilename) ? File.ReadAllText(m_CurrentFilename) : this.m_TargetSituation.Value;
 
             m_Modified = false;
         }

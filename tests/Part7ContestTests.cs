@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+	public class Part7ContestTests
+	{
+		static string TempDir()
+		{
+			var dir = Path.Combine(Path.GetTempPath(), "p7-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			return dir;
+		}
+
+		static ALRAVEX.VODM116122 PickSource(ALRAVEX.VODM327784 target, int source)
+		{
+			using (var dialog = new VODM238421.VODM657338(target))
+			{
+				dialog.Show();
+				Application.DoEvents();
+				((ComboBox)dialog.Controls["cbSource"]).SelectedIndex = source;
+				((Button)dialog.Controls["btnOK"]).PerformClick();
+				Application.DoEvents();
+				Assert.Equal(DialogResult.OK, dialog.DialogResult);
+				return dialog.VODM162445();
+			}
+		}
+
+		[Fact]
+		public void AttachmentDialogReturnsTheCheckConfigForEachSource()
+		{
+			var dir = TempDir();
+			var file = Path.Combine(dir, "a.txt");
+			File.WriteAllText(file, "x");
+			File.SetLastWriteTimeUtc(file, new DateTime(2024, 5, 6, 7, 8, 9, DateTimeKind.Utc));
+			VODM863208.GlobalParameter.CurrentUser.Section = dir;
+			var target = new ALRAVEX.VODM327784 { Filename = file };
+
+			var docs = PickSource(target, 0);
+			Assert.Equal(0, docs.EditorType);
+			Assert.Equal("docs/20240506070809", docs.SourcePath);
+
+			var ftp = PickSource(target, 1);
+			Assert.Equal(3, ftp.EditorType);
+			Assert.Equal(dir + "\\cur.tjl", ftp.SourcePath);
+			Assert.Equal(dir + "\\cur.ans", ftp.AnswerPath);
+			Assert.Equal(dir + "\\cur.out", ftp.OutputPath);
+			Assert.False(ftp.CheckFilenames);
+
+			var code = PickSource(target, 2);
+			Assert.Equal(2, code.EditorType);
+			Assert.Equal(dir, code.SourcePath);
+			Assert.Equal("", code.OutputPath);
+		}
+
+		[Fact]
+		public void AttachmentDialogCancelsAndDisablesWhatASourceDoesNotUse()
+		{
+			using (var dialog = new VODM238421.VODM657338(new ALRAVEX.VODM327784()))
+			{
+				dialog.Show();
+				Application.DoEvents();
+				var source = (ComboBox)dialog.Controls["cbSource"];
+				source.SelectedIndex = 3;
+				Assert.False(dialog.Controls["cbAnswer"].Enabled);
+				Assert.False(dialog.Controls["tbIpAddress"].Enabled);
+				source.SelectedIndex = 1;
+				Assert.True(dialog.Controls["tbIpAddress"].Enabled);
+				((Button)dialog.Controls["btnCancel"]).PerformClick();
+				Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
+			}
+		}
+
+		[Fact]
+		public void PlayerShellLoadsFolderInfoSwitchesTypeAndShowsATextFile()
+		{
+			var dir = TempDir();
+			File.WriteAllText(Path.Combine(dir, "b.txt"), "second");
+			File.WriteAllText(Path.Combine(dir, "a.txt"), "题目文本");
+			var shell = new VODM180365.VODM780309();
+			using (Part7ViewTests.Host(shell))
+			{
+				var panel = Part7ViewTests.Field<Panel>(shell, "Panel1");
+				var ctrl = Part7ViewTests.Field<VODM922277.VODM885186>(shell, "iCtrl");
+				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
+
+				shell.VODM978043(dir, false);
+				Assert.Equal(new[] { "a.txt", "b.txt" }, ctrl.CurrentProblemManager.Files.Select(Path.GetFileName));
+
+				panel.ContextMenuStrip.Items["typeMenuItemH"].PerformClick();
+				Assert.Equal("H", shell.VODM230470().Key);
+				Assert.Same(ctrl.MediaView, panel.Controls.Cast<Control>().Single());
+
+				typeof(VODM180365.VODM780309).GetMethod("LoadTextFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(shell, new object[] { Path.Combine(dir, "a.txt") });
+				Assert.Equal("T", shell.VODM230470().Key);
+				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
+				Assert.Equal("题目文本", ctrl.TextView.VODM958557);
+			}
+		}
+
+	}
+}
