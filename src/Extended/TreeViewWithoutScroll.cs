@@ -53,8 +53,8 @@ namespace MELVIZO.VODM642833 {
             _label = label;
         }
         public bool VODM029330 {
-            get { return true; }
-            set { }
+            get { return _cancelEdit; }
+            set { _cancelEdit = value; }
         }
         public string VODM673538 {
             get { return _label; }

@@ -29,11 +29,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return hideSelection;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				hideSelection = value; Invalidate();
 			}
 		}
 
@@ -45,11 +46,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return h.fieldimpl78;
+				return checkStyle;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				checkStyle = value;
 			}
 		}
 
@@ -61,11 +63,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return nodeSpacing;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				nodeSpacing = value; OnNodeChanged(null, null, null);
 			}
 		}
 
@@ -77,11 +80,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return h.fieldimpl74;
+				return labelProvider;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				labelProvider = value;
 			}
 		}
 
@@ -93,11 +97,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return h.fieldimpl79;
+				return nodeFilter;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				nodeFilter = value;
 			}
 		}
 
@@ -106,10 +111,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
+				nodeSearchMode = (VODM402224.VODM431729)Delegate.Combine(nodeSearchMode, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
+				nodeSearchMode = (VODM402224.VODM431729)Delegate.Remove(nodeSearchMode, value);
 			}
 		}
 

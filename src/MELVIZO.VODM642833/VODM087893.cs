@@ -54,6 +54,7 @@ namespace MELVIZO.VODM642833
 
 			_item = new VODM402224(original, this);
 			_item.VODM677359();
+			propertyGrid.SelectedObject = _item;
 			CenterToParent();
 		}
 		/// <summary> 
@@ -111,6 +112,7 @@ namespace MELVIZO.VODM642833
 			this.button3.Size = new System.Drawing.Size(74, 24);
 			this.button3.TabIndex = 3;
 			this.button3.Text = PasswordScrambler.VODM_qHMMLLMmjeZsE5s1fVH;
+			this.button3.Click += new System.EventHandler(this.ShowChangeDialog);
 			//
 			//button2
 			//
@@ -159,6 +161,7 @@ namespace MELVIZO.VODM642833
 			this.button7.Size = new System.Drawing.Size(74, 24);
 			this.button7.TabIndex = 7;
 			this.button7.Text = PasswordScrambler.VODM_8v21GV5Pm7wbv2ckazFb;
+			this.button7.Click += new System.EventHandler(this.ShowChangeDialogAlternate);
 			//
 			//button8
 			//
@@ -197,7 +200,7 @@ namespace MELVIZO.VODM642833
 			//
 			//propertyGrid
 			//
-			this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Right;
 			this.propertyGrid.Location = new System.Drawing.Point(207, 2);
 			this.propertyGrid.Name = PasswordScrambler.W7KDreUdf2;
 			this.propertyGrid.Size = new System.Drawing.Size(293, 366);
@@ -301,6 +304,7 @@ namespace MELVIZO.VODM642833
 			this.Controls.Add(this.button1);
 			this.Controls.Add(this.button2);
 			this.Controls.Add(this.button3);
+			this.ContextMenuStrip = this.contextMenu;
 			this.MinimizeBox = false;
 			this.Name = PasswordScrambler.VODM9828blank12;
 			this.Padding = new System.Windows.Forms.Padding(2);

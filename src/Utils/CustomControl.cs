@@ -6,9 +6,6 @@ using System.ComponentModel;
 
 namespace MELVIZO.VODM642833
 {
-    	        [ToolboxBitmap(typeof(VODM402224))
-]
-[DefaultProperty("")]
 public partial class VODM402224 :Control
     {
         [Category("")]

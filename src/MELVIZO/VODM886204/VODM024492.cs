@@ -6,11 +6,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using MELVIZO.VODM642833;
 using MELVIZO.GARTEDEX;
-using MELVIZO.VODM988411;
-using MELVIZO.VODM721640;
 using System.Windows.Forms.Design;
-using MELVIZO.VODM036240;
-using MELVIZO.VODM044491;
 
 namespace MELVIZO.VODM642833
 {
@@ -25,6 +21,7 @@ namespace MELVIZO.VODM642833
         const int VerticalMargin = 10;
 
         bool isLoaded = false;
+        int pageIndex = -1;
         #endregion
 
         #region Buttons
@@ -240,6 +237,29 @@ namespace MELVIZO.VODM642833
 
             #endregion         
 
+            this.finishButton.Click += new System.EventHandler(this.OnFinishButtonClick);
+            this.nextButton.Click += new System.EventHandler(this.OnNextButtonClick);
+            this.backButton.Click += new System.EventHandler(this.OnBackButtonClick);
+            this.cancelButton.Click += new System.EventHandler(this.OnCancelButtonClick);
+            this.reactivateButton.Click += new System.EventHandler(this.OnReactivateButtonClick);
+            this.optionButton.Click += new System.EventHandler(this.OnOptionButtonClick);
+            this.extraButton.Click += new System.EventHandler(this.OnExtraButtonClick);
+            this.contentPanel.ControlAdded += new ControlEventHandler(this.OnPageAdded);
+
+            this.logPanel.Dock = DockStyle.Bottom;
+            this.logPanel.Height = 80;
+            this.engagementPanel.Dock = DockStyle.Left;
+            this.engagementPanel.Width = 150;
+            this.headerPanel.Dock = DockStyle.Top;
+            this.headerPanel.Height = this.caption.Height;
+            this.headerPanel.application.Controls.Add(this.caption);
+            this.Controls.Add(this.contentPanel);
+            this.Controls.Add(this.engagementPanel);
+            this.Controls.Add(this.logPanel);
+            this.Controls.Add(this.buttonsPanel);
+            this.Controls.Add(this.headerPanel);
+            this.OnTimerTick(this, EventArgs.Empty);
+
             #endregion
 
         }
@@ -260,6 +280,22 @@ namespace MELVIZO.VODM642833
             this.components = new System.ComponentModel.Container();
 
             this.refreshTimer = new Timer(this.components);
+            this.refreshTimer.Interval = 250;
+            this.refreshTimer.Tick += new System.EventHandler(this.OnTimerTick);
+
+            this.contentPanel = new Panel();
+            this.contentPanel.Dock = DockStyle.Fill;
+            this.buttonsPanel = new Panel();
+            this.buttonsPanel.Dock = DockStyle.Bottom;
+            this.buttonsPanel.Height = 40;
+            this.caption = new VODM756538();
+            this.caption.Dock = DockStyle.Top;
+            this.caption.Height = 32;
+            this.caption.TextAlign = ContentAlignment.MiddleLeft;
+            this.caption.VODM445150 = this.titleFont;
+            this.caption.ForeColor = this.titleColor;
+            this.logView = new VODM292764();
+            this.logView.Dock = DockStyle.Fill;
         }
 
         #endregion
@@ -278,11 +314,11 @@ namespace MELVIZO.VODM642833
 
         void OnBackButtonClick(object a, System.EventArgs b)
         {
-            VODM903121(b);
+            VODM024692(b);
         }
         void OnCancelButtonClick(object a, System.EventArgs b)
         {
-            VODM903121(b);
+            VODM493716(b);
         }
 
         void OnReactivateButtonClick(object a, System.EventArgs b)
@@ -301,28 +337,76 @@ namespace MELVIZO.VODM642833
         }
         #endregion
 
+        /// <summary>Before the page changes (Back / Next); a handler may cancel.</summary>
         protected virtual void VODM183769(System.ComponentModel.CancelEventArgs e)
         {
+            VODM758250?.Invoke(this, e);
         }
 
+        /// <summary>Back: steps to the previous page.</summary>
         protected virtual void VODM024692(System.EventArgs e)
         {
+            VODM124230?.Invoke(this, e);
+            if (IsBackEnabled())
+                SwitchPage(this.pageIndex - 1);
         }
 
+        /// <summary>Cancel.</summary>
         protected virtual void VODM493716(System.EventArgs e)
         {
+            VODM795550?.Invoke(this, e);
         }
 
+        /// <summary>Next: steps to the next page.</summary>
         protected virtual void VODM990134(System.EventArgs e)
         {
+            VODM952528?.Invoke(this, e);
+            if (IsNextEnabled())
+                SwitchPage(this.pageIndex + 1);
         }
 
+        /// <summary>Finish, unless a handler of the before-finish event cancels.</summary>
         protected virtual void VODM903121(System.EventArgs e)
         {
+            CancelEventArgs c = new CancelEventArgs();
+            VODM897821(c);
+            if (!c.Cancel)
+                VODM857395?.Invoke(this, e);
         }
 
+        /// <summary>Before Finish; a handler may cancel.</summary>
         protected virtual void VODM897821(System.ComponentModel.CancelEventArgs e)
         {
+            VODM017113?.Invoke(this, e);
+        }
+
+        /// <summary>Shows the page at <paramref name="index"/> among the pages in the content panel.</summary>
+        void SwitchPage(int index)
+        {
+            Control.ControlCollection pages = this.contentPanel.Controls;
+            if (index < 0 || index >= pages.Count || index == this.pageIndex)
+                return;
+            CancelEventArgs c = new CancelEventArgs();
+            VODM183769(c);
+            if (c.Cancel)
+                return;
+            RaisePageChanging(index, pages[index]);
+            for (int i = 0; i < pages.Count; i++)
+                pages[i].Visible = i == index;
+            this.pageIndex = index;
+            this.caption.Text = pages[index].Text;
+            OnTimerTick(this, EventArgs.Empty);
+            RaisePageChanged(index, pages[index]);
+        }
+
+        /// <summary>The first page added is shown; later ones wait their turn.</summary>
+        void OnPageAdded(object a, ControlEventArgs b)
+        {
+            b.Control.Dock = DockStyle.Fill;
+            b.Control.Visible = false;
+            if (this.pageIndex < 0)
+                SwitchPage(0);
+            OnTimerTick(this, EventArgs.Empty);
         }
         #endregion
         #region Designer support methods
@@ -377,21 +461,32 @@ namespace MELVIZO.VODM642833
         {
         }
 
+        /// <summary>Refreshes the buttons' enabled states.</summary>
         void OnTimerTick(object a, System.EventArgs b)
         {
+            this.finishButton.Enabled = IsFinishEnabled();
+            this.nextButton.Enabled = IsNextEnabled();
+            this.backButton.Enabled = IsBackEnabled();
+            this.cancelButton.Enabled = IsCancelEnabled();
         }
 
         private void RaisePageChanged(int index, object page)
         {
+            VODM147694(page as VODM997942);
         }
+        /// <summary>The page is about to change to <paramref name="wp"/>.</summary>
         protected virtual void VODM425003(VODM997942 wp)
         {
+            VODM028770?.Invoke(wp, this);
         }
+        /// <summary>The page has changed to <paramref name="wp"/>.</summary>
         protected virtual void VODM147694(VODM997942 wp)
         {
+            VODM248264?.Invoke(wp, this);
         }
         private void RaisePageChanging(int index, object page)
         {
+            VODM425003(page as VODM997942);
         }
 
         void OnCommandClick(object a, System.EventArgs b)
@@ -416,9 +511,9 @@ namespace MELVIZO.VODM642833
 
         public void VODM580238() { }
 
-        private bool IsFinishEnabled() { return true; }
-        private bool IsNextEnabled() { return true; }
-        private bool IsBackEnabled() { return true; }
+        private bool IsFinishEnabled() { return this.pageIndex == this.contentPanel.Controls.Count - 1; }
+        private bool IsNextEnabled() { return this.pageIndex < this.contentPanel.Controls.Count - 1; }
+        private bool IsBackEnabled() { return this.pageIndex > 0; }
         private bool IsCancelEnabled() { return true; }
         private bool IsReactivateEnabled() { return true; }
         private bool IsOptionEnabled() { return true; }
@@ -642,7 +737,7 @@ namespace MELVIZO.VODM642833
          Browsable(false)]
         public System.Windows.Forms.Button VODM880132
         {
-            get { return this.optionButton; }
+            get { return this.cancelButton; }
         }
 
         #endregion
@@ -787,6 +882,7 @@ namespace MELVIZO.VODM642833
         {
             get { return this.navigator.VODM910680; }
             set {
+                this.navigator.VODM910680 = value;
             }
         }
 

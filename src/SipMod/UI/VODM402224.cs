@@ -370,9 +370,13 @@ namespace MELVIZO.VODM642833
                     Point point2 = treeView.PointToClient(point);
                     if (treeView.ClientRectangle.Contains(point2))
                     {
-                        return (VODM346428)treeView.GetNodeAt(point2.X, point2.Y);
+                        TreeViewHitTestInfo hit = treeView.HitTest(point2);
+                        return new VODM346428(hit.Node == null ? null : hit.Node.Tag as VODM702604, hit.Location);
                     }
                 }
+                TreeViewHitTestLocations where;
+                VODM702604 node = NodeAt(PointToClient(point), out where);
+                return new VODM346428(node, where);
             }
             catch
             {
@@ -393,7 +397,7 @@ namespace MELVIZO.VODM642833
                     {
                         treeNode = (VODM702604)collections[this.nodeIndexFinder(collections, strName)];
                     }
-                    catch (ArgumentNullException)
+                    catch (ArgumentException)
                     {
                         return null;
                     }
@@ -411,6 +415,7 @@ namespace MELVIZO.VODM642833
                 if (imageList == null)
                 {
                     VODM402224.VODM582764();
+                    imageList = defaultImageList;
                 }
                 return imageList;
             }

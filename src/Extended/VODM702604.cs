@@ -1,0 +1,102 @@
+using System;
+using System.Drawing;
+
+namespace MELVIZO.VODM642833 {
+    /// <summary>
+    /// A node of the tree control VODM402224: a text, child nodes, a parent and its expanded state.
+    /// </summary>
+    public class VODM702604 {
+        private string _text = "";
+        private bool _expanded;
+        private VODM630278 _nodes;
+        internal VODM630278 _owner;
+
+        public VODM702604() {
+            _nodes = new VODM630278(this);
+        }
+
+        public VODM702604(string text) : this() {
+            _text = text ?? "";
+        }
+
+        public string Text {
+            get { return _text; }
+            set { _text = value ?? ""; VODM402224 tree = TreeView; if (tree != null) tree.OnNodeChanged(this, null, null); }
+        }
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public bool Checked { get; set; }
+
+        public VODM630278 Nodes {
+            get { return _nodes; }
+        }
+
+        public VODM702604 Parent {
+            get { return _owner == null ? null : _owner.VODM366437; }
+        }
+
+        public VODM402224 TreeView {
+            get { return _owner == null ? null : _owner.VODM957051; }
+        }
+
+        public int Index {
+            get { return _owner == null ? -1 : _owner.IndexOf(this); }
+        }
+
+        public int Level {
+            get { return Parent == null ? 0 : Parent.Level + 1; }
+        }
+
+        public bool IsExpanded {
+            get { return _expanded; }
+        }
+
+        public bool IsSelected {
+            get { VODM402224 tree = TreeView; return tree != null && tree.VODM444299 == this; }
+        }
+
+        /// <summary>Row bounds of the node's label in the tree's client area, set when the tree lays it out.</summary>
+        public Rectangle Bounds { get; internal set; }
+
+        public void Expand() {
+            if (_expanded) return;
+            VODM402224 tree = TreeView;
+            if (tree != null && !tree.VODM244661(this)) return;
+            _expanded = true;
+            if (tree != null) { tree.OnNodeChanged(this, null, null); tree.VODM618995(this); }
+        }
+
+        public void Collapse() {
+            if (!_expanded) return;
+            VODM402224 tree = TreeView;
+            if (tree != null && !tree.VODM199414(this)) return;
+            _expanded = false;
+            if (tree != null) { tree.OnNodeChanged(this, null, null); tree.VODM508182(this); }
+        }
+
+        public void Toggle() {
+            if (_expanded) Collapse(); else Expand();
+        }
+
+        public void Remove() {
+            if (_owner != null) _owner.Remove(this);
+        }
+
+        public string ConvertToString() {
+            return _text;
+        }
+
+        /// <summary>The sibling <paramref name="offset"/> places further on, wrapping round.</summary>
+        public VODM702604 RotateIndex(int offset) {
+            if (_owner == null || _owner.Count == 0) return this;
+            int count = _owner.Count;
+            return _owner[((Index + offset) % count + count) % count];
+        }
+
+        public override string ToString() {
+            return _text;
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MELVIZO.VODM642833;
+using Xunit;
+
+namespace Tests
+{
+	// The tree control with its protected mouse, key and drag entry points reachable, as a user's input would call them.
+	class Part2Tree : VODM402224
+	{
+		public void ClickAt(Point p, int clicks = 1) { var e = new MouseEventArgs(MouseButtons.Left, clicks, p.X, p.Y, 0); OnMouseDown(e); OnMouseUp(e); }
+		public void Key(Keys k) { OnKeyDown(new KeyEventArgs(k)); }
+		public void Wheel(int delta) { OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 5, 5, delta)); }
+		public void DragOverAt(IDataObject data, Point p)
+		{
+			Point s = PointToScreen(p);
+			var e = new DragEventArgs(data, 0, s.X, s.Y, DragDropEffects.Move, DragDropEffects.None);
+			OnDragEnter(e);
+			OnDragOver(e);
+		}
+		public DragEventArgs DropAt(IDataObject data, Point p)
+		{
+			Point s = PointToScreen(p);
+			var e = new DragEventArgs(data, 0, s.X, s.Y, DragDropEffects.Move, DragDropEffects.Move);
+			OnDragDrop(e);
+			return e;
+		}
+	}
+
+	public class Part2TreeTests : IDisposable
+	{
+		readonly Form form = new Form { ClientSize = new Size(240, 200) };
+		readonly Part2Tree tree = new Part2Tree { Dock = DockStyle.Fill };
+		readonly VODM702604 a = new VODM702604("Alpha"), a1 = new VODM702604("Alpha one"), a2 = new VODM702604("Alpha two"), b = new VODM702604("Beta");
+
+		public Part2TreeTests()
+		{
+			a.Nodes.Add(a1);
+			a.Nodes.Add(a2);
+			a1.Nodes.Add(new VODM702604("Deep"));
+			tree.VODM415301.Add(a);
+			tree.VODM415301.Add(b);
+			form.Controls.Add(tree);
+			form.Show();
+			Application.DoEvents();
+		}
+
+		public void Dispose() { form.Dispose(); }
+
+		static Point Mid(Rectangle r) { return new Point(r.X + 4, r.Y + r.Height / 2); }
+		static Point Box(VODM702604 n) { return new Point(n.Bounds.X - 15 / 2, n.Bounds.Y + n.Bounds.Height / 2); }
+		VODM702604 NodeAt(Point client) { return tree.VODM813701(tree.PointToScreen(client)).VODM650932; }
+
+		[Fact]
+		public void TreeExpandsSelectsNavigatesEditsAndPaints()
+		{
+			string log = "";
+			tree.VODM546217 += (s, e) => log += "expand " + e.VODM650932.Text + ";";
+			tree.VODM472971 += (s, e) => log += "select " + e.VODM650932.Text + ";";
+			tree.VODM637455 += (s, e) => log += "edited " + e.Label + ";";
+
+			Assert.Equal(b, NodeAt(Mid(b.Bounds)));
+			tree.ClickAt(Box(a));
+			Assert.True(a.IsExpanded);
+			Assert.Equal(a1, NodeAt(Mid(a1.Bounds)));
+			Assert.True(b.Bounds.Top > a2.Bounds.Top);
+
+			tree.ClickAt(Mid(a1.Bounds));
+			tree.Key(Keys.Down);
+			Assert.Equal(a2, tree.VODM444299);
+			tree.Key(Keys.Left);
+			Assert.Equal(a, tree.VODM444299);
+			Assert.Equal("expand Alpha;select Alpha one;select Alpha two;select Alpha;", log);
+
+			tree.Focus();
+			Application.DoEvents();
+			using (var bmp = new Bitmap(tree.Width, tree.Height))
+			{
+				tree.DrawToBitmap(bmp, new Rectangle(Point.Empty, tree.Size));
+				Assert.Equal(SystemColors.Highlight.ToArgb(), bmp.GetPixel(a.Bounds.Right - 3, a.Bounds.Top + 2).ToArgb());
+				Assert.Equal(SystemColors.ControlDark.ToArgb(), bmp.GetPixel(tree.Width / 2, 0).ToArgb());
+			}
+
+			tree.ClickAt(Mid(a.Bounds));
+			for (int i = 0; i < 100 && tree.Controls.Count < 2; i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+			TextBox box = Assert.IsType<TextBox>(tree.Controls[1]);
+			box.Text = "Gamma";
+			box.Focus();
+			SendKeysTo(box, Keys.Enter);
+			Assert.Equal("Gamma", a.Text);
+			Assert.EndsWith("edited Gamma;", log);
+
+			tree.Key(Keys.Left);
+			Assert.False(a.IsExpanded);
+			Assert.Equal(b, NodeAt(new Point(Mid(a.Bounds).X, a.Bounds.Bottom + 2)));
+		}
+
+		static void SendKeysTo(TextBox box, Keys key)
+		{
+			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+				.Invoke(box, new object[] { new KeyEventArgs(key) });
+		}
+	}
+}
