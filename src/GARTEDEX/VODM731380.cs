@@ -1,12 +1,12 @@
 namespace MELVIZO.GARTEDEX
 {
 	/// <summary>
-	/// Office variant used by the colour look-ups; each value picks one entry of the palette arrays.
+	/// Office colour variant used by the colour look-ups; each value picks one entry of the gradient arrays.
 	/// </summary>
 	public enum VODM731380
 	{
 		Blue,
-		Orange,
-		Violet
+		Silver,
+		Black
 	}
 }

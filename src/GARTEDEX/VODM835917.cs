@@ -126,7 +126,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : softBackColors[variant];
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? deepShadeColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : softBackColors[variant];
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? mediumAccentColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? glowAccentColors[variant] : borderAccentColors[variant];
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? glowAccentColors[variant] : borderAccentColors[variant];
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? strongAccentColors[variant] : mediumAccentColors[variant];
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkAccentColors[variant] : lightAccentColors[variant];
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? strongAccentColors[variant] : mediumAccentColors[variant];
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? strongAccentColors[variant] : mediumAccentColors[variant];
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? lightAccentColors[variant] : darkAccentColors[variant];
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return selectionColors[variant];
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? deepShadeColors[variant] : translucentColors[variant];
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? mediumAccentColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return selectionColors[variant];
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : softBackColors[variant];
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? strongAccentColors[variant] : mediumAccentColors[variant];
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? mediumAccentColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? lightSlateColor : slateColor;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkSlateColor : gripColor;
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : imageMarginColor;
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : imageMarginColor;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : imageMarginColor;
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? charcoalColor : lightGrayColor;
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? charcoalColor : lightGrayColor;
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? charcoalColor : lightGrayColor;
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBorderColor : slateBorderColor;
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return selectionColors[variant];
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : menuBackColor;
 			}
 		}
 
@@ -374,7 +374,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : menuBackColor;
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : menuBackColor;
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? mediumAccentColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkShadeColors[variant] : paleHighlightColors[variant];
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? deepShadeColors[variant] : translucentColors[variant];
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBackgroundColor : menuBackColor;
 			}
 		}
 
@@ -422,7 +422,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBackgroundColor : stripBackColor;
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBlueGrayColor : silverColor;
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBorderColor : darkSlateColor;
 			}
 		}
 
@@ -446,7 +446,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightAccentColor : lightSlateColor;
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : controlColor;
 			}
 		}
 
@@ -462,7 +462,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : controlColor;
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? mutedColor : separatorColor;
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? graphiteColor : lightBackColor;
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBackgroundColor : stripBackColor;
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : controlColor;
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBorderColor : toolbarBorderColor;
 			}
 		}
 
@@ -510,7 +510,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : contentBackColor;
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : panelBackColor;
 			}
 		}
 
@@ -526,7 +526,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkBackgroundColor : dropDownBackColor;
 			}
 		}
 
@@ -534,7 +534,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? charcoalColor : paperColor;
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? darkPanelColor : stripBackColor;
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? charcoalColor : menuBackColor;
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : controlColor;
 			}
 		}
 
@@ -566,172 +566,186 @@ namespace MELVIZO.GARTEDEX
 		{
 			get
 			{
-				return h.fieldimpl8;
+				return this.IsDark ? nightBackColor : controlColor;
 			}
 		}
 
 		public VODM835917(VODM893864 theme)
 		{
+			this.theme = theme;
+			this.variant = (int)theme % 3;
+		}
+
+		// The dark themes use the dark palette; each theme's accent variant indexes the palette arrays.
+		private bool IsDark
+		{
+			get { return this.theme >= VODM893864.DarkBlue; }
+		}
+
+		// The Windows taskbar style is drawn with the dark palette, the other styles with the light one.
+		private static bool IsDarkStyle(FENNOZA.VODM092455 style)
+		{
+			return style == FENNOZA.VODM092455.eVODMStyle_ProfessionalWindowsTaskbar;
 		}
 
 		public static Color VODM236402(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? lightForeColor : menuTextColor;
 		}
 
 		public static Color VODM029397(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBackColor : lightBackColor;
 		}
 
 		public static Color VODM501108(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? mutedColor : separatorColor;
 		}
 
 		public static Color VODM915678(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return orangeColor;
 		}
 
 		public static Color VODM400712(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? highlightTextColor : statusTextColor;
 		}
 
 		public static Color VODM091479(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightBorderColor : statusBorderColor;
 		}
 
 		public static Color VODM757950(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightAccentColor : frameColor;
 		}
 
 		public static Color VODM282460(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? mutedColor : disabledColor;
 		}
 
 		public static Color VODM654071(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? lightSlateColor : outlineColor;
 		}
 
 		public static Color VODM260594(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? lightForeColor : darkForeColor;
 		}
 
 		public static Color VODM858478(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightBackColor : captionGradientColors[(int)office];
 		}
 
 		public static Color VODM619125(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBlueGrayColor : hoverGradientColors[(int)office];
 		}
 
 		public static Color VODM308789(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? lightForeColor : blackColor;
 		}
 
 		public static Color VODM767361(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return highlightTextColor;
 		}
 
 		public static Color VODM114233(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkPanelColor : panelBackColor;
 		}
 
 		public static Color VODM790008(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightBackColor : contentBackColor;
 		}
 
 		public static Color VODM338956(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBorderColor : pressedGradientColors[(int)office];
 		}
 
 		public static Color VODM377804(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? slateColor : grayGradientColors[(int)office];
 		}
 
 		public static Color VODM035262(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBackgroundColor : captionGradientColors[(int)office];
 		}
 
 		public static Color VODM210964(FENNOZA.VODM092455 style, VODM731380 office)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? charcoalColor : hoverGradientColors[(int)office];
 		}
 
 		public static Color VODM091452(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBackgroundColor : controlColor;
 		}
 
 		public static Color VODM769254(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightBackColor : menuBackColor;
 		}
 
 		public static Color VODM868497(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? charcoalColor : dropDownBackColor;
 		}
 
 		public static Color VODM096266(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkPanelColor : imageMarginColor;
 		}
 
 		public static Color VODM363786(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBackgroundColor : stripBackColor;
 		}
 
 		public static Color VODM956579(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkSlateColor : gripColor;
 		}
 
 		public static Color VODM353783(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? graphiteColor : lightGrayColor;
 		}
 
 		public static Color VODM596651(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBlueGrayColor : silverColor;
 		}
 
 		public static Color VODM456440(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? darkBorderColor : toolbarBorderColor;
 		}
 
 		public static Color VODM955399(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? charcoalColor : paperColor;
 		}
 
 		public static Color VODM838773(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? nightBorderColor : slateBorderColor;
 		}
 
 		public static Color VODM178132(FENNOZA.VODM092455 style)
 		{
-			return h.fieldimpl8;
+			return IsDarkStyle(style) ? graphiteColor : separatorColor;
 		}
 
 		static VODM835917()

@@ -1,12 +1,16 @@
 namespace MELVIZO.GARTEDEX
 {
 	/// <summary>
-	/// Colour theme of the ToolStrip colour table; each value picks one entry of the palette arrays.
+	/// Colour theme of the ToolStrip colour table: a light or dark palette, each with
+	/// three accent variants (the entries of the palette arrays).
 	/// </summary>
 	public enum VODM893864
 	{
 		Blue,
 		Orange,
-		Violet
+		Violet,
+		DarkBlue,
+		DarkOrange,
+		DarkViolet
 	}
 }
