@@ -39,14 +39,29 @@ namespace MELVIZO.VODM521086
 
 		protected override void OnActivated(EventArgs e)
 		{
+			base.OnActivated(e);
+			this.isActive = true;
+			this.VODM527568();
 		}
 
 		protected override void OnDeactivate(EventArgs e)
 		{
+			base.OnDeactivate(e);
+			this.isActive = false;
+			this.VODM527568();
 		}
 
 		protected override void OnHandleCreated(EventArgs e)
 		{
+			base.OnHandleCreated(e);
+			this.windowHandle = this.Handle;
+			this.VODM908492(this.windowHandle);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			this.VODM194969(e.Graphics, new Rectangle(Point.Empty, this.ClientSize));
 		}
 
 		protected virtual void VODM908492(IntPtr hWnd)
@@ -124,7 +139,7 @@ namespace MELVIZO.VODM521086
 
 		protected Point VODM435157(Point screenPt)
 		{
-			return this.PointToScreen(screenPt);
+			return this.PointToClient(screenPt);
 		}
 
 		internal void Register(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt item)
@@ -180,23 +195,43 @@ namespace MELVIZO.VODM521086
 		{
 		}
 
+		// The frame's mouse hooks get the client messages: the frame is drawn in the client area.
 		protected override void WndProc(ref System.Windows.Forms.Message m)
 		{
+			Point pt = new Point((short)((long)m.LParam & 0xFFFF), (short)(((long)m.LParam >> 16) & 0xFFFF));
+			switch (m.Msg)
+			{
+				case 0x0200: // WM_MOUSEMOVE
+					this.VODM885073(pt);
+					break;
+				case 0x0201: // WM_LBUTTONDOWN
+					if (!this.VODM699761(pt))
+						return;
+					break;
+				case 0x0202: // WM_LBUTTONUP
+					if (!this.VODM553966(pt))
+						return;
+					break;
+				case 0x02A3: // WM_MOUSELEAVE
+					this.VODM064782();
+					break;
+			}
+			base.WndProc(ref m);
 		}
 
 		protected internal bool VODM180994
 		{
-			get { return true; }
-			set { }
+			get { return this.isTracking; }
+			set { this.isTracking = value; }
 		}
 
 		private bool GetState()
 		{
-			return true;
+			return this.isActive;
 		}
 
 		protected bool VODM978934 {
-			get { return true; }
+			get { return this.isActive; }
 		}
 	}
 }

@@ -1,0 +1,12 @@
+namespace QtIyfAWWLJA4VwOys35
+{
+	/// <summary>
+	/// State of a caption button of a custom-frame form.
+	/// </summary>
+	public enum TdOHHVWPr4anp7QtGgt
+	{
+		Hidden,
+		Disabled,
+		Enabled
+	}
+}
