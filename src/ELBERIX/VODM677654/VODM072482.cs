@@ -175,6 +175,7 @@ namespace ELBERIX.VODM677654
             this.VODM425971.Images.SetKeyName(8, "");
             this.VODM425971.Images.SetKeyName(9, "");
             this.VODM425971.Images.SetKeyName(10, "");
+            this.InitializeTopicList();
             this.ctxNavigator.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -201,6 +202,7 @@ namespace ELBERIX.VODM677654
             VODM555844.VODM888399 = VODM401964.VODM774555;
             VODM555844.VODM888441 = VODM401964.VODM402990;
             VODM555844.VODM843632 = VODM401964.VODM338944;
+            this.Controls.Add(VODM555844);
             VODM555844.Show(true);
         }
 
@@ -230,11 +232,29 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void AddContextMenuItems()
         {
+            tsmiSeeAlso.DropDownItems.Clear();
+            VODM607533 entry = EntryAt(contextMenuIndex);
+            if (entry == null)
+                return;
+            ToolStripMenuItem related = BuildRelatedTopicsMenu(entry, false, false);
+            while (related.DropDownItems.Count > 0)
+                tsmiSeeAlso.DropDownItems.Add(related.DropDownItems[0]);
+            tsmiSeeAlso.Enabled = tsmiSeeAlso.DropDownItems.Count > 0;
+            UpdateBrowseButtons(null, null);
         }
 
+        // The see-also topics of an entry: the other topics of the same file
         private ToolStripMenuItem BuildRelatedTopicsMenu(VODM607533 entry, bool includeContents, bool includePath)
         {
-            return null;
+            ToolStripMenuItem menu = new ToolStripMenuItem(entry.VODM260381);
+            foreach (VODM607533 other in entries)
+            {
+                if (other == entry || other.FileName != entry.FileName)
+                    continue;
+                VODM607533 target = other;
+                menu.DropDownItems.Add(other.VODM260381, null, delegate { VODM605764(target); });
+            }
+            return menu;
         }
 
         private void AddTopicMenuItem(VODM133781 entry, string title, string url)
@@ -259,6 +279,14 @@ namespace ELBERIX.VODM677654
         /// <param name="item">Selected item</param>
         public void VODM605764(VODM607533 item)
         {
+            currentIndex = entries.IndexOf(item) + 1;
+            currentEntry = item;
+            if (currentIndex > 0)
+                lvTopics.Items[currentIndex - 1].Selected = true;
+            if (VODM555844 != null)
+                VODM555844.VODM415835(item.FileName, item.VODM666813);
+            UpdateBrowseButtons(null, null);
+            VODM173970(new FENNOZA.VODM456951(item));
         }
 
         /// <summary>
@@ -267,6 +295,12 @@ namespace ELBERIX.VODM677654
         /// </summary>
         public void VODM603306()
         {
+            if (entries.Count == 0)
+            {
+                MessageBox.Show(this, "No matching topic was found.", "Contents");
+                return;
+            }
+            VODM605764(entries[0]);
         }
 
         /// <summary>
@@ -282,6 +316,19 @@ namespace ELBERIX.VODM677654
         /// </summary>
         public void VODM454988(VODM270899 tocItems, VODM560245 filter)
         {
+            entries.Clear();
+            lvTopics.BeginUpdate();
+            lvTopics.Items.Clear();
+            foreach (VODM607533 entry in tocItems)
+            {
+                if (filter != null && !filter.IsMatch(entry))
+                    continue;
+                entries.Add(entry);
+                lvTopics.Items.Add(entry.VODM260381, (int)VODM874569.VODM459710);
+            }
+            lvTopics.EndUpdate();
+            currentIndex = 0;
+            currentEntry = null;
         }
 
         /// <summary>
@@ -290,6 +337,14 @@ namespace ELBERIX.VODM677654
         /// <param name="URL">Topic URL</param>
         public void VODM981494(string URL)
         {
+            foreach (VODM607533 entry in entries)
+            {
+                if (entry.FileName == URL || VODM555844.VODM415835(entry.FileName, entry.VODM666813) == URL)
+                {
+                    VODM605764(entry);
+                    return;
+                }
+            }
         }
 
         /// <summary>
@@ -298,6 +353,11 @@ namespace ELBERIX.VODM677654
         /// <param name="cai">Current topic</param>
         public void VODM705663(VODM607533 cai)
         {
+            int index = entries.IndexOf(cai);
+            if (index < 0)
+                return;
+            lvTopics.Items[index].Selected = true;
+            lvTopics.EnsureVisible(index);
         }
 
         /// <summary>
@@ -309,6 +369,15 @@ namespace ELBERIX.VODM677654
         public VODM988796 VODM705663(string strTitle, List<string> lstSearch, RichTextBoxFinds options)
         {
             VODM988796 VODM083094 = null;
+            StringComparison comparison = (options & RichTextBoxFinds.MatchCase) != 0 ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase;
+            for (int i = 0; i < entries.Count && VODM083094 == null; i++)
+            {
+                string text = entries[i].VODM260381 ?? string.Empty;
+                if (string.Equals(text, strTitle, comparison) || (lstSearch != null && lstSearch.Count > 0 && lstSearch.TrueForAll(key => text.IndexOf(key, comparison) >= 0)))
+                    VODM083094 = new VODM988796(entries[i], i);
+            }
+            if (VODM083094 != null)
+                VODM705663(VODM083094.Entry);
             return VODM083094;
         }
 
@@ -317,6 +386,8 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void OnBrowseNext(VODM402224 sequence, VODM987218 e)
         {
+            if (currentIndex < entries.Count)
+                VODM605764(entries[currentIndex]);
         }
 
         /// <summary>
@@ -324,6 +395,8 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void OnBrowsePrevious(VODM402224 sequence, VODM987218 e)
         {
+            if (currentIndex > 1)
+                VODM605764(entries[currentIndex - 2]);
         }
 
         /// <summary>
@@ -331,6 +404,8 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void UpdateBrowseButtons(VODM402224 sequence, VODM987218 e)
         {
+            tsmiNextTopic.Enabled = currentIndex < entries.Count;
+            tsmiPreviousTopic.Enabled = currentIndex > 1;
         }
 
         /// <summary>
@@ -338,6 +413,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiOpenInNewWindow_Click(object sender, System.EventArgs e)
         {
+            OpenInNewWindow(sender, e);
         }
 
         /// <summary>
@@ -345,6 +421,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiPrintTopic_Click(object sender, System.EventArgs e)
         {
+            OnTopicPrint(sender, e);
         }
 
         /// <summary>
@@ -352,6 +429,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiLocateTopic_Click(object sender, System.EventArgs e)
         {
+            VODM705663(EntryAt(contextMenuIndex));
         }
 
         /// <summary>
@@ -359,6 +437,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiNextTopic_Click(object sender, System.EventArgs e)
         {
+            OnBrowseNext(null, null);
         }
 
         /// <summary>
@@ -366,6 +445,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiPreviousTopic_Click(object sender, System.EventArgs e)
         {
+            OnBrowsePrevious(null, null);
         }
 
         /// <summary>
@@ -373,6 +453,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiSeeAlso_Click(object sender, System.EventArgs e)
         {
+            tsmiSeeAlso.ShowDropDown();
         }
 
         /// <summary>
@@ -380,6 +461,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiHelpItem_Click(object sender, System.EventArgs e)
         {
+            ShowHelpOnHelp(sender, e);
         }
 
         /// <summary>
@@ -387,10 +469,16 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiHelpAbout_Click(object sender, System.EventArgs e)
         {
+            ShowAbout(sender, e);
         }
 
         private void OnTopicPrint(object sender, System.EventArgs e)
         {
+            int VODM937025 = currentIndex;
+            currentIndex = contextMenuIndex;
+            VODM555844.VODM415835(EntryAt(currentIndex).FileName, EntryAt(currentIndex).VODM666813);
+            currentIndex = VODM937025;
+            PrintTopic(sender, e);
         }
 
         #endregion
@@ -440,7 +528,7 @@ namespace ELBERIX.VODM677654
         [System.Diagnostics.DebuggerStepThrough()]
         private void ctxNavigator_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (ctxNavigator.SourceControl.GetType() == typeof(ListView))
+            if (ctxNavigator.SourceControl != null && ctxNavigator.SourceControl.GetType() == typeof(ListView))
             {
                 System.Windows.Forms.ListView VODM761301 = ((ListView)(ctxNavigator.SourceControl));
                 if (VODM761301.SelectedItems.Count == 0)
@@ -448,6 +536,7 @@ namespace ELBERIX.VODM677654
                     e.Cancel = true;
                 }
             }
+            AddContextMenuItems();
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
@@ -458,7 +547,7 @@ namespace ELBERIX.VODM677654
             ctxNavigator.Close();
             int VODM937025 = currentIndex;
             currentIndex = contextMenuIndex;
-            string VODM670783 = VODM555844.VODM415835(currentEntry.FileName, currentEntry.VODM666813);
+            string VODM670783 = VODM555844.VODM415835(EntryAt(currentIndex).FileName, EntryAt(currentIndex).VODM666813);
             currentIndex = VODM937025;
             System.Diagnostics.ProcessStartInfo VODM842887 = new System.Diagnostics.ProcessStartInfo(VODM670783);
             VODM842887.UseShellExecute = true;
@@ -479,6 +568,7 @@ namespace ELBERIX.VODM677654
         [System.Diagnostics.DebuggerStepThrough()]
         private void tsmiOpen_Click(object sender, System.EventArgs e)
         {
+            VODM605764(EntryAt(contextMenuIndex));
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
@@ -533,7 +623,7 @@ namespace ELBERIX.VODM677654
         protected virtual void VODM588909(ref FENNOZA.VODM456951 e)
         {
             if (VODM685575 != null)
-                VODM685575(this, e);
+                VODM685575(this, ref e);
         }
         //------------------------------------------------------------------------------
 
