@@ -160,7 +160,7 @@ namespace VODM545729
 					value = value.Replace(" ", "%20");
 					if (value.IndexOf(this.rootUrl, StringComparison.CurrentCultureIgnoreCase) == 0 && value.Length > this.rootUrl.Length)
 					{
-						int num = ((!this.rootUrl.EndsWith("/")) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
+						int num = ((!this.rootUrl.EndsWith("/") && !this.rootUrl.EndsWith(VODM334335.VODM973756)) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
 						value = value.Substring(num, value.Length - num);
 					}
 				}
@@ -270,6 +270,8 @@ namespace VODM545729
 		{
 			this.InitializeMembers();
 			this.title = "";
+			this.SetHostName(strServer);
+			this.hostName += ":" + port;
 		}
 
 		public VODM304477(string strHelpInstance, int nPort, string strTopicName = "")
@@ -298,9 +300,8 @@ namespace VODM545729
 			this.InitializeMembers();
 			if (vheader.VODM592340 == null)
 			{
-				return;
 			}
-			if (vheader.VODM617423 == 221)
+			else if (vheader.VODM617423 == 221)
 			{
 				this.VODM592340 = VODM941980.VODM943899() as VODM490591;
 			}
@@ -321,13 +322,13 @@ namespace VODM545729
 				this.VODM297135 = vheader.VODM297135;
 				this.VODM545405 = vheader.VODM545405;
 				this.VODM162873 = vheader.VODM162873;
-				this.VODM696158 = vheader.VODM696158;
-				this.VODM047459 = vheader.VODM047459;
+				this.url = vheader.url;
+				this.SetLinkName(vheader.VODM047459);
 				this.VODM410433 = vheader.VODM410433;
 				this.VODM697827 = vheader.VODM697827;
 				this.VODM604568 = vheader.VODM604568;
 				this.VODM954734 = vheader.VODM954734;
-				this.VODM260448 = vheader.VODM260448;
+				this.VODM260448 = vheader.displayName;
 			}
 		}
 
@@ -338,6 +339,24 @@ namespace VODM545729
 			this.VODM617423 = 4;
 			this.VODM871536 = 64L;
 			this.VODM929592 = vheader.VODM929592;
+			this.VODM696158 = vheader.VODM696158 ?? "";
+			this.rootUrl = vheader.VODM297135 ?? "";
+			this.VODM162873 = vheader.VODM162873;
+			this.VODM545405 = vheader.VODM545405;
+			this.SetLinkName(vheader.VODM047459 ?? "");
+			this.displayName = vheader.VODM260448 ?? "";
+			this.VODM410433 = vheader.VODM410433 ?? "";
+			this.VODM697827 = vheader.VODM697827 ?? "";
+			this.SetHostName(vheader.VODM604568);
+			this.VODM954734 = vheader.VODM954734;
+			if (vheader.VODM195450 != null)
+			{
+				this.VODM195450 = new VODM388776(vheader.VODM195450);
+			}
+			for (int i = 0; vheader.VODM678838 != null && i < vheader.VODM678838.Count; i++)
+			{
+				this.VODM263679.Add(new VODM461080(vheader.VODM678838[i], i));
+			}
 			if (string.IsNullOrEmpty(this.rootUrl))
 			{
 				this.VODM162873 = this.VODM696158.Replace("/", "\\");
@@ -345,7 +364,7 @@ namespace VODM545729
 			else
 			{
 				int startIndex = ((!this.rootUrl.EndsWith("/")) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
-				if (!this.VODM696158.EndsWith("/"))
+				if (!this.VODM696158.EndsWith("/") && this.VODM696158.Length > startIndex)
 				{
 					string vODM = this.VODM696158;
 					if (vODM.EndsWith("."))
@@ -600,25 +619,26 @@ namespace VODM545729
 			}
 			int num = 0;
 			int num2 = -1;
-			int num3 = Math.Abs(strLinkFind.Length - this.VODM263679[num].VODM829547.Length);
+			int num3 = Math.Abs(strLinkFind.Length - (this.VODM263679[num].VODM829547?.Length ?? 0));
 			do
 			{
-				if (this.VODM263679[num].VODM829547.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0)
+				if (this.VODM263679[num].VODM829547?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0)
 				{
 					List<VODM607533> list = new List<VODM607533>();
 					list.Add(this.VODM263679[num].VODM090427);
-					while (this.VODM263679[num].VODM652987 > 0)
+					int k = num;
+					while (this.VODM263679[k].VODM652987 > 0 && list.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[k].VODM652987)
 					{
-						if (this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
+						if (this.VODM263679.Count > (int)this.VODM263679[k].VODM652987)
 						{
-							this.VODM263679[num].VODM090427 = this.VODM263679[(int)this.VODM263679[num].VODM652987].VODM525803;
+							this.VODM263679[k].VODM090427 = this.VODM263679[(int)this.VODM263679[k].VODM652987].VODM525803;
 						}
-						list.Add(this.VODM263679[num].VODM525803);
-						num = (int)this.VODM263679[num].VODM652987;
+						list.Add(this.VODM263679[k].VODM525803);
+						k = (int)this.VODM263679[k].VODM652987;
 					}
-					if (this.VODM263679[num].VODM652987 != 0L)
+					if (this.VODM263679[k].VODM652987 < 0L)
 					{
-						MessageBox.Show(WaVSfnDoSf7l.IdzIbTkz32pqK(8568) + this.VODM263679[num].VODM090427.VODM396360);
+						MessageBox.Show(WaVSfnDoSf7l.IdzIbTkz32pqK(8568) + this.VODM263679[k].VODM090427?.VODM396360);
 					}
 					if (list.Count > 0)
 					{
@@ -629,7 +649,7 @@ namespace VODM545729
 							{
 								break;
 							}
-							if (list[i].VODM260381 == strLinkFind)
+							if (list[i] != null && list[i].VODM260381 == strLinkFind)
 							{
 								if (num2 == -1 || num3 < Math.Abs(this.VODM263679[num].VODM829547.Length - strLinkFind.Length))
 								{
@@ -651,7 +671,7 @@ namespace VODM545729
 
 		private static int CompareByLinkLength(VODM607533 a, VODM607533 b)
 		{
-			return b.VODM260381.Length - a.VODM260381.Length;
+			return (b?.VODM260381?.Length ?? -1) - (a?.VODM260381?.Length ?? -1);
 		}
 
 		public List<VODM607533> VODM150024(string strLinkFind)
@@ -665,13 +685,13 @@ namespace VODM545729
 			List<VODM607533> lST = null;
 			for (; num < this.VODM263679.Count; num++)
 			{
-				if (this.VODM263679[num].VODM829547.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) < 0)
+				if (!(this.VODM263679[num].VODM829547?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0))
 				{
 					continue;
 				}
 				lST = new List<VODM607533>();
 				lST.Add(this.VODM263679[num].VODM090427);
-				while (this.VODM263679[num].VODM652987 > 0)
+				while (this.VODM263679[num].VODM652987 > 0 && lST.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
 				{
 					if (this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
 					{
@@ -681,15 +701,15 @@ namespace VODM545729
 					num = (int)this.VODM263679[num].VODM652987;
 				}
 				lST.Sort(VODM304477.CompareByLinkLength);
-				int num4 = strLinkFind.Length + VODM334335.VODM426213.PadLeft(100 - strLinkFind.Length).Length;
+				int num4 = strLinkFind.Length + VODM334335.VODM426213.PadLeft(Math.Max(0, 100 - strLinkFind.Length)).Length;
 				int num5 = 0;
 				while (num5 < lST.Count && lST[num5] != null && lST[num5].VODM260381 != null && lST[num5].VODM260381.Length > num4)
 				{
 					num5++;
 				}
-				if (lST.Count > num5)
+				if (num5 > 0)
 				{
-					lST.RemoveRange(num5, lST.Count - num5);
+					lST.RemoveRange(0, num5);
 				}
 				num2 = num;
 				break;
@@ -728,7 +748,7 @@ namespace VODM545729
 		public void VODM759846(string strFindedHead)
 		{
 			char[] value = "\0".ToCharArray();
-			string[] array = strFindedHead.ToString().Split(value, StringSplitOptions.RemoveEmptyEntries);
+			string[] array = strFindedHead.ToString().Split(value, StringSplitOptions.None);
 			if (array != null && array.Length >= 3)
 			{
 				this.title = array[0].ToString() ?? "";
@@ -740,7 +760,7 @@ namespace VODM545729
 		public void VODM546838(string strHeadTitle)
 		{
 			char[] value = "\0".ToCharArray();
-			string[] array = strHeadTitle.ToString().Split(value, StringSplitOptions.RemoveEmptyEntries);
+			string[] array = strHeadTitle.ToString().Split(value, StringSplitOptions.None);
 			if (array != null && array.Length >= 3)
 			{
 				this.title = array[0].ToString() ?? "";
@@ -1091,6 +1111,20 @@ namespace VODM545729
 			this.VODM558729 = vhi31.VODM558729;
 			this.VODM489510 = vhi31.VODM489510;
 			this.VODM755198 = vhi31.VODM755198;
+			this.VODM162873 = vhi31.VODM162873;
+			this.VODM297135 = vhi31.VODM297135;
+			this.VODM696158 = vhi31.VODM696158;
+			this.VODM545405 = vhi31.VODM545405;
+			this.VODM047459 = vhi31.VODM047459;
+			this.VODM461754 = vhi31.VODM461754 ?? "";
+			this.VODM981054 = vhi31.VODM981054 ?? "";
+			this.VODM831155 = vhi31.VODM831155;
+			this.VODM954734 = vhi31.VODM954734;
+			this.VODM120108 = "";
+			this.VODM374201 = vhi31.VODM374201 ?? "";
+			this.VODM829547 = vhi31.VODM829547;
+			this.VODM957137 = vhi31.VODM957137;
+			this.VODM652987 = vhi31.VODM652987;
 			this.VODM459856 = nIndex;
 		}
 
@@ -1115,6 +1149,7 @@ namespace VODM545729
 			this.VODM981054 = "";
 			this.VODM120108 = "";
 			this.VODM374201 = strLink;
+			this.VODM829547 = strLink;
 			this.VODM957137 = "";
 			this.VODM831155 = strLink;
 			this.VODM954734 = DateTime.Now;
@@ -1159,12 +1194,12 @@ namespace VODM545729
 				}
 				if (this.VODM120108.IndexOf("#", StringComparison.CurrentCultureIgnoreCase) == 0)
 				{
-					this.VODM120108 = this.VODM120108.Remove(0, this.VODM120108.LastIndexOf("#", StringComparison.CurrentCultureIgnoreCase));
+					this.VODM120108 = this.VODM120108.Remove(0, this.VODM120108.LastIndexOf("#", StringComparison.CurrentCultureIgnoreCase) + 1);
 				}
 			}
 			if (this.VODM461754.Length != 0)
 			{
-				text += WaVSfnDoSf7l.IdzIbTkz32pqK(29939);
+				text += WaVSfnDoSf7l.IdzIbTkz32pqK(29939) + this.VODM461754;
 			}
 			if (this.VODM981054.Length != 0)
 			{

@@ -26,83 +26,83 @@ namespace VODM545729
 
         public FENNOZA.VODM470887 VODM592340
         {
-            get { return default(FENNOZA.VODM470887); }
-            set { }
+            get { return mainWindow; }
+            set { mainWindow = value; }
         }
         public int VODM617423
         {
             get
             {
-                return 0;
+                return index;
             }
-            set { }
+            set { index = value; }
         }
         public long VODM871536
         {
             get
             {
-                return 0;
+                return offset;
             }
-            set { }
+            set { offset = value; }
         }
         public string VODM625626
         {
-            get { return null; }
+            get { return text1; }
         }
         public string VODM929592
         {
-            get { return null; }
-            set { }
+            get { return text2; }
+            set { text2 = value; }
         }
         public string VODM297135
         {
-            get { return null; }
-            set { }
+            get { return text3; }
+            set { text3 = value; }
         }
         public string VODM545405
         {
-            get { return null; }
-            set { }
+            get { return text4; }
+            set { text4 = value; }
         }
         public string VODM162873
         {
-            get { return null; }
-            set { }
+            get { return text5; }
+            set { text5 = value; }
         }
         public string VODM696158
         {
-            get { return null; }
-            set { }
+            get { return text6; }
+            set { text6 = value; }
         }
         public string VODM047459
         {
-            get { return null; }
-            set { }
+            get { return text7; }
+            set { text7 = value; }
         }
         public string VODM260448
         {
-            get { return null; }
-            set { }
+            get { return text8; }
+            set { text8 = value; }
         }
         public string VODM410433
         {
-            get { return null; }
-            set { }
+            get { return text9; }
+            set { text9 = value; }
         }
         public string VODM697827
         {
-            get { return null; }
-            set { }
+            get { return text10; }
+            set { text10 = value; }
         }
         public string VODM604568
         {
-            get { return null; }
-            set { }
+            get { return text11; }
+            set { text11 = value; }
         }
         public DateTime VODM954734
         {
-            get { DateTime dt = new DateTime(); return dt; }
-            set { }
+            get { return timeStamp; }
+            set { timeStamp = value; }
         }
 
         public VODM164238(string VODM095341, int VODM526572, string VODM180418 = "")

@@ -28,100 +28,100 @@ namespace VODM545729
         {
             get
             {
-                return 0;
+                return index;
             }
-            set { }
+            set { index = value; }
         }
         public int VODM558729
         {
             get
-            { return 0; }
-            set { }
+            { return number1; }
+            set { number1 = value; }
         }
         public int VODM489510
         {
-            get { return 0; }
-            set { }
+            get { return number2; }
+            set { number2 = value; }
         }
         public int VODM755198
         {
-            get { return 0; }
-            set { }
+            get { return number3; }
+            set { number3 = value; }
         }
         public string VODM162873
         {
-            get { return null; }
-            set { }
+            get { return text1; }
+            set { text1 = value; }
         }
         public string VODM297135
         {
-            get { return null; }
-            set { }
+            get { return text2; }
+            set { text2 = value; }
         }
         public string VODM696158
         {
-            get { return null; }
-            set { }
+            get { return text3; }
+            set { text3 = value; }
         }
         public string VODM545405
         {
-            get { return null; }
-            set { }
+            get { return text4; }
+            set { text4 = value; }
         }
         public string VODM047459
         {
-            get { return null; }
-            set { }
+            get { return text5; }
+            set { text5 = value; }
         }
         public string VODM461754
         {
-            get { return null; }
-            set { }
+            get { return text6; }
+            set { text6 = value; }
         }
         public string VODM981054
         {
-            get { return null; }
-            set { }
+            get { return text7; }
+            set { text7 = value; }
         }
         public string VODM831155
         {
-            get { return null; }
-            set { }
+            get { return text8; }
+            set { text8 = value; }
         }
         public DateTime VODM954734
         {
-            get { DateTime dt = new DateTime(); return dt; }
-            set { }
+            get { return timeStamp; }
+            set { timeStamp = value; }
         }
         public VODM092678 VODM926498
         {
-            get { return null; }
-            set { }
+            get { return itemData; }
+            set { itemData = value; }
         }
         public string VODM374201
         {
-            get { return null; }
-            set { }
+            get { return text9; }
+            set { text9 = value; }
         }
         public string VODM829547
         {
-            get { return null; }
-            set { }
+            get { return text10; }
+            set { text10 = value; }
         }
         public string VODM957137
         {
-            get { return null; }
-            set { }
+            get { return text11; }
+            set { text11 = value; }
         }
         public List<string> VODM253495
         {
-            get { return null; }
-            set { }
+            get { return lines; }
+            set { lines = value; }
         }
         public long VODM652987
         {
-            get { return 0; }
-            set { }
+            get { return offset; }
+            set { offset = value; }
         }
         public VODM860678(VODM748186 vhi30)
         {

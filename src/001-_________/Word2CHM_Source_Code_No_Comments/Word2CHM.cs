@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml;
+using System.IO;
 
 namespace VODM545729.Word2CHM
 {
@@ -30,139 +31,380 @@ namespace VODM545729.Word2CHM
         [DefaultValue(true)]
         public bool VODM770010
         {
-            get { return true; }
-            set { }
+            get { return firstFlag; }
+            set { firstFlag = value; }
         }
         [DefaultValue(true)]
         public bool VODM209950
         {
-            get { return true; }
-            set { }
+            get { return secondFlag; }
+            set { secondFlag = value; }
         }
         [DefaultValue(true)]
         public bool VODM962484
         {
-            get { return true; }
-            set { }
+            get { return thirdFlag; }
+            set { thirdFlag = value; }
         }
         [DefaultValue(true)]
         public bool VODM316886
         {
-            get { return true; }
-            set { }
+            get { return fourthFlag; }
+            set { fourthFlag = value; }
         }
         [XmlIgnore]
         public bool VODM467865
         {
-            get { return true; }
-            set { }
+            get { return fifthFlag; }
+            set { fifthFlag = value; }
         }
         [XmlElement, Bindable(false)]
         public string VODM114099
         {
-            get { return null; }
-            set { }
+            get { return firstText; }
+            set { firstText = value; }
         }
 
         [XmlElement, Bindable(false)]
         public string VODM273197
         {
-            get { return null; }
-            set { }
+            get { return secondText; }
+            set { secondText = value; }
         }
         [XmlArrayItem("", typeof(VODM679817)), XmlArray]
         [Browsable(false)]
         public VODM167158 VODM415301
         {
-            get { return null; }
-            set { }
+            get { return nodeItems; }
+            set { nodeItems = value; }
         }
         [XmlArray()]
         [XmlArrayItem("", typeof(string))]
         [Browsable(false)]
         public VODM129878 VODM757043
         {
-            get { return null; }
-            set { }
+            get { return stringItems; }
+            set { stringItems = value; }
         }
         [Browsable(false)]
         public string VODM043350
         {
-            get { return null; }
+            get { return fourthText; }
         }
         public VODM138043()
         {
+            ResetState();
         }
         public VODM138043(TreeView tvCHM, WebBrowser wbChm)
         {
+            ResetState();
+            chmTreeView = tvCHM;
+            chmBrowser = wbChm;
+            chmTreeView.AfterSelect += new TreeViewEventHandler(OnTreeAfterSelect);
         }
         private void ResetState()
         {
+            firstFlag = true;
+            secondFlag = true;
+            thirdFlag = true;
+            fourthFlag = true;
+            fifthFlag = false;
+            firstText = null;
+            secondText = null;
+            thirdText = null;
+            fourthText = null;
+            stringItems = new VODM129878();
+            nodeItems = new VODM167158();
+            textList = new List<string>();
+            VODM057851 = null;
         }
+        // the Word file of the project and the folder beside it that receives the help files
         private void ApplyPath(string path)
         {
+            firstText = path;
+            VODM057851 = CombineText(Path.GetDirectoryName(Path.GetFullPath(path)), Path.GetFileNameWithoutExtension(path) + "_chm", true);
+            if (string.IsNullOrEmpty(secondText))
+            {
+                secondText = Path.GetFileNameWithoutExtension(path);
+            }
         }
         private static VODM138043 LoadFromFile(string filename)
         {
-            return null;
+            XmlSerializer serializer = new XmlSerializer(typeof(VODM138043));
+            using (StreamReader reader = new StreamReader(filename))
+            {
+                return (VODM138043)serializer.Deserialize(reader);
+            }
         }
         private string CombineText(string a, string b, bool c)
         {
-            return null;
+            string path = Path.Combine(a, b);
+            if (c && !Directory.Exists(path))
+            {
+                Directory.CreateDirectory(path);
+            }
+            return path;
         }
         private void SaveToFile(string filename)
         {
+            XmlSerializer serializer = new XmlSerializer(typeof(VODM138043));
+            using (StreamWriter writer = new StreamWriter(filename, false, Encoding.UTF8))
+            {
+                serializer.Serialize(writer, this);
+            }
         }
+        // file name of the topic with index a
         private string FormatItem(int a, string b)
         {
-            return null;
+            return b + a.ToString("D4") + ".htm";
         }
+        // writes topic a (title c, body d, links to the previous e and next f topic) into folder b
         private void WriteItemFile(int a, string b, string c, string d, string e, string f, Encoding g)
         {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("<html>\r\n<head>\r\n<meta http-equiv=\"Content-Type\" content=\"text/html; charset=" + g.WebName + "\">\r\n");
+            sb.Append("<title>" + System.Web.HttpUtility.HtmlEncode(c) + "</title>\r\n</head>\r\n<body>\r\n");
+            sb.Append("<h1>" + System.Web.HttpUtility.HtmlEncode(c) + "</h1>\r\n" + d);
+            sb.Append("<p>");
+            if (!string.IsNullOrEmpty(e))
+            {
+                sb.Append("<a href=\"" + e + "\">&lt;&lt;</a> ");
+            }
+            if (!string.IsNullOrEmpty(f))
+            {
+                sb.Append("<a href=\"" + f + "\">&gt;&gt;</a>");
+            }
+            sb.Append("</p>\r\n</body>\r\n</html>\r\n");
+            File.WriteAllText(Path.Combine(b, FormatItem(a, "")), sb.ToString(), g);
         }
+        // writes the HTML Help Workshop project a: title b, contents file c, default topic d
         private void WriteFile(string a, string b, string c, string d, Encoding e)
         {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("[OPTIONS]\r\n");
+            sb.Append("Compatibility=1.1 or later\r\n");
+            sb.Append("Compiled file=" + Path.GetFileNameWithoutExtension(a) + ".chm\r\n");
+            sb.Append("Contents file=" + c + "\r\n");
+            sb.Append("Index file=" + Path.GetFileNameWithoutExtension(c) + ".hhk\r\n");
+            sb.Append("Default topic=" + d + "\r\n");
+            sb.Append("Display compile progress=" + (fourthFlag ? "Yes" : "No") + "\r\n");
+            sb.Append("Full-text search=" + (firstFlag ? "Yes" : "No") + "\r\n");
+            sb.Append("Binary TOC=" + (secondFlag ? "Yes" : "No") + "\r\n");
+            sb.Append("Binary Index=" + (thirdFlag ? "Yes" : "No") + "\r\n");
+            sb.Append("Language=0x" + System.Globalization.CultureInfo.CurrentCulture.LCID.ToString("x") + "\r\n");
+            sb.Append("Title=" + b + "\r\n\r\n[FILES]\r\n");
+            foreach (string file in stringItems)
+            {
+                sb.Append(file + "\r\n");
+            }
+            File.WriteAllText(a, sb.ToString(), e);
         }
+        // reads the Word file a: each heading starts a topic node, the text below it is the topic's body
         private void ProcessFile(string a)
         {
+            nodeItems = new VODM167158();
+            stringItems = new VODM129878();
+            textList = new List<string>();
+            List<VODM679817> levels = new List<VODM679817>();
+            foreach (WordParagraph para in WordDocument.Read(a))
+            {
+                if (para.Level == 0 || para.Text.Trim().Length == 0)
+                {
+                    if (textList.Count > 0 && para.Text.Trim().Length > 0)
+                    {
+                        textList[textList.Count - 1] += "<p>" + System.Web.HttpUtility.HtmlEncode(para.Text) + "</p>\r\n";
+                    }
+                    continue;
+                }
+                VODM679817 node = new VODM679817();
+                node.VODM170560 = para.Text.Trim();
+                node.VODM120984 = FormatItem(textList.Count, "");
+                node.VODM415301 = new VODM167158();
+                while (levels.Count >= para.Level)
+                {
+                    levels.RemoveAt(levels.Count - 1);
+                }
+                node.VODM115839 = levels.Count > 0 ? levels[levels.Count - 1] : null;
+                (node.VODM115839 == null ? nodeItems : node.VODM115839.VODM415301).Add(node);
+                levels.Add(node);
+                stringItems.Add(node.VODM120984);
+                textList.Add("");
+            }
         }
         private void RefreshTree()
         {
+            if (chmTreeView == null)
+            {
+                return;
+            }
+            chmTreeView.BeginUpdate();
+            chmTreeView.Nodes.Clear();
+            FillTreeNodes(nodeItems, null);
+            chmTreeView.ExpandAll();
+            chmTreeView.EndUpdate();
         }
+        // carries the remarks of the previous conversion over to the nodes with the same link
         private void CopyNodes(VODM167158 parentNodes, VODM167158 oldParentNodes)
         {
+            foreach (VODM679817 node in parentNodes)
+            {
+                VODM679817 old = FindNode(oldParentNodes, node.VODM120984);
+                if (old != null && old.VODM170560 == node.VODM170560)
+                {
+                    node.VODM521976 = old.VODM521976;
+                }
+                CopyNodes(node.VODM415301, oldParentNodes);
+            }
         }
         private VODM679817 FindNode(VODM167158 hhchnode, string k3Index)
         {
+            foreach (VODM679817 node in hhchnode ?? new VODM167158())
+            {
+                if (string.Equals(node.VODM120984, k3Index, StringComparison.OrdinalIgnoreCase))
+                {
+                    return node;
+                }
+                VODM679817 found = FindNode(node.VODM415301, k3Index);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
             return null;
         }
+        // one entry of a contents / index file
         private void AppendItem(XmlElement root, string strContent, string strUrl)
         {
+            XmlElement li = root.OwnerDocument.CreateElement("LI");
+            XmlElement obj = root.OwnerDocument.CreateElement("OBJECT");
+            obj.SetAttribute("type", "text/sitemap");
+            foreach (string[] param in new string[][] { new string[] { "Name", strContent }, new string[] { "Local", strUrl } })
+            {
+                XmlElement p = root.OwnerDocument.CreateElement("param");
+                p.SetAttribute("name", param[0]);
+                p.SetAttribute("value", param[1]);
+                obj.AppendChild(p);
+            }
+            li.AppendChild(obj);
+            root.AppendChild(li);
         }
+        // the nodes as a tree (contents file)
         private void AppendNodes(XmlElement root, VODM167158 l)
         {
+            foreach (VODM679817 node in l)
+            {
+                AppendItem(root, node.VODM170560, node.VODM120984);
+                if (node.VODM415301 != null && node.VODM415301.Count > 0)
+                {
+                    XmlElement ul = root.OwnerDocument.CreateElement("UL");
+                    root.AppendChild(ul);
+                    AppendNodes(ul, node.VODM415301);
+                }
+            }
         }
+        // the nodes as one list (index file)
         private void WriteNodes(VODM167158 l, XmlElement parentNode)
         {
+            foreach (VODM679817 node in l)
+            {
+                AppendItem(parentNode, node.VODM170560, node.VODM120984);
+                if (node.VODM415301 != null)
+                {
+                    WriteNodes(node.VODM415301, parentNode);
+                }
+            }
         }
         private void FillTreeNodes(VODM167158 l, TreeNode pn)
         {
+            foreach (VODM679817 node in l)
+            {
+                TreeNode tn = new TreeNode(node.VODM170560);
+                tn.Tag = node;
+                if (pn == null)
+                {
+                    chmTreeView.Nodes.Add(tn);
+                }
+                else
+                {
+                    pn.Nodes.Add(tn);
+                }
+                if (node.VODM415301 != null)
+                {
+                    foreach (VODM679817 child in node.VODM415301)
+                    {
+                        child.VODM115839 = node;
+                    }
+                    FillTreeNodes(node.VODM415301, tn);
+                }
+            }
         }
+        // converts the Word file into the topic, contents, index and project files of a CHM; returns the
+        // project (.hhp) that HTML Help Workshop compiles
         public string VODM769720(string strWordFilePathName)
         {
-            return null;
+            VODM167158 old = nodeItems;
+            ApplyPath(strWordFilePathName);
+            ProcessFile(strWordFilePathName);
+            CopyNodes(nodeItems, old);
+            Encoding encoding = Encoding.UTF8;
+            for (int i = 0; i < textList.Count; i++)
+            {
+                WriteItemFile(i, VODM057851, FindNode(nodeItems, FormatItem(i, "")).VODM170560, textList[i], i > 0 ? FormatItem(i - 1, "") : "", i + 1 < textList.Count ? FormatItem(i + 1, "") : "", encoding);
+            }
+            string name = Path.GetFileNameWithoutExtension(strWordFilePathName);
+            foreach (string ext in new string[] { ".hhc", ".hhk" })
+            {
+                XmlDocument doc = new XmlDocument();
+                XmlElement ul = doc.CreateElement("UL");
+                doc.AppendChild(ul);
+                if (ext == ".hhc")
+                {
+                    AppendNodes(ul, nodeItems);
+                }
+                else
+                {
+                    WriteNodes(nodeItems, ul);
+                }
+                File.WriteAllText(Path.Combine(VODM057851, name + ext), "<HTML>\r\n<BODY>\r\n" + doc.OuterXml + "\r\n</BODY>\r\n</HTML>\r\n", encoding);
+            }
+            fourthText = Path.Combine(VODM057851, name + ".hhp");
+            WriteFile(fourthText, secondText, name + ".hhc", stringItems.Count > 0 ? stringItems[0] : "", encoding);
+            fifthFlag = true;
+            RefreshTree();
+            return fourthText;
         }
+        // opens the project saved in strPath; returns its Word file
         public string VODM255554(string strPath)
         {
-            return null;
+            VODM138043 project = LoadFromFile(strPath);
+            firstFlag = project.firstFlag;
+            secondFlag = project.secondFlag;
+            thirdFlag = project.thirdFlag;
+            fourthFlag = project.fourthFlag;
+            secondText = project.secondText;
+            stringItems = project.stringItems ?? new VODM129878();
+            nodeItems = project.nodeItems ?? new VODM167158();
+            if (!string.IsNullOrEmpty(project.firstText))
+            {
+                ApplyPath(project.firstText);
+                fourthText = Path.Combine(VODM057851, Path.GetFileNameWithoutExtension(firstText) + ".hhp");
+            }
+            thirdText = strPath;
+            fifthFlag = false;
+            RefreshTree();
+            return firstText;
         }
+        // saves the project into strPath
         public string VODM605529(string strPath)
         {
-            return null;
+            SaveToFile(strPath);
+            thirdText = strPath;
+            fifthFlag = false;
+            return strPath;
         }
         public VODM167158 VODM762217()
         {
-            return null;
+            return nodeItems;
         }
         public static bool VODM446164(string strData)
         {
@@ -170,10 +412,15 @@ namespace VODM545729.Word2CHM
         }
         public VODM679817 VODM216426(string fileName)
         {
-            return null;
+            return FindNode(nodeItems, fileName);
         }
         private void OnTreeAfterSelect(object sender, TreeViewEventArgs e)
         {
+            VODM679817 node = e.Node.Tag as VODM679817;
+            if (node != null && chmBrowser != null && !string.IsNullOrEmpty(VODM057851))
+            {
+                chmBrowser.Navigate(new Uri(Path.Combine(VODM057851, node.VODM120984)));
+            }
         }
     }
 }

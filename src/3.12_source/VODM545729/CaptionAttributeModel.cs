@@ -2,47 +2,47 @@ namespace VODM545729
 {
     public class VODM092678
     {
-        private bool firstFlag;
-        private bool secondFlag;
-        private bool thirdFlag;
-        private int firstNumber;
-        private int secondNumber;
-        private int thirdNumber;
+        private bool firstFlag = VODM042904.VODM742014;
+        private bool secondFlag = VODM042904.VODM134934;
+        private bool thirdFlag = VODM042904.VODM257128;
+        private int firstNumber = VODM042904.VODM659550;
+        private int secondNumber = VODM042904.VODM559921;
+        private int thirdNumber = VODM042904.VODM013754;
 
         public bool VODM742014
         {
-            get { return VODM042904.VODM742014; }
-            set { }
+            get { return firstFlag; }
+            set { firstFlag = value; }
         }
 
         public bool VODM134934
         {
-            get { return VODM042904.VODM134934; }
-            set { }
+            get { return secondFlag; }
+            set { secondFlag = value; }
         }
 
         public bool VODM257128
         {
-            get { return VODM042904.VODM257128; }
-            set { }
+            get { return thirdFlag; }
+            set { thirdFlag = value; }
         }
 
         public int VODM659550
         {
-            get { return VODM042904.VODM659550; }
-            set { }
+            get { return firstNumber; }
+            set { firstNumber = value; }
         }
 
         public int VODM559921
         {
-            get { return VODM042904.VODM559921; }
-            set { }
+            get { return secondNumber; }
+            set { secondNumber = value; }
         }
 
         public int VODM013754
         {
-            get { return VODM042904.VODM013754; }
-            set { }
+            get { return thirdNumber; }
+            set { thirdNumber = value; }
         }
 
         public VODM092678(VODM284890 cap)

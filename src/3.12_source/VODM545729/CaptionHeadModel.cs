@@ -13,7 +13,7 @@ namespace VODM545729
         private string text4;
         private string text5;
         private string text6;
-        private DateTime updateTime;
+        private DateTime updateTime = VODM544215.VODM096677.VODM954734;
         private string extraText;
 
         public VODM093983 VODM195450;
@@ -21,56 +21,56 @@ namespace VODM545729
 
         public int VODM871536
         {
-            get { return 0; }
-            set { }
+            get { return streamOffset; }
+            set { streamOffset = value; }
         }
 
         public string VODM604568
         {
-            get { return null; }
-            set { }
+            get { return text1; }
+            set { text1 = value; }
         }
 
         public string VODM297135
         {
-            get { return null; }
-            set { }
+            get { return text2; }
+            set { text2 = value; }
         }
 
         public string VODM545405
         {
-            get { return null; }
-            set { }
+            get { return text3; }
+            set { text3 = value; }
         }
 
         public string VODM162873
         {
-            get { return null; }
-            set { }
+            get { return text4; }
+            set { text4 = value; }
         }
 
         public string VODM696158
         {
-            get { return null; }
-            set { }
+            get { return text5; }
+            set { text5 = value; }
         }
 
         public string VODM047459
         {
-            get { return null; }
-            set { }
+            get { return text6; }
+            set { text6 = value; }
         }
 
         public string VODM260448
         {
-            get { return null; }
-            set { }
+            get { return extraText; }
+            set { extraText = value; }
         }
 
         public DateTime VODM954734
         {
-            get { return VODM544215.VODM096677.VODM954734; }
-            set { }
+            get { return updateTime; }
+            set { updateTime = value; }
         }
 
         public VODM792017(VODM552862 vheader)
@@ -101,7 +101,7 @@ namespace VODM545729
         private string text6;
         private string text7;
         private string text8;
-        private DateTime updateTime;
+        private DateTime updateTime = VODM544215.VODM096677.VODM954734;
         private VODM185519 attribute;
         private string text9;
         private string text10;
@@ -110,116 +110,116 @@ namespace VODM545729
 
         public int VODM030049
         {
-            get { return 0; }
-            set { }
+            get { return length; }
+            set { length = value; }
         }
 
         public int VODM558729
         {
-            get { return 0; }
-            set { }
+            get { return number1; }
+            set { number1 = value; }
         }
 
         public int VODM489510
         {
-            get { return 0; }
-            set { }
+            get { return number2; }
+            set { number2 = value; }
         }
 
         public int VODM592340
         {
-            get { return 0; }
-            set { }
+            get { return number3; }
+            set { number3 = value; }
         }
 
         public string VODM162873
         {
-            get { return null; }
-            set { }
+            get { return text1; }
+            set { text1 = value; }
         }
 
         public string VODM297135
         {
-            get { return null; }
-            set { }
+            get { return text2; }
+            set { text2 = value; }
         }
 
         public string VODM696158
         {
-            get { return null; }
-            set { }
+            get { return text3; }
+            set { text3 = value; }
         }
 
         public string VODM260448
         {
-            get { return null; }
-            set { }
+            get { return text4; }
+            set { text4 = value; }
         }
 
         public string VODM047459
         {
-            get { return null; }
-            set { }
+            get { return text5; }
+            set { text5 = value; }
         }
 
         public string VODM461754
         {
-            get { return null; }
-            set { }
+            get { return text6; }
+            set { text6 = value; }
         }
 
         public string VODM981054
         {
-            get { return null; }
-            set { }
+            get { return text7; }
+            set { text7 = value; }
         }
 
         public string VODM831155
         {
-            get { return null; }
-            set { }
+            get { return text8; }
+            set { text8 = value; }
         }
 
         public DateTime VODM954734
         {
-            get { return VODM544215.VODM096677.VODM954734; }
-            set { }
+            get { return updateTime; }
+            set { updateTime = value; }
         }
 
         public VODM185519 VODM926498
         {
-            get { return null; }
-            set { }
+            get { return attribute; }
+            set { attribute = value; }
         }
 
         public string VODM374201
         {
-            get { return null; }
-            set { }
+            get { return text9; }
+            set { text9 = value; }
         }
 
         public string VODM829547
         {
-            get { return null; }
-            set { }
+            get { return text10; }
+            set { text10 = value; }
         }
 
         public string VODM957137
         {
-            get { return null; }
-            set { }
+            get { return text11; }
+            set { text11 = value; }
         }
 
         public List<string> VODM253495
         {
-            get { return null; }
-            set { }
+            get { return items; }
+            set { items = value; }
         }
 
         public long VODM652987
         {
-            get { return 0L; }
-            set { }
+            get { return offset; }
+            set { offset = value; }
         }
 
         public VODM617512(VODM157273 vhi, out VODM093983 fc)

@@ -15,50 +15,50 @@ namespace VODM545729
 
         public Color VODM884539
         {
-            get { return VODM079522.VODM884539; }
-            set { }
+            get { return primaryColor; }
+            set { primaryColor = value; }
         }
 
         public Color VODM948174
         {
-            get { return VODM079522.VODM948174; }
-            set { }
+            get { return secondaryColor; }
+            set { secondaryColor = value; }
         }
 
         public int VODM579279
         {
-            get { return 0; }
-            set { }
+            get { return firstValue; }
+            set { firstValue = value; }
         }
 
         public int VODM921019
         {
-            get { return 0; }
-            set { }
+            get { return secondValue; }
+            set { secondValue = value; }
         }
 
         public Font VODM383483
         {
-            get { return null; }
-            set { }
+            get { return font; }
+            set { font = value; }
         }
 
         public Point VODM887146
         {
-            get { return VODM079522.VODM887146; }
-            set { }
+            get { return location; }
+            set { location = value; }
         }
 
         public string VODM083217
         {
-            get { return null; }
-            set { }
+            get { return firstText; }
+            set { firstText = value; }
         }
 
         public string VODM305423
         {
-            get { return null; }
-            set { }
+            get { return secondText; }
+            set { secondText = value; }
         }
 
         public VODM139682(VODM123017 fci)
@@ -89,6 +89,12 @@ namespace VODM545729
 
         public VODM734348()
         {
+            VODM394954 = new VODM139682();
+            VODM256942 = new VODM139682();
+            VODM853793 = new VODM139682();
+            VODM725363 = new VODM139682();
+            VODM969766 = new VODM139682();
+            VODM851579 = new VODM139682();
         }
 
         public void VODM759846(string str64)

@@ -17,6 +17,12 @@ namespace VODM545729
 
         public VODM093983()
         {
+            VODM394954 = new VODM784294();
+            VODM256942 = new VODM784294();
+            VODM853793 = new VODM784294();
+            VODM725363 = new VODM784294();
+            VODM969766 = new VODM784294();
+            VODM851579 = new VODM784294();
         }
 
         public void VODM759846(string str64)
@@ -37,50 +43,50 @@ namespace VODM545729
 
         public Color VODM884539
         {
-            get { return VODM079522.VODM884539; }
-            set { }
+            get { return primaryColor; }
+            set { primaryColor = value; }
         }
 
         public Color VODM948174
         {
-            get { return VODM079522.VODM948174; }
-            set { }
+            get { return secondaryColor; }
+            set { secondaryColor = value; }
         }
 
         public int VODM579279
         {
-            get { return 0; }
-            set { }
+            get { return firstValue; }
+            set { firstValue = value; }
         }
 
         public int VODM921019
         {
-            get { return 0; }
-            set { }
+            get { return secondValue; }
+            set { secondValue = value; }
         }
 
         public Font VODM383483
         {
-            get { return null; }
-            set { }
+            get { return font; }
+            set { font = value; }
         }
 
         public Point VODM887146
         {
-            get { return VODM079522.VODM887146; }
-            set { }
+            get { return location; }
+            set { location = value; }
         }
 
         public string VODM083217
         {
-            get { return null; }
-            set { }
+            get { return firstText; }
+            set { firstText = value; }
         }
 
         public string VODM305423
         {
-            get { return null; }
-            set { }
+            get { return secondText; }
+            set { secondText = value; }
         }
 
         public VODM784294(VODM020696 fci)
@@ -107,38 +113,38 @@ namespace VODM545729
 
         public bool VODM742014
         {
-            get { return true; }
-            set { }
+            get { return firstFlag; }
+            set { firstFlag = value; }
         }
 
         public bool VODM134934
         {
-            get { return true; }
-            set { }
+            get { return secondFlag; }
+            set { secondFlag = value; }
         }
 
         public bool VODM257128
         {
-            get { return true; }
-            set { }
+            get { return thirdFlag; }
+            set { thirdFlag = value; }
         }
 
         public int VODM659550
         {
-            get { return 0; }
-            set { }
+            get { return firstNumber; }
+            set { firstNumber = value; }
         }
 
         public int VODM559921
         {
-            get { return 0; }
-            set { }
+            get { return secondNumber; }
+            set { secondNumber = value; }
         }
 
         public int VODM013754
         {
-            get { return 0; }
-            set { }
+            get { return thirdNumber; }
+            set { thirdNumber = value; }
         }
 
         public VODM185519(VODM858428 cap)

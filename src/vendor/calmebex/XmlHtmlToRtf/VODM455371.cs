@@ -994,7 +994,7 @@ private bool flag1;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM930521 VODM137803()
         {
-            return this;
+            return (VODM930521)this.MemberwiseClone();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM864129()
@@ -1109,7 +1109,7 @@ private List<VODM063720> items;
             this.items = new List<VODM063720>();
             foreach (VODM304477 current in list)
             {
-                this.items.Add(new VODM063720(null, current.VODM628603));
+                this.items.Add(new VODM063720(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1120,7 +1120,7 @@ private List<VODM063720> items;
             {
                 VODM304477 item = new VODM304477
                 {
-					VODM628603 = current.VODM629069
+					VODM628603 = current.VODM217513()
 				};
                 list.Add(item);
             }
@@ -1133,7 +1133,7 @@ private List<VODM063720> items;
             this.items.Clear();
             foreach (VODM304477 current in list)
             {
-                this.items.Add(new VODM063720(null, current.VODM628603));
+                this.items.Add(new VODM063720(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
