@@ -1,0 +1,12 @@
+namespace MELVIZO.GARTEDEX
+{
+	/// <summary>
+	/// Office colour variant used by the colour look-ups; each value picks one entry of the gradient arrays.
+	/// </summary>
+	public enum VODM731380
+	{
+		Blue,
+		Silver,
+		Black
+	}
+}
