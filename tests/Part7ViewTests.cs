@@ -91,5 +91,17 @@ namespace Tests
 			Assert.True(prompt.IsDisposed);
 		}
 
+
+		[Fact]
+		public void HistoryWindowHasItsHeaderAndTheCloseButtonClosesIt()
+		{
+			var history = new VODM564159.VODM770977();
+			history.Show();
+			Application.DoEvents();
+			Assert.Contains(history.Controls.Cast<Control>(), c => c is VODM420952.VODM667692);
+			((Button)history.Controls["closeButton"]).PerformClick();
+			Application.DoEvents();
+			Assert.True(history.IsDisposed);
+		}
 	}
 }

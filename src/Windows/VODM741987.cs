@@ -4,17 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using VODM110245;
-using VODM992539;
-using VODM321421;
 
-using VODM166557.VODM809181;
 
 namespace VODM525326
 {
 	public class VODM741987 : UserControl
 	{
-		public MELVIZO.VODM642833.VODM748329 VODM748329
+		public VODM748329 VODM748329
 		{
 			get { return this.splitContainerInternal; }
 		}
@@ -129,9 +125,9 @@ namespace VODM525326
 		private System.Windows.Forms.Timer timer1;
 		private System.Windows.Forms.ImageList imageList1;
 		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-		private MELVIZO.VODM642833.VODM748329 splitContainerInternal;
+		private VODM748329 splitContainerInternal;
 		private System.Windows.Forms.Timer timerCheckForBoundChange;
-		private MELVIZO.VODM642833.VODM830015 tabControl1;
+		private VODM830015 tabControl1;
 
 		#region Constructors
 
@@ -154,12 +150,13 @@ namespace VODM525326
 
 		private void InitializeControls()
 		{
+			components = new System.ComponentModel.Container();
 			timer1 = new System.Windows.Forms.Timer(this.components);
 			imageList1 = new System.Windows.Forms.ImageList(this.components);
 			contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
-			splitContainerInternal = new MELVIZO.VODM642833.VODM748329();
+			splitContainerInternal = new VODM748329();
 			timerCheckForBoundChange = new System.Windows.Forms.Timer(this.components);
-			tabControl1 = new MELVIZO.VODM642833.VODM830015();
+			tabControl1 = new VODM830015();
 			splitContainerInternal.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -270,7 +267,7 @@ namespace VODM525326
 			this.menuItemDeleteTag.Text = "Delete";
 			this.menuItemDeleteTag.Visible = false;
 
-			if( !m_readOnly )
+			if( m_readOnly )
 			{
 				tabControl1.VODM492002.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 					this.menuItemAdd});
@@ -325,22 +322,51 @@ namespace VODM525326
 
 		private string FormatAddress( string address )
 		{
-			return null;
+			return address == null ? "" : address.Trim().Trim( ';', ',' ).Trim();
 		}
 
 		private string JoinAddresses( List<string> lstAddress )
 		{
-			return null;
+			List<string> parts = new List<string>();
+			foreach( string address in lstAddress )
+			{
+				string formatted = FormatAddress( address );
+				if( formatted.Length > 0 )
+				{
+					parts.Add( formatted );
+				}
+			}
+			return string.Join( "; ", parts.ToArray() );
 		}
 
 		private List<string> SplitAddresses( string addresses )
 		{
-			return null;
+			List<string> lstAddress = new List<string>();
+			foreach( string address in ( addresses ?? "" ).Split( ';', ',' ) )
+			{
+				string formatted = FormatAddress( address );
+				if( formatted.Length > 0 )
+				{
+					lstAddress.Add( formatted );
+				}
+			}
+			return lstAddress;
 		}
 
 		private bool ValidateAddresses( List<string> lstAddress, ref List<string> invalidAddresses )
 		{
-			return true;
+			invalidAddresses = new List<string>();
+			foreach( string address in lstAddress )
+			{
+				string formatted = FormatAddress( address );
+				int lt = formatted.LastIndexOf( '<' );
+				string mail = lt >= 0 && formatted.EndsWith( ">" ) ? formatted.Substring( lt + 1, formatted.Length - lt - 2 ) : formatted;
+				if( !System.Text.RegularExpressions.Regex.IsMatch( mail, @"^[^@\s<>]+@[^@\s<>]+\.[^@\s<>]+$" ) )
+				{
+					invalidAddresses.Add( address );
+				}
+			}
+			return invalidAddresses.Count == 0;
 		}
 
 		private bool IsItemValid( MELVIZO.VODM642833.VODM702604 item )
@@ -350,7 +376,63 @@ namespace VODM525326
 
 		public void VODM400556( object value )
 		{
+			decimal position = Convert.ToDecimal( value );
+			if( !m_marks.Contains( position ) )
+			{
+				m_marks.Add( position );
+				m_marks.Sort();
+			}
 		}
+
+		#region Question marks
+
+		List<decimal> m_marks = new List<decimal>();
+		decimal m_nextMark;
+		decimal m_previousMark;
+
+		/// <summary>
+		/// 取得位置之后的下一个问题标记，没有则为 null
+		/// </summary>
+		public object VODM690815( decimal position )
+		{
+			foreach( decimal mark in m_marks )
+			{
+				if( mark > position )
+				{
+					m_nextMark = mark;
+					return mark;
+				}
+			}
+			return null;
+		}
+
+		public decimal VODM421439()
+		{
+			return m_nextMark;
+		}
+
+		/// <summary>
+		/// 取得位置之前的上一个问题标记，没有则为 null
+		/// </summary>
+		public object VODM391171( decimal position )
+		{
+			for( int i = m_marks.Count - 1; i >= 0; i-- )
+			{
+				if( m_marks[i] < position )
+				{
+					m_previousMark = m_marks[i];
+					return m_marks[i];
+				}
+			}
+			return null;
+		}
+
+		public decimal VODM231090()
+		{
+			return m_previousMark;
+		}
+
+		#endregion
 
 		private void UpdateMenuItems()
 		{

@@ -1,9 +1,7 @@
 using ALRAVEX;
-using DALDEVIA.VODM112139;
-using DALDEVIA.VODM318736;
+using static DALDEVIA.VODM318736;
 using MELVIZO.VODM642833;
 using FENNOZA;
-using VODM925021;
 using MELVIZO;
 using System;
 using System.ComponentModel;
@@ -18,7 +16,7 @@ namespace VODM525326
 #region  Fields
 
 		private System.ComponentModel.IContainer components = null;
-		private MELVIZO.VODM642833.VODM966948 player;
+		private VODM966948 player;
 		private System.Windows.Forms.Timer timer;
 		private System.Windows.Forms.PictureBox pbCurtain;
 		private System.Windows.Forms.Timer timerPlay;
@@ -96,6 +94,7 @@ namespace VODM525326
 			this.pbCurtain.TabStop = false;
 			this.pbCurtain.SizeMode = PictureBoxSizeMode.StretchImage;
             this.pbCurtain.Visible = false;
+			this.Controls.Add(this.pbCurtain);
 			this.Name = "CourseReview";
 			this.Size = new System.Drawing.Size(600, 400);
 			ms.VODM855151(this);
@@ -167,6 +166,7 @@ namespace VODM525326
             VODM480423 note, VODM107138 esm)
 		{
             this.VODM536822();
+            this.VODM432616 = note;
 
 			if (VODM866632 != null)
 			{
@@ -186,6 +186,7 @@ namespace VODM525326
 			VODM553929();
 
             m_dataSource = new VODM619818.VODM936513();
+            m_docSearch.DataSource = m_dataSource;
             VODM237907(VODM095496.VODM256172);
 
             VODM972156();
