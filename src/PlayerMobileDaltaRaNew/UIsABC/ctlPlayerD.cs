@@ -3,26 +3,9 @@ using Microsoft.VisualBasic;
 using System.Windows;
 using System.ServiceModel;
 using System.Threading;
-using vbPira;
-using vbPira.VODM972165.NVODM256570;
-using ALRAVEX.NVODM670595;
-using VODM660632;
-using ALRAVEX.VODM418671;
-using vbPira.VODM972165;
-using DALDEVIA.VODM318736;
-using VODM479757.VODM851161;
-using VODB528064.VODM542795;
-using VODB528064.VODM722573;
-using VODB528064;
-using VODM479757.VODM515374;
-using VODM479757.VODM663621;
-using VODM479757.VODM439719;
-using VODM479757.VODM924177;
+using static DALDEVIA.VODM318736;
 using DALDEVIA;
-using VODM824329.VODM990378;
-using VODM824329.VODM943877;
 using VODM824329;
-using VODM824329.VODM429389;
 
 namespace VODM824329
 {
@@ -64,7 +47,7 @@ namespace VODM824329
         public VODM550466 VODM316325;
         private System.DateTime lastSyncTime = DateTime.Now;
         private System.ComponentModel.IContainer components;
-        private MELVIZO.VODM642833.VODM966948 playerView;
+        private VODM525326.VODM966948 playerView;
         private System.Windows.Forms.Timer refreshTimer;
         private System.Windows.Forms.Timer syncTimer;
 
@@ -190,21 +173,25 @@ namespace VODM824329
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
         {
+            this.tocFilePath = esm.tocFile();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VODM681287(double dPosition)
         {
+            playerView.doUserJump((int)dPosition);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VODM991003()
         {
+            playerView.doPlay();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VODM145375()
         {
+            playerView.doStop();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -226,21 +213,25 @@ namespace VODM824329
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RefreshView()
         {
+            Invalidate(true);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnTimerTick(object a, System.EventArgs b)
         {
+            RefreshView();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSecondTimerTick(object a, System.EventArgs b)
         {
+            lastSyncTime = DateTime.Now;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPositionChanged(object a, System.EventArgs b)
         {
+            currentOffset = (decimal)playerView.VODM852780;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -324,6 +315,31 @@ namespace VODM824329
             this.components = new System.ComponentModel.Container();
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
             this.syncTimer = new System.Windows.Forms.Timer(this.components);
+            this.playerView = new VODM525326.VODM966948();
+            this.document = new VODM852841();
+            this.SuspendLayout();
+            // 
+            // refreshTimer
+            // 
+            this.refreshTimer.Interval = 500;
+            this.refreshTimer.Tick += new System.EventHandler(this.OnTimerTick);
+            // 
+            // syncTimer
+            // 
+            this.syncTimer.Interval = 1000;
+            this.syncTimer.Tick += new System.EventHandler(this.OnSecondTimerTick);
+            // 
+            // playerView
+            // 
+            this.playerView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.playerView.Name = "playerView";
+            this.playerView.PositionChange += new System.EventHandler(this.OnPositionChanged);
+            // 
+            // VODM417897
+            // 
+            this.Controls.Add(this.playerView);
+            this.Name = "CTLPLAYER";
+            this.ResumeLayout(false);
         }
     }
 }
