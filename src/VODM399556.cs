@@ -12,16 +12,6 @@ using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Management;
 
-using VODM607171;
-using VODM285089;
-using VODM341518;
-using VODM657157;
-using VODM507637;
-using VODM268627;
-using VODM114840;
-using VODM829703;
-using VODM579015;
-using VODM543201;
 #region --- 宫廷阅览窗口 ---
 namespace BRALALIN
 {
@@ -65,7 +55,7 @@ namespace BRALALIN
             this.tsbMediaPlayer = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.unionMedia = new MELVIZO.VODM642833.VODM511434();
+            this.unionMedia = new VODM511434();
             this.SuspendLayout();
             // 
             // timer1
@@ -212,7 +202,7 @@ namespace BRALALIN
         private ToolStripButton tsbSelect;
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripSeparator toolStripSeparator2;
-        private MELVIZO.VODM642833.VODM966948 unionMedia1;
+        private VODM525326.VODM966948 unionMedia1;
         private ToolStripLabel lblMrlName;
         private ToolStripLabel toolStripLabel1;
         private ToolStripSeparator toolStripSeparator3;
@@ -278,7 +268,7 @@ namespace BRALALIN
         private MELVIZO.VODM642833.VODM432686 rich6;
         private MELVIZO.VODM642833.VODM432686 rich7;
         private VODM672619 mrlMrlc;
-        private MELVIZO.VODM642833.VODM511434 unionMedia;
+        private VODM511434 unionMedia;
         public int VODM511128;
         private DateTime m_dtPlayCount;
 
@@ -306,6 +296,13 @@ namespace BRALALIN
             base.SuspendLayout();
 
             base.Size = new System.Drawing.Size(900, 500);                       
+            unionMedia = new VODM511434();
+            unionMedia.Dock = DockStyle.Right;
+            unionMedia.Width = 300;
+            unionMedia1 = unionMedia.Player;
+            richSubstance = new MELVIZO.VODM642833.VODM446161();
+            richSubstance.Dock = DockStyle.Fill;
+            base.Controls.Add(this.richSubstance);
             base.Controls.Add(this.unionMedia);
             tTBrowser = new IXVOZO.VODM410796();
             tTBrowser.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -317,6 +314,12 @@ namespace BRALALIN
             tTBrowser.BringToFront();
             ConstructorTTBrowser();
             base.ResumeLayout(false);
+
+            mrlTrim = new VODM171217();
+            mrlSettings = new VODM564159.VODM528485();
+            rich0 = new MELVIZO.VODM642833.VODM432686();
+            rich1 = new MELVIZO.VODM642833.VODM432686();
+            VODM654984(VODM866632);
         }
 
         #region  构造工具座椅
@@ -416,6 +419,7 @@ namespace BRALALIN
             tsbMediaPlayer.Size = new System.Drawing.Size(23, 19);
             tsbMediaPlayer.Text = "播放器";
             tsbMediaPlayer.Click += new System.EventHandler(this.VODM39884);
+            tTBrowser.Items.AddRange(new ToolStripItem[] { lblMrlName, toolStripLabel1, lblSubstanceName, toolStripSeparator1, tsbSelect, toolStripSeparator2, tsbSelectRight, tsbSelectWrong, toolStripSeparator3, tsbMediaPlayer });
             ResumeLayout(false);
         }
         #endregion
@@ -934,6 +938,8 @@ namespace BRALALIN
         /// <param name="esm"></param>
         public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
         {
+            mrlTrim.VODM452290(CurrentNode, mrlSettings, esm);
+            VODM654984(CurrentNode);
         }
 
         /// <summary>
@@ -941,6 +947,8 @@ namespace BRALALIN
         /// </summary>
         public bool VODM490592()
         {
+            VODM738484(false);
+            unionMedia.VODM739408();
             return true;
         }
 
@@ -1004,7 +1012,7 @@ namespace BRALALIN
             VODM863716("intell", "Unknown");
             if (unionMedia != null)
             {
-                ((MELVIZO.VODM642833.VODM511434)unionMedia).VODM009127();
+                ((VODM511434)unionMedia).VODM009127();
             }
         }
 

@@ -6,7 +6,7 @@ using VODM039673 = FENNOZA.VODM039673;
 namespace DALDEVIA
 {
     #region VODM906633
-    public class VODM318736
+    public partial class VODM318736
     {
         // VODM223771
         private static int s_nLevel = 3;
@@ -410,14 +410,6 @@ namespace DALDEVIA
             VODM422225,
             VODM250146,
             VODM900844
-        }
-        public enum VODM107138
-        {
-            VODM507673,
-            VODM846746,
-            VODM478336,
-            VODM503748,
-            VODM510325
         }
         public enum VODM388880
         {

@@ -1,32 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VODM333039;
-using VODM206530;
-using VODM281194;
 using IXVOZO;
-using VODM934000;
 using VODM870282;
 using ALRAVEX;
-using VODM844388;
-using VODM858368;
 using VODM687607;
-using VODM330597;
-using VODM000669;
-using VODM677045;
-using VODM580755;
-using VODM640952;
-using VODM268086;
-using VODM215757;
 using Microsoft.VisualBasic.FileIO;
-using VODM470128;
-using VODM982185;
-using VODM428819;
 using FENNOZA;
-using VODM254367;
-using VODM272024;
-using VODM026839;
-using VODM294520;
 
 
 namespace BRALALIN
@@ -42,6 +22,10 @@ namespace BRALALIN
         VODM870282.VODM249677 importSettings;
         VODM870282.VODM707610 importResult;
         VODM911424 importContext;
+        string importPath = "";
+        DataState currentState;
+        System.Collections.Generic.List<ALRAVEX.VODM327784> records = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
+        System.Collections.Generic.List<ALRAVEX.VODM327784> processed = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
 
         public VODM625367()
         {
@@ -77,48 +61,104 @@ namespace BRALALIN
 
         private bool IsProcessed(ALRAVEX.VODM327784 record)
         {
-            return true;
+            return processed.Contains(record);
         }
 
         void ProcessRecord(ALRAVEX.VODM327784 record)
         {
+            if (IsProcessed(record))
+                return;
+            processed.Add(record);
+            record.IsNew = false;
+            int index = records.IndexOf(record);
+            if (index >= 0)
+                recordList.Items[index] = "√ " + record.Text;
+            SetState(DataState.VODM163218);
         }
 
         public void VODM080252(FENNOZA.VODM206494 e)
         {
+            VODM264943(Convert.ToString(e.VODM784072));
         }
 
         public void VODM649519(string strName)
         {
+            titleLabel.Text = strName;
         }
         
         public void VODM694765(ALRAVEX.VODM327784 exn)
         {
+            ProcessRecord(exn);
         }
 
         
         private void OnRefreshClick(object sender, EventArgs e)
         {
+            LoadRecords();
         }
 
         
 
         void LoadRecords()
         {
+            records.Clear();
+            processed.Clear();
+            recordList.Items.Clear();
+            if (!System.IO.File.Exists(importPath))
+            {
+                SetState(DataState.VODM383987);
+                return;
+            }
+            using (TextFieldParser parser = new TextFieldParser(importPath, System.Text.Encoding.UTF8))
+            {
+                parser.TextFieldType = FieldType.Delimited;
+                parser.SetDelimiters(",");
+                parser.HasFieldsEnclosedInQuotes = true;
+                while (!parser.EndOfData)
+                {
+                    string[] fields = parser.ReadFields();
+                    ALRAVEX.VODM327784 record = new ALRAVEX.VODM327784();
+                    record.Index = records.Count;
+                    record.Text = fields[0];
+                    record.Value = fields.Length > 1 ? fields[1] : "";
+                    record.IsNew = true;
+                    records.Add(record);
+                    ShowRecord(record);
+                }
+            }
+            SetState(records.Count > 0 ? DataState.VODM987527 : DataState.VODM383987);
         }
 
         void SetState(DataState state)
         {
+            currentState = state;
+            switch (state)
+            {
+                case DataState.VODM987527: stateLabel.Text = "待处理 " + records.Count; break;
+                case DataState.VODM163218: stateLabel.Text = "已处理 " + processed.Count + "/" + records.Count; break;
+                default: stateLabel.Text = "无数据"; break;
+            }
         }
 
 
         void ShowRecord(ALRAVEX.VODM327784 record)
         {
+            recordList.Items.Add((IsProcessed(record) ? "√ " : "") + record.Text);
         }
 
 
         public void VODM264943(string VODM183926, string strGash = "", bool bFileExist = true, ALRAVEX.VODM327784 VODM866632 = null)
         {
+            importPath = bFileExist ? VODM183926 : "";
+            LoadRecords();
+        }
+
+        /// <summary>
+        /// 导入的记录
+        /// </summary>
+        public System.Collections.Generic.List<ALRAVEX.VODM327784> Records
+        {
+            get { return records; }
         }
 
 

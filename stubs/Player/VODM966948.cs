@@ -111,7 +111,10 @@ namespace VODM525326
         public void VODM509070()
         {
             if (VODM172092.Count > 0)
+            {
                 CurrentIndex = (CurrentIndex + 1) % VODM172092.Count;
+                OnPositionChange();
+            }
         }
 
         protected virtual void OnPositionChange()

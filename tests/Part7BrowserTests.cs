@@ -1,0 +1,127 @@
+#if PART7_PENDING
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+	public class Part7BrowserTests
+	{
+		static void Call(object o, string name, params object[] args)
+		{
+			o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+		}
+
+		static ALRAVEX.VODM327784 Substance(out string dir)
+		{
+			dir = Path.Combine(Path.GetTempPath(), "p7b-" + Guid.NewGuid().ToString("N"));
+			var section = Path.Combine(dir, "section");
+			Directory.CreateDirectory(section);
+			foreach (var name in new[] { "1.png", "2.png" })
+				using (var bmp = new Bitmap(4, 4))
+					bmp.Save(Path.Combine(section, name));
+			File.WriteAllBytes(Path.Combine(dir, "sub.txt"), Encoding.GetEncoding("GB2312").GetBytes("宫廷内容 http://127.0.0.1/page 结束"));
+			BRALALIN.SVODM449214.VODM560493.VODM527653 = dir + "/";
+			BRALALIN.SVODM449214.VODM860533.VODM407560 = "sub.txt";
+			return new ALRAVEX.VODM327784 { Text = "条目一", Index = 5, Filename = Path.Combine(section, "x.dat") };
+		}
+
+		[Fact]
+		public void BrowserLoadsTheSubstanceTextLinksPicturesCountAndButtons()
+		{
+			string dir;
+			var browser = new BRALALIN.VODM911424(Substance(out dir));
+			using (Part7ViewTests.Host(browser))
+			{
+				Assert.Equal("条目一", Part7ViewTests.Field<ToolStripLabel>(browser, "lblMrlName").Text);
+				Assert.Equal("条目一", Part7ViewTests.Field<ToolStripLabel>(browser, "lblSubstanceName").Text);
+				var rich = Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance");
+				Assert.StartsWith("宫廷内容", rich.Text);
+				Assert.Equal("http://127.0.0.1/page", rich.VODM221083);
+
+				var substance = browser.VODM526895;
+				Assert.Equal(1, substance.VODM022491);
+				Assert.True(DateTime.Now - substance.VODM328372 < TimeSpan.FromMinutes(1));
+
+				var media = Part7ViewTests.Field<BRALALIN.VODM511434>(browser, "unionMedia");
+				Assert.Equal(2, media.Player.VODM172092.size());
+				Assert.NotNull(media.CurrentImage);
+				Assert.True(Part7ViewTests.Field<Timer>(browser, "timer1").Enabled);
+				Assert.Equal(8000, Part7ViewTests.Field<Timer>(browser, "timer1").Interval);
+				Assert.True(Part7ViewTests.Field<Timer>(browser, "timer2").Enabled);
+				Call(browser, "timer1_Tick", null, EventArgs.Empty);
+				Assert.Equal(1, media.Player.CurrentIndex);
+
+				browser.VODM745744(false);
+				Assert.True(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelectRight").Available);
+				Assert.False(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").Available);
+				Part7ViewTests.Field<VODM564159.VODM528485>(browser, "mrlSettings").VODM757382 = IXVOZO.VODM011290.VODM219622.VODM797131;
+				browser.VODM745744(false);
+				Assert.True(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").Available);
+				Assert.False(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelectWrong").Available);
+
+				int right = 0;
+				browser.mrlSelectRightHandler += (s, e) => right++;
+				Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").PerformClick();
+				Assert.Equal(1, right);
+			}
+		}
+
+		[Fact]
+		public void BrowserAsksBeforeOpeningAWebLink()
+		{
+			string dir;
+			var browser = new BRALALIN.VODM911424(Substance(out dir));
+			using (Part7ViewTests.Host(browser))
+			{
+				string asked = null;
+				var answer = new Timer { Interval = 200 };
+				answer.Tick += (s, e) =>
+				{
+					foreach (var f in Application.OpenForms.OfType<BRALALIN.VODM473537>().ToList())
+					{
+						asked = f.label1.Text;
+						f.DialogResult = DialogResult.Cancel;
+						answer.Stop();
+					}
+				};
+				answer.Start();
+				Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
+				answer.Dispose();
+				Assert.StartsWith("http://127.0.0.1/page\n", asked);
+			}
+		}
+		[Fact]
+		public void DataImportReadsRecordsMarksProcessedAndRefreshes()
+		{
+			var file = Path.Combine(Path.GetTempPath(), "p7i-" + Guid.NewGuid().ToString("N") + ".csv");
+			File.WriteAllText(file, "第一条,\"a, b\"\n第二条,c\n");
+			var import = new BRALALIN.VODM625367();
+			using (Part7ViewTests.Host(import))
+			{
+				import.VODM264943(file);
+				var list = (ListBox)import.Controls["recordList"];
+				Assert.Equal(new[] { "第一条", "第二条" }, list.Items.Cast<string>());
+				Assert.Equal("a, b", import.Records[0].Value);
+
+				import.VODM694765(import.Records[1]);
+				Assert.Equal("√ 第二条", list.Items[1]);
+				Assert.Equal("已处理 1/2", import.Controls["stateLabel"].Text);
+
+				File.AppendAllText(file, "第三条,d\n");
+				((Button)import.Controls["refreshButton"]).PerformClick();
+				Assert.Equal(3, list.Items.Count);
+
+				import.VODM264943(file + ".missing");
+				Assert.Empty(list.Items);
+				Assert.Equal("无数据", import.Controls["stateLabel"].Text);
+			}
+		}
+	}
+}
+#endif
