@@ -132,6 +132,13 @@ namespace PELNEVAN
         /// </summary>
         public void VODM352086()
         {
+            //停止旧定时器
+            if (m_Timer != null)
+            {
+                m_Timer.Enabled = false;
+                m_Timer.Dispose();
+            }
+
             //创建定时器
             m_Timer = new()
             {

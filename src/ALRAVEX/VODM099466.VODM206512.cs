@@ -4,17 +4,9 @@ using FENNOZA;
 using VODM338973;
 using System.Data.OleDb;
 using ALRAVEX;
-using VODM594480;
-using VODM988181;
-using VODM882501;
 using System.Runtime.Serialization.Formatters.Binary;
-using VODM591254;
-using VODM730350;
 using System.Management;
 using System.Windows.Forms;
-using VODM022337;
-using VODM857194;
-using VODM339369;
 
 namespace ALRAVEX
 {

@@ -1,4 +1,3 @@
-using VODM482877;
 
 namespace ALRAVEX
 {

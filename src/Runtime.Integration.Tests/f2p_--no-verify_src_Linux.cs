@@ -12,6 +12,13 @@ namespace LorroVel
 		private Label label2;
 		private Panel panel1;
 		private PictureBox logo;
+		public MenuStrip MenuStrip;
+		private ToolStripMenuItem mnuHelp;
+		private PELNEVAN.VODM888183 mnuAutoUpdate;
+		private PELNEVAN.VODM380454 mnuShowAutoUpdate;
+		private PELNEVAN.VODM979488 mnuWebSite;
+		private PELNEVAN.VODM512090 mnuHistoryVersion;
+		private PELNEVAN.VODM193570 mnuAbout;
 
 		private void SetupForm()
 		{
@@ -20,6 +27,8 @@ namespace LorroVel
 		public CHMReviewer()
 		{
 			InitializeComponent();
+			// auto update is on: no user setting turns it off
+			mnuAutoUpdate.VODM279318(true);
 		}
 
 		private void btnHelp_Click(object sender, EventArgs e)
@@ -45,8 +54,51 @@ namespace LorroVel
 			this.label2 = new System.Windows.Forms.Label();
 			this.btnHelp = new System.Windows.Forms.Button();
 			this.btnQuit = new System.Windows.Forms.Button();
+			this.MenuStrip = new System.Windows.Forms.MenuStrip();
+			this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuAutoUpdate = new PELNEVAN.VODM888183();
+			this.mnuShowAutoUpdate = new PELNEVAN.VODM380454();
+			this.mnuWebSite = new PELNEVAN.VODM979488();
+			this.mnuHistoryVersion = new PELNEVAN.VODM512090();
+			this.mnuAbout = new PELNEVAN.VODM193570();
+			this.MenuStrip.SuspendLayout();
 			this.panel1.SuspendLayout();
 			this.SuspendLayout();
+			//
+			// MenuStrip
+			//
+			this.MenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuHelp });
+			this.MenuStrip.Location = new System.Drawing.Point(0, 0);
+			this.MenuStrip.Name = "MenuStrip";
+			this.MenuStrip.Size = new System.Drawing.Size(424, 24);
+			this.MenuStrip.TabIndex = 3;
+			//
+			// mnuHelp
+			//
+			this.mnuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuAutoUpdate, this.mnuShowAutoUpdate, this.mnuWebSite, this.mnuHistoryVersion, this.mnuAbout });
+			this.mnuHelp.Name = "Help";
+			this.mnuHelp.Text = "Help";
+			//
+			// mnuAutoUpdate
+			//
+			this.mnuAutoUpdate.Name = "AutoUpdate";
+			//
+			// mnuShowAutoUpdate
+			//
+			this.mnuShowAutoUpdate.Name = "ShowAutoUpdate";
+			//
+			// mnuWebSite
+			//
+			this.mnuWebSite.Name = "WebSite";
+			//
+			// mnuHistoryVersion
+			//
+			this.mnuHistoryVersion.Name = "HistoryVersion";
+			this.mnuHistoryVersion.Text = "History Version";
+			//
+			// mnuAbout
+			//
+			this.mnuAbout.Name = "About";
 			//
 			// panel1
 			//
@@ -108,12 +160,17 @@ namespace LorroVel
 			this.Controls.Add(this.panel1);
 			this.Controls.Add(this.btnHelp);
 			this.Controls.Add(this.btnQuit);
+			this.Controls.Add(this.MenuStrip);
+			this.MainMenuStrip = this.MenuStrip;
 			this.Name = "CHMReviewer";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Bridetra CHM Reviewer";
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
+			this.MenuStrip.ResumeLayout(false);
+			this.MenuStrip.PerformLayout();
 			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 	}
 

@@ -105,9 +105,10 @@ namespace FENNOZA
           {
             DateTime result;
             DateTime.TryParse(versionInstance.dt, out result);
-            if (num1 < 0 || num1 > num2 || dateTime < result)
+            if (num2 > 0 || dateTime < result)
             {
               num1 = num2;
+              version = versionInstance.VODM292478;
               dateTime = result;
               vodM640025 = versionInstance;
             }

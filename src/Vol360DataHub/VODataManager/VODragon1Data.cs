@@ -1,18 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using VOD2019.VOXDataManager.Vol300HelpManager;
-using VOD2020.VOXDataManager.VOHelpManager;
-using VODD871763.Dragon1DecisionR4L;
-using VODD871763.Vol200DataManager.VOUserManager;
-using VODD871763.VODataRule.VoAdapter;
-using VODD871763.VODD987557.Vol100DataManager;
-using VODD871763.VoEntrance;
-using VODD871763.VOMainForm.VOSend.VODataSubmit;
-using VODO21758.VOSPPTManager.VOTalker;
-using VODO21758.VOVocabularyManager;
-using VODO21758.VOVocabularyManager.VoEvaluation;
-using VODO21758.VOVocabularyManager.VOVodCourse;
 
 namespace ALRAVEX
 {

@@ -1,0 +1,40 @@
+// Stand-ins for the types of the obfuscated UI library that BnSo6J6UIw8oHXWP1ZS.ThemeRenderer
+// and aWNBcj6gYv8cT7VX6TH.ImageSelectionControl name (outside code that cannot be had):
+// the colour scheme, the item interface, the button, the selection delegates and the slider.
+namespace PELNEVAN.VELVIDOR960380
+{
+	public enum VELVIDOR112132
+	{
+		Blue,
+		Olive,
+		Silver
+	}
+}
+
+namespace nFXc2w65WRSdQITFphH
+{
+	public interface IZpwfb6Ci9D0c1fKIt5
+	{
+	}
+}
+
+namespace G9aW6p6bfY6wqQ0kwE8
+{
+	public class frjs566pCuGn0NWiKy4
+	{
+	}
+}
+
+namespace aWNBcj6gYv8cT7VX6TH
+{
+	internal delegate void yhUlJMIJpcVvBo1M4HB(object sender, System.EventArgs e);
+
+	internal delegate void CDVZWWIKeKfS9mkJT9R(object sender, System.EventArgs e);
+}
+
+namespace z3PuC46mVhAknhEpcQ3
+{
+	public class DT1yR961pJr1g4F1xMM : System.Windows.Forms.TrackBar
+	{
+	}
+}
