@@ -191,7 +191,6 @@ namespace VODM545729.Word2CHM
             sb.Append("Full-text search=" + (firstFlag ? "Yes" : "No") + "\r\n");
             sb.Append("Binary TOC=" + (secondFlag ? "Yes" : "No") + "\r\n");
             sb.Append("Binary Index=" + (thirdFlag ? "Yes" : "No") + "\r\n");
-            sb.Append("Language=0x" + System.Globalization.CultureInfo.CurrentCulture.LCID.ToString("x") + "\r\n");
             sb.Append("Title=" + b + "\r\n\r\n[FILES]\r\n");
             foreach (string file in stringItems)
             {
@@ -346,7 +345,7 @@ namespace VODM545729.Word2CHM
             ApplyPath(strWordFilePathName);
             ProcessFile(strWordFilePathName);
             CopyNodes(nodeItems, old);
-            Encoding encoding = Encoding.UTF8;
+            Encoding encoding = new UTF8Encoding(false);
             for (int i = 0; i < textList.Count; i++)
             {
                 WriteItemFile(i, VODM057851, FindNode(nodeItems, FormatItem(i, "")).VODM170560, textList[i], i > 0 ? FormatItem(i - 1, "") : "", i + 1 < textList.Count ? FormatItem(i + 1, "") : "", encoding);
