@@ -96,6 +96,77 @@ namespace Tests
 			Assert.Equal(b, NodeAt(new Point(Mid(a.Bounds).X, a.Bounds.Bottom + 2)));
 		}
 
+		[Fact]
+		public void DraggingANodeRaisesTheNodeDragEventsAndTheWheelScrolls()
+		{
+			string log = "";
+			tree.VODM668586 += (s, n, e) => log += "enter " + n.Text + ";";
+			tree.VODM001047 += (s, n, e) => log += "over " + n.Text + ";";
+			tree.VODM175603 += (s, e) => log += "leave " + e.VODM650932.Text + ";";
+			tree.VODM906364 += (s, n, e) => { log += "drop " + ((VODM702604)e.Data.GetData(typeof(VODM702604))).Text + " on " + n.Text + ";"; n.Nodes.Add((VODM702604)e.Data.GetData(typeof(VODM702604))); };
+			var data = new DataObject(a);
+			tree.DragOverAt(data, Mid(a.Bounds));
+			tree.DragOverAt(data, Mid(b.Bounds));
+			var drop = tree.DropAt(data, Mid(b.Bounds));
+			Assert.Equal("enter Alpha;over Alpha;leave Alpha;enter Beta;over Beta;drop Alpha on Beta;", log);
+			Assert.Equal(b, a.Parent);
+			Assert.Single(tree.VODM415301);
+
+			for (int i = 0; i < 40; i++)
+				tree.VODM415301.Add("Node " + i);
+			Application.DoEvents();
+			int top = b.Bounds.Top;
+			tree.Wheel(-120);
+			Assert.True(b.Bounds.Top < top);
+			Assert.NotEqual(b, NodeAt(new Point(20, 5)));
+			tree.Key(Keys.End);
+			Assert.Equal("Node 39", tree.VODM444299.Text);
+			Assert.True(tree.VODM444299.Bounds.Bottom <= tree.ClientSize.Height);
+		}
+
+		[Fact]
+		public void CancelledBeforeEventsAndEditsLeaveTheTreeAsItWas()
+		{
+			tree.VODM002829 += (s, e) => e.VODM029330 = e.VODM650932 == b;
+			tree.VODM882022 += (s, e) => e.VODM029330 = e.VODM650932 == b;
+			tree.VODM637455 += (s, e) => e.CancelEdit = e.Label == "";
+			b.Nodes.Add("Child");
+			b.Expand();
+			a.Expand();
+			Assert.False(b.IsExpanded);
+			Assert.True(a.IsExpanded);
+			tree.ClickAt(Mid(b.Bounds));
+			Assert.Null(tree.VODM444299);
+
+			tree.ClickAt(Mid(a1.Bounds));
+			tree.Key(Keys.F2);
+			var box = (TextBox)tree.Controls[1];
+			box.Text = "";
+			SendKeysTo(box, Keys.Enter);
+			Assert.Equal("Alpha one", a1.Text);
+			tree.Key(Keys.F2);
+			box = (TextBox)tree.Controls[1];
+			box.Text = "Changed";
+			SendKeysTo(box, Keys.Escape);
+			Assert.Equal("Alpha one", a1.Text);
+			Assert.Single(tree.Controls);
+
+			a.Collapse();
+			Assert.Equal(a, tree.VODM444299);
+			a.Remove();
+			Assert.Null(tree.VODM444299);
+		}
+
+		[Fact]
+		public void ChildrenAreFoundByNameAndANodeCannotHoldItsAncestor()
+		{
+			a2.Name = "second";
+			Assert.Equal(a2, tree.VODM063866(a, "SECOND"));
+			Assert.Null(tree.VODM063866(a, "missing"));
+			Assert.Throws<ArgumentException>(() => a1.Nodes.Add(a));
+			Assert.Equal(a, a1.Parent);
+		}
+
 		static void SendKeysTo(TextBox box, Keys key)
 		{
 			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

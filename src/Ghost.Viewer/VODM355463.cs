@@ -10,34 +10,39 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM432686 Add(VODM432686 value)
 		{
-			return null;
+			base.VODM458926(value);
+			return value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddRange(VODM432686[] values)
 		{
+			foreach (VODM432686 value in values)
+				Add(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Contains(VODM432686 value)
 		{
-			return true;
+			return base.VODM181175(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM432686 value)
 		{
-			return 0;
+			return base.VODM137332(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM432686 value)
 		{
+			base.VODM939377(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM432686 value)
 		{
+			base.Remove(value);
 		}
 
 		public VODM432686 this[string title]
@@ -45,16 +50,19 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
+				foreach (VODM432686 page in this.List)
+					if (page.Title == title)
+						return page;
 				return null;
 			}
 		}
 
-		public VODM432686 this[int index]
+		public new VODM432686 this[int index]
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (VODM432686)base[index];
 			}
 		}
 

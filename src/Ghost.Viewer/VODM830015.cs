@@ -22,10 +22,12 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
+				clickHandler = (EventHandler)Delegate.Combine(clickHandler, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
+				clickHandler = (EventHandler)Delegate.Remove(clickHandler, value);
 			}
 		}
 
@@ -34,26 +36,33 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
+				propertyChangedHandler = (EventHandler)Delegate.Combine(propertyChangedHandler, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
+				propertyChangedHandler = (EventHandler)Delegate.Remove(propertyChangedHandler, value);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void OnClick(EventArgs e)
 		{
+			base.OnClick(e);
+			clickHandler?.Invoke(this, e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void OnPropertyChanged(EventArgs e)
 		{
+			propertyChangedHandler?.Invoke(this, e);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PerformClick()
 		{
+			if (this.enabled && this.visible)
+				OnClick(EventArgs.Empty);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,6 +73,7 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ResetImage()
 		{
+			this.Image = null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,6 +96,8 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.control = value;
+				OnPropertyChanged(EventArgs.Empty);
 			}
 		}
 
@@ -102,6 +114,8 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.enabled = value; base.Enabled = value;
+				OnPropertyChanged(EventArgs.Empty);
 			}
 		}
 
@@ -123,6 +137,8 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.image = value; base.Image = value;
+				OnPropertyChanged(EventArgs.Empty);
 			}
 		}
 
@@ -134,11 +150,13 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return 0;
+				return this.numericValue;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.numericValue = value;
+				OnPropertyChanged(EventArgs.Empty);
 			}
 		}
 
@@ -150,11 +168,13 @@ namespace MELVIZO.VODM642833
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return this.visible;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				this.visible = value; base.Visible = value;
+				OnPropertyChanged(EventArgs.Empty);
 			}
 		}
 
