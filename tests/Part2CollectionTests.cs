@@ -19,5 +19,21 @@ namespace Tests
 			Assert.Equal(-1, items.IndexOf(first));
 			Assert.Equal(second, items[0]);
 		}
+
+		[Fact]
+		public void WindowMenuRegistryListsTheItemsOfOneLeafAndWindow()
+		{
+			int clicked = 0;
+			var icon = System.Drawing.SystemIcons.Application;
+			VODM158262.VODM670680("p2leaf", (System.IntPtr)7, "Close", delegate { clicked++; }, icon);
+			VODM158262.VODM423659("p2leaf", (System.IntPtr)7, "Float", null);
+			VODM158262.VODM423659("p2leaf", (System.IntPtr)8, "Other", null);
+			var items = VODM158262.VODM642784("p2leaf", (System.IntPtr)7);
+			Assert.Equal(new[] { "Close", "Float" }, items.ConvertAll(i => i.Text).ToArray());
+			Assert.NotNull(items[0].Image);
+			items[0].PerformClick();
+			Assert.Equal(1, clicked);
+			Assert.Empty(VODM158262.VODM642784("p2other", (System.IntPtr)7));
+		}
 	}
 }

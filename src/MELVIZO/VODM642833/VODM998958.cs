@@ -28,6 +28,7 @@ namespace MELVIZO.VODM642833 {
 		public static void VODM670680(string strLeafName, IntPtr handle, 
 				string strWpmMenuItemText, System.EventHandler onClick, System.Drawing.Icon icon = null)
 		{
+			VODM423659(strLeafName, handle, strWpmMenuItemText, onClick, icon == null ? null : icon.ToBitmap());
 		}
 		/// <summary>
 		/// 
@@ -40,6 +41,14 @@ namespace MELVIZO.VODM642833 {
 		public static void VODM423659(string strLeafName, IntPtr handle, 
 				string strWpmMenuItemText, System.EventHandler onClick, System.Drawing.Image image = null)
 		{
+			VODM998958 item = new VODM998958();
+			item.Text = strWpmMenuItemText;
+			item.VODM751535 = strLeafName;
+			item.VODM932948 = handle;
+			item.Image = image;
+			if (onClick != null)
+				item.Click += onClick;
+			buttons.Add(item);
 		}   
 
 		/// <summary>
@@ -49,7 +58,11 @@ namespace MELVIZO.VODM642833 {
 		/// <param name="handle"></param>
 		public static System.Collections.Generic.List<VODM913158> VODM642784(string strLeafName, IntPtr handle)
 		{
-			return null;
+			System.Collections.Generic.List<VODM913158> items = new System.Collections.Generic.List<VODM913158>();
+			foreach (VODM998958 item in buttons)
+				if (item.VODM751535 == strLeafName && item.VODM932948 == handle)
+					items.Add(item);
+			return items;
 		}
     }
 }
