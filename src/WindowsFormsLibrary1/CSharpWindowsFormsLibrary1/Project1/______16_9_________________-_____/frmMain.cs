@@ -5,7 +5,7 @@ using MELVIZO;
 
 namespace VODM420952
 {
-    public partial class VODM576052 : MELVIZO.VODM642833.VODM402224
+    public partial class VODM576052 : System.Windows.Forms.Form
     {
         private MyDoubleClickEventHandler myDoubleClickHandler;
 
@@ -75,12 +75,14 @@ namespace VODM420952
             add
             {
                 debug.Write("mrlMyDoubleClickHandler Form:" + this.Name + " Module:" + System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.Name + "：" + System.Reflection.MethodBase.GetCurrentMethod().Name);
+                this.myDoubleClickHandler += value;
             }
             //削除メソッド
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
                 debug.Write("mrlMyDoubleClickHandler Form:" + this.Name + " Module:" + System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.Name + "：" + System.Reflection.MethodBase.GetCurrentMethod().Name);
+                this.myDoubleClickHandler -= value;
             }
         }
 
