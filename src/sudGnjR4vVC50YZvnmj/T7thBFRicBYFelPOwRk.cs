@@ -29,6 +29,23 @@ namespace MELVIZO.VODM642833
         private FENNOZA.VODM092455 textFormat;
         private StringAlignment textAlignment;
         private TextRenderingHint textRenderingHint;
+        private bool showBorder = true;
+        private bool[] options = new bool[] { true, true };
+        private int spacing = 3;
+        private int cornerRadius;
+        private Icon icon;
+        private Image image;
+        private int imageIndex;
+        private ImageList imageList;
+        private int imageSpacing = 3;
+        private int[] paddings = new int[] { 3, 3, 3, 3 };
+        private string[] texts = new string[] { "", "", "", "" };
+        private VODM909031 textSettings = new VODM909031();
+        private bool mouseOver;
+        private bool mouseDown;
+
+        /// <summary>The shared default button whose settings others start from.</summary>
+        public static readonly VODM748329 VODM642833 = new VODM748329();
 
         static VODM748329()
         {
@@ -51,7 +68,22 @@ namespace MELVIZO.VODM642833
 
         public VODM748329()
         {
+            this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+        }
 
+        /// <summary>The image shown: the set image or icon, else the image list's entry, else the arrow glyph.</summary>
+        private Image CurrentImage
+        {
+            get
+            {
+                if (this.image != null)
+                    return this.image;
+                if (this.icon != null)
+                    return this.icon.ToBitmap();
+                if (this.imageList != null && this.imageIndex >= 0 && this.imageIndex < this.imageList.Images.Count)
+                    return this.imageList.Images[this.imageIndex];
+                return VODM748329.buttonImages.Images[(int)this.buttonKind];
+            }
         }
 
         [Category("")]
@@ -287,6 +319,7 @@ namespace MELVIZO.VODM642833
 
         protected override void Dispose(Boolean disposing)
         {
+            base.Dispose(disposing);
         }
 
         protected virtual void VODM964808()
@@ -307,6 +340,7 @@ namespace MELVIZO.VODM642833
 
         protected virtual void OnButtonClick()
         {
+            this.OnClick(EventArgs.Empty);
         }
 
         protected virtual void VODM231332()
@@ -375,18 +409,36 @@ namespace MELVIZO.VODM642833
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
+            if (e.Button != MouseButtons.Left)
+                return;
+            this.mouseDown = true;
+            this.Invalidate();
         }
 
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
+            this.mouseOver = true;
+            this.Invalidate();
         }
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
+            this.mouseOver = false;
+            this.Invalidate();
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
+            bool over = this.ClientRectangle.Contains(e.Location);
+            if (over != this.mouseOver)
+            {
+                this.mouseOver = over;
+                this.Invalidate();
+            }
         }
 
         protected virtual void OnMouseOverColorChanged()
@@ -395,6 +447,13 @@ namespace MELVIZO.VODM642833
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Left || !this.mouseDown)
+                return;
+            this.mouseDown = false;
+            this.Invalidate();
+            if (this.ClientRectangle.Contains(e.Location))
+                this.OnButtonClick();
         }
 
         protected virtual void VODM609950()
@@ -415,6 +474,41 @@ namespace MELVIZO.VODM642833
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            Graphics g = e.Graphics;
+            Rectangle r = this.ClientRectangle;
+            Color back = (this.mouseDown && this.mouseOver && !this.pressedColor.IsEmpty) ? this.pressedColor
+                : ((this.mouseOver && !this.hoverColor.IsEmpty) ? this.hoverColor : this.BackColor);
+            using (Brush brush = new SolidBrush(back))
+                g.FillRectangle(brush, r);
+            Rectangle content = new Rectangle(r.X + this.paddings[0], r.Y + this.paddings[1],
+                r.Width - this.paddings[0] - this.paddings[2], r.Height - this.paddings[1] - this.paddings[3]);
+            Image img = (this.displayMode == VODM780122.Text) ? null : this.CurrentImage;
+            if (img != null)
+            {
+                Rectangle imageRect = new Rectangle(content.X + ((content.Width - img.Width) / 2), content.Y + ((content.Height - img.Height) / 2), img.Width, img.Height);
+                if (this.displayMode == VODM780122.ImageAndText && this.Text.Length > 0)
+                {
+                    imageRect.X = content.X;
+                    content.X += img.Width + this.imageSpacing;
+                    content.Width -= img.Width + this.imageSpacing;
+                }
+                g.DrawImage(img, imageRect);
+            }
+            if (this.displayMode != VODM780122.Image && this.Text.Length > 0)
+            {
+                g.TextRenderingHint = this.textRenderingHint;
+                using (StringFormat format = new StringFormat { Alignment = this.textAlignment, LineAlignment = StringAlignment.Center })
+                using (Brush brush = new SolidBrush(this.textColor.IsEmpty ? this.ForeColor : this.textColor))
+                    g.DrawString(this.Text, this.Font, brush, content, format);
+            }
+            if (this.showBorder)
+            {
+                Color border = (this.mouseOver && !this.borderHoverColor.IsEmpty) ? this.borderHoverColor
+                    : (this.borderColor.IsEmpty ? SystemColors.ControlDark : this.borderColor);
+                using (Pen pen = new Pen(border))
+                    g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
+            }
+            base.OnPaint(e);
         }
 
         protected virtual void VODM279225()
@@ -435,6 +529,8 @@ namespace MELVIZO.VODM642833
 
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
+            this.Invalidate();
         }
 
         protected virtual void VODM213135()
@@ -443,6 +539,8 @@ namespace MELVIZO.VODM642833
 
         protected override void OnTextChanged(EventArgs e)
         {
+            base.OnTextChanged(e);
+            this.Invalidate();
         }
 
         protected virtual void VODM590136()
@@ -455,14 +553,17 @@ namespace MELVIZO.VODM642833
 
         public void PerformButtonClick()
         {
+            this.OnButtonClick();
         }
 
         public override void ResetBackColor()
         {
+            this.BackColor = Color.Empty;
         }
 
         public override void ResetForeColor()
         {
+            this.ForeColor = Color.Empty;
         }
 
         public void VODM972302()
@@ -492,7 +593,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.displayMode = value;
+                this.Invalidate();
             }
         }
 
@@ -503,11 +605,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return true;
+                return this.showBorder;
             }
             set
             {
-
+                this.showBorder = value;
+                this.Invalidate();
             }
         }
 
@@ -518,11 +621,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return true;
+                return this.options[0];
             }
             set
             {
-
+                this.options[0] = value;
+                this.Invalidate();
             }
         }
 
@@ -533,11 +637,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return true;
+                return this.options[1];
             }
             set
             {
-
+                this.options[1] = value;
+                this.Invalidate();
             }
         }
 
@@ -552,7 +657,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.primaryLayout = value;
+                this.Invalidate();
             }
         }
 
@@ -567,7 +673,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.buttonKind = value;
+                this.Invalidate();
             }
         }
 
@@ -580,7 +687,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                base.BackColor = value;
+                this.Invalidate();
             }
         }
 
@@ -595,7 +703,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.colorScheme = value;
+                this.Invalidate();
             }
         }
 
@@ -608,7 +717,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                base.Dock = value;
+                this.Invalidate();
             }
         }
 
@@ -619,11 +729,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.spacing;
             }
             set
             {
-
+                this.spacing = value;
+                this.Invalidate();
             }
         }
 
@@ -634,11 +745,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.cornerRadius;
             }
             set
             {
-
+                this.cornerRadius = value;
+                this.Invalidate();
             }
         }
 
@@ -651,7 +763,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                base.ForeColor = value;
+                this.Invalidate();
             }
         }
 
@@ -665,7 +778,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.hoverColor = value;
+                this.Invalidate();
             }
         }
 
@@ -679,7 +793,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.borderSettings = value;
+                this.Invalidate();
             }
         }
 
@@ -693,7 +808,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.gradientSettings = value;
+                this.Invalidate();
             }
         }
 
@@ -707,7 +823,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.pressedColor = value;
+                this.Invalidate();
             }
         }
 
@@ -718,11 +835,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.icon;
             }
             set
             {
-
+                this.icon = value;
+                this.Invalidate();
             }
         }
 
@@ -733,11 +851,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.image;
             }
             set
             {
-
+                this.image = value;
+                this.Invalidate();
             }
         }
 
@@ -752,7 +871,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.imageLayout = value;
+                this.Invalidate();
             }
         }
 
@@ -763,11 +883,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.imageIndex;
             }
             set
             {
-
+                this.imageIndex = value;
+                this.Invalidate();
             }
         }
 
@@ -778,11 +899,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.imageList;
             }
             set
             {
-
+                this.imageList = value;
+                this.Invalidate();
             }
         }
 
@@ -793,11 +915,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.imageSpacing;
             }
             set
             {
-
+                this.imageSpacing = value;
+                this.Invalidate();
             }
         }
 
@@ -812,7 +935,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.borderColor = value;
+                this.Invalidate();
             }
         }
 
@@ -827,7 +951,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.borderHoverColor = value;
+                this.Invalidate();
             }
         }
 
@@ -842,7 +967,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.imageAlignment = value;
+                this.Invalidate();
             }
         }
 
@@ -857,7 +983,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.textColor = value;
+                this.Invalidate();
             }
         }
 
@@ -868,11 +995,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.paddings[0];
             }
             set
             {
-
+                this.paddings[0] = value;
+                this.Invalidate();
             }
         }
 
@@ -883,11 +1011,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.paddings[1];
             }
             set
             {
-
+                this.paddings[1] = value;
+                this.Invalidate();
             }
         }
 
@@ -898,11 +1027,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.paddings[2];
             }
             set
             {
-
+                this.paddings[2] = value;
+                this.Invalidate();
             }
         }
 
@@ -913,11 +1043,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return 0;
+                return this.paddings[3];
             }
             set
             {
-
+                this.paddings[3] = value;
+                this.Invalidate();
             }
         }
 
@@ -929,11 +1060,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.texts[0];
             }
             set
             {
-
+                this.texts[0] = value;
+                this.Invalidate();
             }
         }
 
@@ -945,11 +1077,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.texts[1];
             }
             set
             {
-
+                this.texts[1] = value;
+                this.Invalidate();
             }
         }
 
@@ -961,11 +1094,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.texts[2];
             }
             set
             {
-
+                this.texts[2] = value;
+                this.Invalidate();
             }
         }
 
@@ -977,11 +1111,12 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.texts[3];
             }
             set
             {
-
+                this.texts[3] = value;
+                this.Invalidate();
             }
         }
 
@@ -997,7 +1132,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.textFormat = value;
+                this.Invalidate();
             }
         }
 
@@ -1012,7 +1148,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.textAlignment = value;
+                this.Invalidate();
             }
         }
 
@@ -1027,7 +1164,8 @@ namespace MELVIZO.VODM642833
             }
             set
             {
-
+                this.textRenderingHint = value;
+                this.Invalidate();
             }
         }
 
@@ -1038,7 +1176,7 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.textSettings;
             }
         }
     }
