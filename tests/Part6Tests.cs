@@ -20,7 +20,7 @@ namespace Tests
 			{
 				header.VODM263679.Add(new VODM461080(1, "vmh", "media", 0, link));
 			}
-			header.VODM646094(links.Select(link => new VODM607533 { VODM260381 = link, VODM479557 = new Point(links.ToList().IndexOf(link), 7) }).ToList());
+			header.VODM646094(links.Select((link, i) => new VODM607533 { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
 			return header;
 		}
 
