@@ -59,6 +59,9 @@ namespace PELNEVAN.VODM330713
             MouseDown += OnViewerMouseDown;
             MouseUp += OnViewerMouseUp;
             MouseMove += OnViewerMouseMove;
+            VODM540640.MouseDown += OnViewerMouseDown;
+            VODM540640.MouseUp += OnViewerMouseUp;
+            VODM540640.MouseMove += OnViewerMouseMove;
         }
 
         /// <summary>
@@ -74,6 +77,13 @@ namespace PELNEVAN.VODM330713
 
             //缩放控制栏
             m_ZoomBar = new();
+
+            //图像显示在前, 缩放控制栏在后
+            Controls.Add(new PictureBox { Name = "Picture" });
+            Controls.Add(m_ZoomBar);
+            VODM540640.LocationChanged += (sender, e) => ClipPicture();
+            VODM540640.SizeChanged += (sender, e) => ClipPicture();
+            HookMouseEvents();
 
             //图像数据
             m_Image = null;//图像
@@ -105,6 +115,8 @@ namespace PELNEVAN.VODM330713
         public void VODM770095(System.Drawing.Image value)
         {
             m_Image = value;
+            VODM540640.Image = value;
+            VODM540640.Location = new Point(0, 0);
             m_ZoomBar.VODM770095(value);//标准栏通知源指针
         }
 
@@ -125,7 +137,6 @@ namespace PELNEVAN.VODM330713
                 PELNEVAN.Common.VODM497222.VODM655477(ex);
                 MessageBox.Show(ex.Message);
                 m_Image = PELNEVAN.Resource.VODM156500;//目标文件无效显示指示
-                return;
             }
 
             //充填图像源
@@ -138,8 +149,9 @@ namespace PELNEVAN.VODM330713
                 VODM540640.Image = null;
             }
 
-            //调整大小
-            SetBounds(0, 0, VODM540640.Width, VODM540640.Height);
+            //调整大小...图像下方为缩放控制栏
+            VODM540640.SetBounds(0, 0, m_Image.Width, m_Image.Height);
+            SetBounds(0, 0, VODM540640.Width, VODM540640.Height + m_ZoomBar.Height);
             //标准栏通知源指针
             m_ZoomBar.VODM770095(m_Image);
         }
@@ -239,7 +251,28 @@ namespace PELNEVAN.VODM330713
         private void OnViewerMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             m_IsMouseDown = true;
-            m_MousePosition = new(e.X, e.Y);
+            m_MousePosition = ToViewer(sender, e);
+        }
+
+        /// <summary>
+        /// 鼠标位置换算为查看器坐标
+        /// </summary>
+        private Point ToViewer(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            Control control = (Control)sender;
+            return (control == this) ? e.Location : new Point(control.Left + e.X, control.Top + e.Y);
+        }
+
+        /// <summary>
+        /// 图像只显示在缩放控制栏上方
+        /// </summary>
+        private void ClipPicture()
+        {
+            PictureBox picture = VODM540640;
+            if (picture.Image != null)
+            {
+                picture.Height = Math.Max(0, Math.Min(picture.Image.Height, Height - m_ZoomBar.Height - picture.Top));
+            }
         }
 
         /// <summary>
@@ -260,6 +293,13 @@ namespace PELNEVAN.VODM330713
                     base.Cursor = m_Cursor.GetCursor();
                 }
             }
+            else
+            {
+                //拖动图像
+                Point p = ToViewer(sender, e);
+                VODM540640.Location = new Point(VODM540640.Left + p.X - m_MousePosition.X, VODM540640.Top + p.Y - m_MousePosition.Y);
+                m_MousePosition = p;
+            }
         }
 
         /// <summary>
@@ -277,6 +317,7 @@ namespace PELNEVAN.VODM330713
 
             //缩放控制栏在当前窗口底部的显示位置...占最底层
             m_ZoomBar.SetBounds(rt.Left, rt.Bottom - m_ZoomBar.Height, rt.Width, m_ZoomBar.Height);
+            ClipPicture();
         }
     }
 }

@@ -45,8 +45,15 @@ namespace PELNEVAN.VODM330713
             VODM330713 viewer = Parent as VODM330713;
             if (viewer != null && m_Image != null)
             {
-                viewer.VODM540640.SizeMode = PictureBoxSizeMode.Zoom;
-                viewer.VODM540640.Size = new Size((int)(m_Image.Width * fZoom), (int)(m_Image.Height * fZoom));
+                //缩放后的图像副本...查看器裁去缩放控制栏所占的部分
+                Size size = new Size(System.Math.Max(1, (int)(m_Image.Width * fZoom)), System.Math.Max(1, (int)(m_Image.Height * fZoom)));
+                Image old = viewer.VODM540640.Image;
+                viewer.VODM540640.Image = (size == m_Image.Size) ? m_Image : new Bitmap(m_Image, size);
+                if (old != null && old != m_Image)
+                {
+                    old.Dispose();
+                }
+                viewer.VODM540640.Size = size;
             }
         }
 

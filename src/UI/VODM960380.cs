@@ -17,6 +17,8 @@ namespace PELNEVAN.VODM960380
         //控件属性
         private const int WM_SETREDRAW = 11;                        //停止/恢复重绘消息
         private bool m_IsMouseDown = false;                         //鼠标是否按下
+        private bool m_IsThumbDown = false;                         //是否在拖动滑块
+        private Point m_MenuPoint;                                  //右键菜单打开的位置
         private VODM112132 m_Orientation = VODM112132.Vertical;////控件方向
         private System.Windows.Forms.ScrollOrientation m_ScrollOrientation = ScrollOrientation.VerticalScroll;////控件方向
         private Rectangle m_BlockRect = new(0, 0, 0, 0);     //阻挡矩形
@@ -64,8 +66,7 @@ namespace PELNEVAN.VODM960380
         private ToolStripMenuItem m_ScrollDownMenuItem;
         private ScrollEventHandler m_ScrollHandler;                 //滚动事件
 
-        [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(System.IntPtr hWnd, int msg, bool wParam, int lParam);//停止重绘/恢复重绘
+        private static int SendMessage(System.IntPtr hWnd, int msg, bool wParam, int lParam) => User32.SendMessage(hWnd, msg, wParam, lParam);//停止重绘/恢复重绘
 
         /// <summary>
         /// 自定义ScrollBar控件...为了解决自带的ScrollBar不能按要求定制的难题
@@ -114,6 +115,8 @@ namespace PELNEVAN.VODM960380
                 Enabled = false
             };
             m_Timer.Tick += new System.EventHandler(OnTimerTick);
+
+            RegisterEvents();
         }
 
         /// <summary>
@@ -127,6 +130,13 @@ namespace PELNEVAN.VODM960380
             add { m_ScrollHandler += value; }
             remove { m_ScrollHandler -= value; }
         }
+
+        /// <summary>
+        /// 值改变事件
+        /// </summary>
+        [Category("")]
+        [Description("")]
+        public event EventHandler ValueChanged;
 
         /// <summary>
         /// 控件方向
@@ -143,6 +153,8 @@ namespace PELNEVAN.VODM960380
             set
             {
                 m_Orientation = value;
+                m_ScrollOrientation = (value == VODM112132.Vertical) ? ScrollOrientation.VerticalScroll : ScrollOrientation.HorizontalScroll;
+                SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.None);
             }
         }
 
@@ -291,6 +303,12 @@ namespace PELNEVAN.VODM960380
 
                     //触发事件
                     OnScroll(new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.EndScroll, oldValue, m_Value, m_ScrollOrientation));
+                    if (oldValue != m_Value)
+                    {
+                        OnValueChanged(EventArgs.Empty);
+                    }
+                    MoveThumb();
+                    Invalidate();
                 }
             }
         }
@@ -377,6 +395,14 @@ namespace PELNEVAN.VODM960380
         }
 
         /// <summary>
+        /// 触发值改变事件
+        /// </summary>
+        protected virtual void OnValueChanged(EventArgs e)
+        {
+            ValueChanged?.Invoke(this, e);
+        }
+
+        /// <summary>
         /// 重绘背景
         /// </summary>
         protected override void OnPaintBackground(System.Windows.Forms.PaintEventArgs e)
@@ -427,13 +453,13 @@ namespace PELNEVAN.VODM960380
                     //向上/左按钮背景、边框(=宽高-1)
                     if (m_IsMouseOverUp)
                     {
-                        e.Graphics.FillRectangle(new SolidBrush(skin.VODM548522.VODM069125), m_UpRect);
+                        e.Graphics.FillRectangle(new SolidBrush(skin.VODM988046.VODM069125), m_UpRect);
                     }
                     else
                     {
-                        e.Graphics.FillRectangle(new SolidBrush(skin.VODM548522.VODM485467), m_UpRect);
+                        e.Graphics.FillRectangle(new SolidBrush(skin.VODM988046.VODM485467), m_UpRect);
                     }
-                    e.Graphics.DrawRectangle(new Pen(skin.VODM548522.VODM209018), new Rectangle(m_UpRect.Left, m_UpRect.Top, m_UpRect.Width - 1, m_UpRect.Height - 1));
+                    e.Graphics.DrawRectangle(new Pen(skin.VODM988046.VODM209018), new Rectangle(m_UpRect.Left, m_UpRect.Top, m_UpRect.Width - 1, m_UpRect.Height - 1));
 
                     //向下按钮背景、边框(=宽高-1)
                     if (m_IsMouseOverDown)
@@ -527,6 +553,7 @@ namespace PELNEVAN.VODM960380
 
             if (e.Button != MouseButtons.Left)
             {
+                m_MenuPoint = e.Location;
                 return;
             }
 
@@ -537,7 +564,7 @@ namespace PELNEVAN.VODM960380
             if (m_UpRect.Contains(p) && m_IsMouseOverUp)
             {
                 OnScroll(new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.SmallDecrement, m_Value, m_Value - m_SmallChange, m_ScrollOrientation));
-                UpdateValueFromThumb();
+                SetValueInternal(m_Value - m_SmallChange);
                 SetRepeatSpeed(true);
                 m_Timer.Enabled = true;
                 return;
@@ -545,7 +572,7 @@ namespace PELNEVAN.VODM960380
             if (m_DownRect.Contains(p) && m_IsMouseOverDown)
             {
                 OnScroll(new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.SmallIncrement, m_Value, m_Value + m_SmallChange, m_ScrollOrientation));
-                UpdateValueFromThumb();
+                SetValueInternal(m_Value + m_SmallChange);
                 SetRepeatSpeed(true);
                 m_Timer.Enabled = true;
                 return;
@@ -553,6 +580,8 @@ namespace PELNEVAN.VODM960380
             if (m_ThumbRect.Contains(p))
             {
                 m_BlockRect = m_ThumbRect;
+                m_IsThumbDown = true;
+                m_MouseOffset = (m_Orientation == VODM112132.Vertical) ? (e.Y - m_ThumbRect.Top) : (e.X - m_ThumbRect.Left);
                 Capture = true;
                 return;
             }
@@ -604,6 +633,7 @@ namespace PELNEVAN.VODM960380
             }
 
             m_IsMouseDown = false;
+            m_IsThumbDown = false;
             Capture = false;
 
             SetRepeatSpeed(false);
@@ -707,35 +737,37 @@ namespace PELNEVAN.VODM960380
                 Invalidate();
             }
 
-            if (m_IsMouseDown)
+            if (m_IsMouseDown && m_IsThumbDown)
             {
                 int nX = 0;
                 int nY = 0;
                 if (m_Orientation == VODM112132.Vertical)
                 {
                     nX = p.X;
-                    nY = p.Y - m_BlockRect.Height - m_MouseOffset;
+                    nY = p.Y - m_MouseOffset;
                 }
                 else
                 {
-                    nX = p.X - m_BlockRect.Width - m_MouseOffset;
+                    nX = p.X - m_MouseOffset;
                     nY = p.Y;
                 }
 
                 if (m_Orientation == VODM112132.Vertical)
                 {
                     SetRepeatSpeed(false);
-                    m_ThumbRect.Y = nY;
+                    m_ThumbRect.Y = Math.Max(m_TrackRect.Top, Math.Min(nY, m_TrackRect.Bottom - m_ThumbRect.Height));
                 }
                 else
                 {
                     SetRepeatSpeed(false);
-                    m_ThumbRect.X = nX;
+                    m_ThumbRect.X = Math.Max(m_TrackRect.Left, Math.Min(nX, m_TrackRect.Right - m_ThumbRect.Width));
                 }
 
                 int nOldValue = m_Value;
                 int nNewValue = GetValueFromThumb();
                 OnScroll(new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.ThumbTrack, nOldValue, nNewValue, m_ScrollOrientation));
+                SetValueInternal(nNewValue);
+                Invalidate();
             }
         }
 
@@ -777,6 +809,7 @@ namespace PELNEVAN.VODM960380
                 }
             }
 
+            MoveThumb();
             base.Invalidate();
             base.Update();
 
@@ -811,7 +844,7 @@ namespace PELNEVAN.VODM960380
                     if (m_Value > m_Minimum)
                     {
                         OnScroll(new(ScrollEventType.SmallDecrement, m_Value, m_Value - m_SmallChange, m_ScrollOrientation));
-                        UpdateValueFromThumb();
+                        SetValueInternal(m_Value - m_SmallChange);
                         return true;
                     }
                     break;
@@ -819,40 +852,36 @@ namespace PELNEVAN.VODM960380
                     if (m_Value > m_Minimum)
                     {
                         OnScroll(new ScrollEventArgs(ScrollEventType.SmallDecrement, m_Value, m_Value - m_SmallChange, m_ScrollOrientation));
-                        UpdateValueFromThumb();
+                        SetValueInternal(m_Value - m_SmallChange);
                         return true;
                     }
                     break;
                 case Keys.Prior:
                     if (m_Value > m_Minimum)
                     {
-                        int oldValue = m_Value;
-                        OnScroll(new(ScrollEventType.LargeDecrement, oldValue, oldValue - m_LargeChange, m_ScrollOrientation));
                         ScrollPageDecrement();
                         return true;
                     }
                     break;
                 case Keys.Down:
-                    if (m_Value + m_LargeChange <= m_Maximum)
+                    if (m_Value < m_Maximum)
                     {
                         OnScroll(new(ScrollEventType.SmallIncrement, m_Value, m_Value + m_SmallChange, m_ScrollOrientation));
-                        UpdateValueFromThumb();
+                        SetValueInternal(m_Value + m_SmallChange);
                         return true;
                     }
                     break;
                 case Keys.Right:
-                    if (m_Value + m_LargeChange <= m_Maximum)
+                    if (m_Value < m_Maximum)
                     {
                         OnScroll(new(ScrollEventType.SmallIncrement, m_Value, m_Value + m_SmallChange, m_ScrollOrientation));
-                        UpdateValueFromThumb();
+                        SetValueInternal(m_Value + m_SmallChange);
                         return true;
                     }
                     break;
                 case Keys.Next:
-                    if (m_Value + m_LargeChange <= m_Maximum)
+                    if (m_Value < m_Maximum)
                     {
-                        int oldValue = m_Value;
-                        OnScroll(new(ScrollEventType.LargeIncrement, oldValue, oldValue + m_LargeChange, m_ScrollOrientation));
                         ScrollPageIncrement();
                         return true;
                     }
@@ -860,21 +889,21 @@ namespace PELNEVAN.VODM960380
                 case Keys.Home:
                     if (m_Value > m_Minimum)
                     {
-                        OnScroll(new(ScrollEventType.First, m_Value, 0, m_ScrollOrientation));
-                        ScrollPageDecrement();
+                        OnScroll(new(ScrollEventType.First, m_Value, m_Minimum, m_ScrollOrientation));
+                        SetValueInternal(m_Minimum);
                         return true;
                     }
                     break;
                 case Keys.End:
-                    if (m_Value + m_LargeChange <= m_Maximum)
+                    if (m_Value < m_Maximum)
                     {
-                        OnScroll(new(ScrollEventType.Last, m_Value, m_Maximum - m_LargeChange + 1, m_ScrollOrientation));
-                        ScrollPageIncrement();
+                        OnScroll(new(ScrollEventType.Last, m_Value, m_Maximum, m_ScrollOrientation));
+                        SetValueInternal(m_Maximum);
                         return true;
                     }
                     break;
             }
-            return true;
+            return base.ProcessDialogKey(keyData);
         }
 
         /// <summary>
@@ -889,6 +918,38 @@ namespace PELNEVAN.VODM960380
 
         private void RegisterEvents()
         {
+            //右键菜单
+            m_Components = new Container();
+            m_ContextMenu = new ContextMenuStrip(m_Components);
+            m_ScrollHereMenuItem = new ToolStripMenuItem("Scroll Here", null, (sender, e) => ScrollTo(m_MenuPoint));
+            m_Separator1 = new ToolStripSeparator();
+            m_TopMenuItem = new ToolStripMenuItem("Top", null, (sender, e) => ProcessDialogKey(Keys.Home));
+            m_BottomMenuItem = new ToolStripMenuItem("Bottom", null, (sender, e) => ProcessDialogKey(Keys.End));
+            m_Separator2 = new ToolStripSeparator();
+            m_PageUpMenuItem = new ToolStripMenuItem("Page Up", null, (sender, e) => ProcessDialogKey(Keys.Prior));
+            m_PageDownMenuItem = new ToolStripMenuItem("Page Down", null, (sender, e) => ProcessDialogKey(Keys.Next));
+            m_Separator3 = new ToolStripSeparator();
+            m_ScrollUpMenuItem = new ToolStripMenuItem("Scroll Up", null, (sender, e) => ProcessDialogKey(Keys.Up));
+            m_ScrollDownMenuItem = new ToolStripMenuItem("Scroll Down", null, (sender, e) => ProcessDialogKey(Keys.Down));
+            m_ContextMenu.Items.AddRange(new ToolStripItem[] { m_ScrollHereMenuItem, m_Separator1, m_TopMenuItem, m_BottomMenuItem, m_Separator2, m_PageUpMenuItem, m_PageDownMenuItem, m_Separator3, m_ScrollUpMenuItem, m_ScrollDownMenuItem });
+            ContextMenuStrip = m_ContextMenu;
+        }
+
+        /// <summary>
+        /// 滚动到指定位置...滑块中心移到该点
+        /// </summary>
+        private void ScrollTo(Point p)
+        {
+            if (m_Orientation == VODM112132.Vertical)
+            {
+                m_ThumbRect.Y = Math.Max(m_TrackRect.Top, Math.Min(p.Y - m_ThumbRect.Height / 2, m_TrackRect.Bottom - m_ThumbRect.Height));
+            }
+            else
+            {
+                m_ThumbRect.X = Math.Max(m_TrackRect.Left, Math.Min(p.X - m_ThumbRect.Width / 2, m_TrackRect.Right - m_ThumbRect.Width));
+            }
+            OnScroll(new ScrollEventArgs(ScrollEventType.ThumbPosition, m_Value, GetValueFromThumb(), m_ScrollOrientation));
+            UpdateValueFromThumb();
         }
 
         private void OnHideClick(object sender, System.EventArgs e)
@@ -923,11 +984,11 @@ namespace PELNEVAN.VODM960380
             int nMax = m_Maximum - m_ViewSize;
             if (m_Orientation == VODM112132.Vertical)
             {
-                nRetVal = (m_ThumbRect.Top - m_UpRect.Height) / (float)(m_TrackRect.Height - m_ThumbRect.Height - m_DownRect.Height) * nMax;
+                nRetVal = m_Minimum + (m_ThumbRect.Top - m_UpRect.Height) / (float)(m_TrackRect.Height - m_ThumbRect.Height) * (nMax - m_Minimum);
             }
             else
             {
-                nRetVal = (m_ThumbRect.Left - m_UpRect.Width) / (float)(m_TrackRect.Width - m_ThumbRect.Width - m_DownRect.Width) * nMax;
+                nRetVal = m_Minimum + (m_ThumbRect.Left - m_UpRect.Width) / (float)(m_TrackRect.Width - m_ThumbRect.Width) * (nMax - m_Minimum);
             }
             return (int)Math.Round(nRetVal);
         }
@@ -937,17 +998,17 @@ namespace PELNEVAN.VODM960380
         /// </summary>
         private int GetThumbPosition()
         {
-            int nMin = m_ThumbMin + m_MouseOffset + m_ThumbMin;
+            int nMin = m_Minimum;
             int nMax = m_Maximum - m_ViewSize;
             int nValue = m_Value;
             int nRetVal = 0;
             if (m_Orientation == VODM112132.Vertical)
             {
-                nRetVal = (nValue <= nMin) ? (0) : (nValue >= nMax) ? (m_TrackRect.Height - m_ThumbRect.Height - m_DownRect.Height) : ((int)Math.Round((nValue - 10) / (float)nMax * (m_TrackRect.Height - m_ThumbRect.Height - m_DownRect.Height)));
+                nRetVal = (nValue <= nMin) ? (0) : (nValue >= nMax) ? (m_TrackRect.Height - m_ThumbRect.Height) : ((int)Math.Round((nValue - nMin) / (float)(nMax - nMin) * (m_TrackRect.Height - m_ThumbRect.Height)));
             }
             else
             {
-                nRetVal = (nValue <= nMin) ? (0) : (nValue >= nMax) ? (m_TrackRect.Width - m_ThumbRect.Width - m_DownRect.Width) : ((int)Math.Round((nValue - 10) / (float)nMax * (m_TrackRect.Width - m_ThumbRect.Width - m_DownRect.Width)));
+                nRetVal = (nValue <= nMin) ? (0) : (nValue >= nMax) ? (m_TrackRect.Width - m_ThumbRect.Width) : ((int)Math.Round((nValue - nMin) / (float)(nMax - nMin) * (m_TrackRect.Width - m_ThumbRect.Width)));
             }
             return nRetVal;
         }
@@ -993,9 +1054,9 @@ namespace PELNEVAN.VODM960380
                 {
                     m_Value = m_Minimum;
                 }
-                else if (value > m_Maximum - SmallChange)
+                else if (value > m_Maximum)
                 {
-                    m_Value = m_Maximum - SmallChange;
+                    m_Value = m_Maximum;
                 }
                 else
                 {
@@ -1019,7 +1080,13 @@ namespace PELNEVAN.VODM960380
                 }
 
                 //触发事件
-                OnScroll(new ScrollEventArgs(ScrollEventType.EndScroll, nValue, nNewValue, m_ScrollOrientation));
+                if (nValue != nNewValue)
+                {
+                    OnScroll(new ScrollEventArgs(ScrollEventType.EndScroll, nValue, nNewValue, m_ScrollOrientation));
+                    OnValueChanged(EventArgs.Empty);
+                    MoveThumb();
+                    Invalidate();
+                }
             }
         }
 
@@ -1059,6 +1126,7 @@ namespace PELNEVAN.VODM960380
             int oldValue = m_Value;
             int newValue = oldValue + m_LargeChange;
             OnScroll(new ScrollEventArgs(ScrollEventType.LargeIncrement, oldValue, newValue, m_ScrollOrientation));
+            SetValueInternal(newValue);
         }
 
         /// <summary>
@@ -1069,6 +1137,7 @@ namespace PELNEVAN.VODM960380
             int oldValue = m_Value;
             int newValue = oldValue - m_LargeChange;
             OnScroll(new ScrollEventArgs(ScrollEventType.LargeDecrement, oldValue, newValue, m_ScrollOrientation));
+            SetValueInternal(newValue);
         }
 
         /// <summary>
@@ -1078,6 +1147,31 @@ namespace PELNEVAN.VODM960380
         {
             //重绘后再触发滚动事件
             Invalidate();
+            if (m_IsMouseDown && !m_IsThumbDown)
+            {
+                Point p = PointToClient(MousePosition);
+                bool isAfterThumb = (m_Orientation == VODM112132.Vertical) ? (p.Y > m_ThumbRect.Bottom) : (p.X > m_ThumbRect.Right);
+                bool isBeforeThumb = (m_Orientation == VODM112132.Vertical) ? (p.Y < m_ThumbRect.Top) : (p.X < m_ThumbRect.Left);
+                if (m_IsMouseOverUp)
+                {
+                    OnScroll(new ScrollEventArgs(ScrollEventType.SmallDecrement, m_Value, m_Value - m_SmallChange, m_ScrollOrientation));
+                    SetValueInternal(m_Value - m_SmallChange);
+                }
+                else if (m_IsMouseOverDown)
+                {
+                    OnScroll(new ScrollEventArgs(ScrollEventType.SmallIncrement, m_Value, m_Value + m_SmallChange, m_ScrollOrientation));
+                    SetValueInternal(m_Value + m_SmallChange);
+                }
+                else if (isAfterThumb)
+                {
+                    ScrollPageIncrement();
+                }
+                else if (isBeforeThumb)
+                {
+                    ScrollPageDecrement();
+                }
+                SetRepeatSpeed(false);
+            }
         }
 
         private void OnLayoutHorizontal(object sender, System.EventArgs e)
