@@ -8,25 +8,10 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 
 using System.ComponentModel;
-using VODM3337.VODM2464;
-using VODM3337.VODM3816;
 
-using VODM773422.VODM548910;
-using VODM773422.VODM669844;
-using VODM773422.VODM654638;
-using VODM023487.VODM420493;
-using VODM023487.VODM827051;
-using VODM023487.VODM909652.VODM535700;
-using VODM023487.VODM891728;
 using MELVIZO.VODM642833;
-using VODM807416;
-using VODM545724;
-using VODM473162;
-using VODM007356;
 using FENNOZA;
 using VODM545729;
-using VODM023487.VODM557278;
-using VODM305392;
 
 namespace WELVATEC
 {
@@ -91,6 +76,8 @@ namespace WELVATEC
                 img.VODM305423 = d.VODM643438.VODM305423; ;
                 img.VODM981054 = d.VODM643438.VODM981054;
                 img.VODM439859 = d.VODM643438.VODM439859;
+                img.VODM053878 = d.VODM643438.VODM053878;
+                RefreshView(img);
             }
             d.Close();
             d.Dispose();
@@ -107,8 +94,10 @@ namespace WELVATEC
             return null;
         }
 
-        private void RefreshView()
+        private void RefreshView(VODM643438 img)
         {
+            labelName.Text = img.VODM305423;
+            labelSize.Text = img.VODM053878 == null ? "" : (img.VODM053878.Length / 1024.0).ToString("0.0") + " KB";
         }
         #endregion
 
@@ -339,11 +328,16 @@ namespace WELVATEC
             this.buttonCancel.ForeColor = System.Drawing.Color.Black;
             this.buttonCancel.Location = new System.Drawing.Point(0, 160);
             this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(0, 40);
+            this.buttonCancel.Size = new System.Drawing.Size(120, 40);
             this.buttonCancel.TabIndex = 0;
             this.buttonCancel.UseVisualStyleBackColor = false;
             this.buttonCancel.Font = new System.Drawing.Font(VODM545727.VODM322690.VODM210008.Name, VODM545727.VODM322690.VODM210008.Size, VODM545727.VODM322690.VODM210008.Style);
             this.buttonCancel.Click += new System.EventHandler(this.OnCancelButtonClick);
+            this.panelInfo.Location = new System.Drawing.Point(0, 80);
+            this.panelInfo.Name = "panelInfo";
+            this.panelInfo.Size = new System.Drawing.Size(480, 80);
+            this.Controls.Add(this.panelInfo);
+            this.Controls.Add(this.buttonCancel);
 
             return;
         }
