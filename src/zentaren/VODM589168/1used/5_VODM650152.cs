@@ -3,17 +3,11 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using System.ComponentModel;
-using VODM3337.VODM2464;
-using VODM3337.VODM3816;
 
-using VODM173076.VODM421476;
 using VODM173076.VODM914938;
 using ELBERIX.VODM677654;
 using MELVIZO.VODM642833;
-using VODM545724;
-using VODM007356;
 using FENNOZA;
-using VODM023487.VODM557278;
 
 namespace WELVATEC
 {
@@ -51,8 +45,35 @@ namespace WELVATEC
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.VODM923645 = new VODM292764();
+            this.VODM457494 = new VODM432686();
+            this.VODM129625 = new VODM432686();
+            this.VODM799337 = new VODM432686();
+            this.VODM663971 = new VODM072482();
+            this.VODM089255 = new VODM067847();
             this.VODM147510 = new VODM360850();
             this.SuspendLayout();
+            //
+            // VODM923645
+            //
+            this.VODM923645.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.VODM923645.Name = "VODM923645";
+            this.VODM457494.Text = "目录";
+            this.VODM129625.Text = "搜索";
+            this.VODM799337.Text = "收藏";
+            this.VODM923645.Controls.Add(this.VODM457494);
+            this.VODM923645.Controls.Add(this.VODM129625);
+            this.VODM923645.Controls.Add(this.VODM799337);
+            //
+            // VODM663971
+            //
+            this.VODM663971.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.VODM663971.VODM317590 += new VODM348253(this.OnItemSelected);
+            this.VODM663971.VODM062196 += new VODM480390(this.OnItemCommand);
+            this.VODM663971.VODM731693 += new VODM550166(this.OnItemCommand2);
+            this.VODM663971.VODM685575 += new VODM528693(this.OnItemRefChanged);
+            this.VODM457494.Controls.Add(this.VODM663971);
             //
             // VODM147510
             //
@@ -67,6 +88,14 @@ namespace WELVATEC
             this.VODM147510.Individual1.Flashing = true;
             this.VODM147510.VODM220119 = true;
             this.VODM147510.VODM509624 = true;
+            this.VODM147510.Name = "VODM147510";
+            //
+            // VODM950253
+            //
+            this.Controls.Add(this.VODM147510);
+            this.Controls.Add(this.VODM923645);
+            this.Name = "VODM950253";
+            this.Size = new System.Drawing.Size(400, 500);
             this.ResumeLayout(false);
 
             return;
@@ -95,6 +124,14 @@ namespace WELVATEC
         #region VODM062795
         public void VODM468416(bool value)
         {
+            if (value)
+            {
+                this.VODM147510.Highlight(this.VODM147510.VODM739496, this.VODM147510.TargetSize);
+            }
+            else
+            {
+                this.VODM147510.Hide();
+            }
         }
         #endregion
 
@@ -171,32 +208,56 @@ namespace WELVATEC
 
         private void OnItemCommand(object a, VODM630248 b)
         {
+            VODM333285(b);
         }
 
         private void OnItemRefChanged(object a, ref VODM456951 b)
         {
+            VODM588909(ref b);
         }
         private void OnItemSelected(object a, VODM456951 b)
         {
+            VODM173970(b);
         }
         private void OnItemActivated(object a, VODM456951 b)
         {
+            VODM147132(b);
         }
 
         private void OnItemCommand2(object a, VODM630248 b)
         {
+            VODM920522(b);
         }
 
+        /// <summary>
+        /// 目录主题
+        /// </summary>
         private void OnTreeEvent(object a, VODM298058 b)
         {
+            VODM575028(b);
         }
 
+        /// <summary>
+        /// 搜索命中：高亮命中的位置
+        /// </summary>
         private void OnListEvent(object a, VODM356761 b)
         {
+            Control source = a as Control;
+            if (source != null)
+            {
+                Point target = this.PointToClient(source.PointToScreen(Point.Empty));
+                this.VODM147510.Highlight(target, source.Size);
+            }
+            VODM617183(b);
         }
 
+        /// <summary>
+        /// 搜索结束
+        /// </summary>
         private void OnGridEvent(object a, VODM351342 b)
         {
+            this.VODM147510.Hide();
+            VODM555581(b);
         }
     }
 }

@@ -4,23 +4,11 @@ using System.Drawing;
 using System.Threading;
 
 using System.ComponentModel;
-using VODM3337.VODM2464;
-using VODM3337.VODM3816;
 
 using FENNOZA;
 using VODM545729;
-using VODM007356;
-using VODM023487.VODM557278;
-using VODM565018.VODM123645;
-using VODM432248.VODM934269.VODM276986;
-using VODM945814.VODM060617;
-using VODM574846;
-using VODM9070.VODM463931.VODM243962.VODM436754;
 using MELVIZO.VODM642833;
-using VODM208176.VODM187248;
-using VODM793291.VODM785736.VODM645543;
 using System.ServiceModel;
-using VODM915567;
 
 namespace WELVATEC
 {
@@ -61,8 +49,68 @@ namespace WELVATEC
             base.Dispose(disposing);
         }
 
+        private System.Windows.Forms.ToolStrip toolStrip;
+
         private void InitializeComponent()
         {
+            this.components = new Container();
+            this.hideTimer = new System.Windows.Forms.Timer(this.components);
+            this.refreshTimer = new System.Windows.Forms.Timer(this.components);
+            this.VODM527156 = new VODM131996();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.VODM104062 = new VODM830015();
+            this.VODM275072 = new VODM830015();
+            this.VODM836385 = new VODM830015();
+            this.SuspendLayout();
+            //
+            // hideTimer
+            //
+            this.hideTimer.Interval = 30;
+            this.hideTimer.Tick += new EventHandler(this.OnFirstAnimationEnd);
+            //
+            // refreshTimer
+            //
+            this.refreshTimer.Interval = 1000;
+            this.refreshTimer.Tick += new EventHandler(this.OnSecondAnimationEnd);
+            //
+            // VODM527156
+            //
+            this.VODM527156.Dock = DockStyle.Fill;
+            this.VODM527156.Name = "VODM527156";
+            this.VODM527156.Click += new EventHandler(this.VODM858059);
+            this.VODM527156.DoubleClick += new EventHandler(this.VODM712354);
+            //
+            // buttons
+            //
+            this.VODM104062.Name = "VODM104062";
+            this.VODM104062.Text = "放大";
+            this.VODM275072.Name = "VODM275072";
+            this.VODM275072.Text = "还原";
+            this.VODM836385.Name = "VODM836385";
+            this.VODM836385.Text = "隐藏";
+            this.toolStrip.Dock = DockStyle.Right;
+            this.toolStrip.GripStyle = ToolStripGripStyle.Hidden;
+            this.toolStrip.Items.AddRange(new ToolStripItem[] { this.VODM104062, this.VODM275072, this.VODM836385 });
+            this.toolStrip.ItemClicked += new ToolStripItemClickedEventHandler(this.OnButtonClicked);
+            this.toolStrip.MouseEnter += new EventHandler(this.OnMenuOpening);
+            //
+            // VODM656336
+            //
+            this.Controls.Add(this.VODM527156);
+            this.Controls.Add(this.toolStrip);
+            this.Name = "VODM656336";
+            this.Size = new Size(400, 28);
+            this.ResumeLayout(false);
+        }
+
+        private void OnButtonClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            if (e.ClickedItem == VODM104062)
+                VODM748496();
+            else if (e.ClickedItem == VODM275072)
+                VODM718929();
+            else if (e.ClickedItem == VODM836385)
+                VODM730719();
         }
 
         #region VODM434687
@@ -83,7 +131,8 @@ namespace WELVATEC
         #region VODM339434
         private void RefreshView()
         {
-          
+            VODM104062.Enabled = CanZoom();
+            VODM275072.Enabled = CanRestore(false);
         }
         #endregion
 
@@ -95,6 +144,11 @@ namespace WELVATEC
 
         public VODM656336(String preText, String text, String postText, VODM717007 arrow, EventHandler arrowClick) : this()
         {
+            firstText = preText;
+            secondText = text;
+            thirdText = postText;
+            VODM374408 = arrowClick;
+            VODM527156.SetCaption(preText, text, postText, arrow);
         }
         #endregion
 
@@ -106,61 +160,125 @@ namespace WELVATEC
 
         private void OnMenuOpening(object a, EventArgs b)
         {
+            RefreshView();
         }
 
+        /// <summary>
+        /// 还没有放大时可以放大
+        /// </summary>
         private bool CanZoom()
         {
-            return false;
+            return Parent != null && viewSize == Size.Empty;
         }
 
+        /// <summary>
+        /// 记住原来的大小，铺满父控件
+        /// </summary>
         private void ApplyZoom()
         {
+            viewSize = Size;
+            Size = Parent.ClientSize;
         }
 
         private bool CanRestore(bool a)
         {
-            return false;
+            return viewSize != Size.Empty;
         }
 
+        /// <summary>
+        /// 显示
+        /// </summary>
         public void VODM559732()
         {
+            hideTimer.Stop();
+            counter = 0;
+            firstTime = DateTime.Now;
+            Visible = true;
+            refreshTimer.Start();
         }
 
+        /// <summary>
+        /// 放大
+        /// </summary>
         public void VODM748496()
         {
+            if (CanZoom())
+            {
+                ApplyZoom();
+                secondTime = DateTime.Now;
+                VODM488355(new FENNOZA.VODM456951());
+            }
+            RefreshView();
         }
 
+        /// <summary>
+        /// 还原
+        /// </summary>
         public void VODM718929()
         {
+            if (CanRestore(true))
+            {
+                Size = viewSize;
+                viewSize = Size.Empty;
+                thirdTime = DateTime.Now;
+                VODM745145(new FENNOZA.VODM456951());
+            }
+            RefreshView();
         }
 
+        /// <summary>
+        /// 隐藏（收起动画）
+        /// </summary>
         public void VODM730719()
         {
+            refreshTimer.Stop();
+            fourthTime = DateTime.Now;
+            counter = Height;
+            hideTimer.Start();
         }
 
         private void HideControls()
         {
+            hideTimer.Stop();
+            Visible = false;
+            VODM417458(new FENNOZA.VODM456951());
         }
 
         #region VODM462500
         private void OnThirdAnimationEnd(object a, EventArgs b)
         {
+            HideControls();
         }
 
         private void OnSecondAnimationEnd(object a, EventArgs b)
         {
+            RefreshView();
         }
 
+        /// <summary>
+        /// 每次收起一段高度，收完隐藏
+        /// </summary>
         private void OnFirstAnimationEnd(object a, EventArgs b)
         {
+            counter -= 8;
+            if (counter <= 0)
+                OnThirdAnimationEnd(a, b);
+            else
+                Height = counter;
         }
         #endregion
 
         #endregion
 
         #region VODM740787
+        /// <summary>
+        /// 点击说明条：箭头动作
+        /// </summary>
         public void VODM858059(object sender, EventArgs e)
         {
+            if (VODM374408 != null)
+                VODM374408(this, e);
+            VODM272809(e);
         }
 
         private void OnPlayerEvent1(object a, FENNOZA.VODM456951 b)
@@ -169,6 +287,7 @@ namespace WELVATEC
 
         public void VODM712354(object sender, EventArgs e)
         {
+            VODM651875(e);
         }
 
         private void OnPlayerEvent2(object a, FENNOZA.VODM456951 b)
