@@ -51,7 +51,7 @@ namespace MELVIZO.VODM642833
 			get
 			{
 				foreach (VODM432686 page in this.List)
-					if (page.Title == title)
+					if (page.VODM143460 == title)
 						return page;
 				return null;
 			}
