@@ -34,16 +34,34 @@ namespace MELVIZO.VODM642833 {
 		private VODM815823             tabLayout;
 		private VODM913158[]   menuItems;
 		private ContextMenu  contextMenu;
+		private VODM355463   pages = new VODM355463();
+
+		public VODM511434()
+		{
+			tabControl = new VODM292764();
+			RegisterTabControl(tabControl);
+			splitAllMenuItem = new VODM913158("Split All", new EventHandler(OnSplitAllClick));
+			unsplitAllMenuItem = new VODM913158("Unsplit All", new EventHandler(OnUnsplitAllClick));
+			lockOthersMenuItem = new VODM913158("Lock", delegate { SetGroupLocked(this, true); });
+			unlockOthersMenuItem = new VODM913158("Unlock", delegate { SetGroupLocked(this, false); });
+			closeOthersMenuItem = new VODM913158("Close Others", new EventHandler(OnCloseOthersClick));
+			closeAllMenuItem = new VODM913158("Close All", new EventHandler(OnCloseAllClick));
+			menuItems = new VODM913158[] { splitAllMenuItem, unsplitAllMenuItem, lockOthersMenuItem, unlockOthersMenuItem, closeOthersMenuItem, closeAllMenuItem };
+			contextMenu = new ContextMenu(menuItems);
+			contextMenu.Popup += delegate { SetMenusChecked(tabsLocked); };
+			tabControl.ContextMenu = contextMenu;
+		}
 
 		#region Properties
 		public bool               VODM293910 
 		{
 			get
 			{
-				return true;
+				return tabsLocked;
 			}
 			set
 			{
+				tabsLocked = value;
 			}
 		}
 
@@ -52,7 +70,7 @@ namespace MELVIZO.VODM642833 {
 		{
 			get
 			{
-				return 0;
+				return pages.Count;
 			}
 		}
 
@@ -60,7 +78,8 @@ namespace MELVIZO.VODM642833 {
 		{
 			get
 			{
-				return null;
+				RecalculateLayout();
+				return tabControl;
 			}
 		}
 
@@ -76,7 +95,7 @@ namespace MELVIZO.VODM642833 {
 		{
 			get
 			{				
-				return true;
+				return false;
 			}
 		}
 		#endregion
@@ -85,7 +104,7 @@ namespace MELVIZO.VODM642833 {
 		{
 			get
 			{
-				return null;
+				return tabControl;
 			}
 		}
 
@@ -93,7 +112,7 @@ namespace MELVIZO.VODM642833 {
 		{
 			get
 			{
-				return null;
+				return pages;
 			}
 		}
 		#endregion
@@ -117,10 +136,13 @@ namespace MELVIZO.VODM642833 {
 
 		internal void SetMenusChecked(bool check)
 		{
+			lockOthersMenuItem.Checked = check;
+			unlockOthersMenuItem.Checked = !check;
 		}
 
 		private void RegisterTabControl(VODM292764 control)
 		{
+			control.Dock = DockStyle.Fill;
 		}
 
 		private void OnControlMouseDown(object sender, MouseEventArgs e)
@@ -129,10 +151,23 @@ namespace MELVIZO.VODM642833 {
 
 		public override void Dispose()
 		{
+			pages.Clear();
+			contextMenu.Dispose();
+			tabControl.Dispose();
 		}
 
+		/// <summary>Shows the group's pages in its tab control, in their order.</summary>
 		private void RecalculateLayout()
 		{
+			for (int i = tabControl.Controls.Count - 1; i >= 0; i--)
+				if (tabControl.Controls[i] is VODM432686 && !pages.Contains((VODM432686)tabControl.Controls[i]))
+					tabControl.Controls.RemoveAt(i);
+			foreach (VODM432686 page in pages)
+			{
+				page.Dock = DockStyle.Fill;
+				if (page.Parent != tabControl)
+					tabControl.Controls.Add(page);
+			}
 		}
 
 		private object GetDragData(DragEventArgs e)
@@ -152,6 +187,14 @@ namespace MELVIZO.VODM642833 {
 		/// <param name="xmlIn"></param>
 		public override void VODM917657(XmlTextReader xmlIn)
 		{		
+			tabsLocked = xmlIn.GetAttribute("Locked") == "True";
+			isSplit = xmlIn.GetAttribute("Split") == "True";
+			if (xmlIn.IsEmptyElement)
+				return;
+			while (xmlIn.Read() && xmlIn.NodeType != XmlNodeType.EndElement)
+				if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == "Page")
+					pages.Add(new VODM432686 { VODM143460 = xmlIn.GetAttribute("Title") });
+			RecalculateLayout();
 		}
 		#endregion
 
@@ -161,10 +204,12 @@ namespace MELVIZO.VODM642833 {
 
 		internal void SetGroupLocked(VODM511434 group, bool value)
 		{
+			group.tabsLocked = value;
 		}
 
 		internal void SetGroupSplit(VODM511434 group, bool value)
 		{
+			group.isSplit = value;
 		}
 
 		public override void Notify(VODM787552.NotifyCode code)
@@ -207,18 +252,26 @@ namespace MELVIZO.VODM642833 {
 
 		internal void OnSplitAllClick(object sender, EventArgs e)
 		{
+			SetGroupSplit(this, true);
 		}
 
 		internal void OnUnsplitAllClick(object sender, EventArgs e)
 		{
+			SetGroupSplit(this, false);
 		}
 
+		/// <summary>Closes every page but the one shown first.</summary>
 		internal void OnCloseOthersClick(object sender, EventArgs e)
 		{
+			while (pages.Count > 1)
+				pages.RemoveAt(1);
+			RecalculateLayout();
 		}
 
 		internal void OnCloseAllClick(object sender, EventArgs e)
 		{
+			pages.Clear();
+			RecalculateLayout();
 		}
 
 		private void OnTabControlMouseDown(VODM292764 control, MouseEventArgs e)
@@ -271,6 +324,16 @@ namespace MELVIZO.VODM642833 {
 		/// <param name="xmlOut"></param>
 		public override void VODM676096(XmlTextWriter xmlOut)
 		{
+			xmlOut.WriteStartElement("Leaf");
+			xmlOut.WriteAttributeString("Locked", tabsLocked.ToString());
+			xmlOut.WriteAttributeString("Split", isSplit.ToString());
+			foreach (VODM432686 page in pages)
+			{
+				xmlOut.WriteStartElement("Page");
+				xmlOut.WriteAttributeString("Title", page.VODM143460);
+				xmlOut.WriteEndElement();
+			}
+			xmlOut.WriteEndElement();
 		}
 		#endregion
 
