@@ -5,12 +5,13 @@ namespace MELVIZO.VODM861179
     using System.Runtime.CompilerServices;
     using MELVIZO.GARTEDEX;
 
-    public abstract class VODM610139
+    public abstract class VODM610139 : VODM834748
     {
         private VODM440381 manager;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM610139(VODM440381 manager)
         {
+            this.manager = manager;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -24,7 +25,7 @@ namespace MELVIZO.VODM861179
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.manager;
             }
         }
     }
@@ -44,6 +45,10 @@ namespace MELVIZO.VODM861179
         private Rectangle bounds;
         private bool secondFlag;
         private FENNOZA.VODM092455 savedValue;
+
+        public VODM323882(VODM440381 manager) : base(manager)
+        {
+        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void VODM162986()
         {

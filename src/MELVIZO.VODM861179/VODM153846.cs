@@ -6,12 +6,11 @@ using System.Xml.Serialization;
 
 using System.Windows.Forms;
 using MELVIZO;
-using MELVIZO.VODM365628;
 
 
 namespace MELVIZO.VODM861179
 {
-	public class VODM153846
+	public partial class VODM153846
 	{
 		public enum VODM897170
 		{
@@ -110,13 +109,13 @@ namespace MELVIZO.VODM861179
 		public void VODM680467()
 		{
 			if (VODM866567 != null)
-				VODM866567(this, VODM897170.CaptionBar, false, VODM080376);
+				VODM866567(this, VODM897170.CaptionBar, null, _captionBar);
 
 		}
 		internal void NotifyCaptionBarChanging()
 		{
 			if (VODM279853 != null)
-				VODM279853(this, VODM897170.CaptionBar, true, VODM080376);
+				VODM279853(this, VODM897170.CaptionBar, _captionBar, null);
 		}
 
 		void Initialize(VODM440381 manager, Control control, string title, ImageList imageList, int imageIndex, Icon icon)
@@ -205,6 +204,7 @@ namespace MELVIZO.VODM861179
                     xmlIn.ReadElementString();
 
                 _savedSize = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(396567791) ? new Size(int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(396240149))), int.Parse(xmlIn.GetAttribute(VODM0f4uTe1S7UA1JA(394663610)))) : Size.Empty;
+                if (xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(396567791)) xmlIn.Read();
 
                 _title = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(394432842) ? xmlIn.ReadElementString() : null;
                 _fullTitle = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395079095) ? xmlIn.ReadElementString() : null;
@@ -223,6 +223,7 @@ namespace MELVIZO.VODM861179
                             _closeButton = (MELVIZO.VODM642833.VODM736969)dockPanel.VODM552335.VODM825159(xmlIn.ReadElementString());
                             _hideButton = (MELVIZO.VODM642833.VODM736969)dockPanel.VODM552335.VODM825159(xmlIn.ReadElementString());
 						}
+						else { xmlIn.ReadElementString(); xmlIn.ReadElementString(); }
 					}
 					else
 					{
@@ -245,16 +246,16 @@ namespace MELVIZO.VODM861179
 				this.VODM798270 = uniqueName;
 		}
 
-		protected virtual void OnPropertyChanged(VODM897170 prop)
+		protected virtual void OnPropertyChanged(VODM897170 prop, object oldValue, object newValue)
 		{
 			if (VODM866567 != null)
-				VODM866567(this, prop, null, null);
+				VODM866567(this, prop, oldValue, newValue);
 		}
 
-		protected virtual void OnPropertyChanging(VODM897170 prop)
+		protected virtual void OnPropertyChanging(VODM897170 prop, object oldValue, object newValue)
 		{
 			if (VODM279853 != null)
-				VODM279853(this, prop, null, null);
+				VODM279853(this, prop, oldValue, newValue);
 		}
 
 		// Properties
@@ -269,19 +270,20 @@ namespace MELVIZO.VODM861179
 
 			set 
 			{
-				OnPropertyChanging(VODM897170.DisplaySize); 
+				object old = _defaultRestore;
+				OnPropertyChanging(VODM897170.DisplaySize, old, value); 
 				_defaultRestore = value; 
-				OnPropertyChanged(VODM897170.DisplaySize); 
+				OnPropertyChanged(VODM897170.DisplaySize, old, value); 
 			}
 		}
-		public Size VODM803876 { get { return _size; } set { OnPropertyChanging(VODM897170.AutoHideSize); _size = value; OnPropertyChanged(VODM897170.AutoHideSize); } }
+		public Size VODM803876 { get { return _size; } set { object old = _size; OnPropertyChanging(VODM897170.DisplaySize, old, value); _size = value; OnPropertyChanged(VODM897170.DisplaySize, old, value); } }
 		public bool VODM324012 { get { return _allowClose; } set { _allowClose = value; } }
 		public bool VODM788876 { get { return _allowHide; } set { _allowHide = value; } }
 		public bool VODM855726 { get { return _allowFloat; } set { _allowFloat = value; } }
-		public Control VODM609209 { get { return _control; } set { OnPropertyChanging(VODM897170.Control); _control = value; OnPropertyChanged(VODM897170.Control); } }
+		public Control VODM609209 { get { return _control; } set { object old = _control; OnPropertyChanging(VODM897170.Control, old, value); _control = value; OnPropertyChanged(VODM897170.Control, old, value); } }
 		public CDnmRestore VODM177116 { get { return _autoHideRestore; } set { _autoHideRestore = value; } }
-		public Point VODM447785 { get { return _location; } set { OnPropertyChanging(VODM897170.FloatingSize); _location = value; OnPropertyChanged(VODM897170.FloatingSize); } }
-		public Size VODM597669 { get { return _floatingSize; } set { OnPropertyChanging(VODM897170.DisplayLocation); _floatingSize = value; OnPropertyChanged(VODM897170.DisplayLocation); } }
+		public Point VODM447785 { get { return _location; } set { object old = _location; OnPropertyChanging(VODM897170.DisplayLocation, old, value); _location = value; OnPropertyChanged(VODM897170.DisplayLocation, old, value); } }
+		public Size VODM597669 { get { return _floatingSize; } set { object old = _floatingSize; OnPropertyChanging(VODM897170.FloatingSize, old, value); _floatingSize = value; OnPropertyChanged(VODM897170.FloatingSize, old, value); } }
 		internal bool Docked { get { return _docked; } set { _docked = value; } }
 		public VODM440381 VODM440381 { get { return _manager; } set { _manager = value; } }
 		public CDnmRestore VODM550508 { get { return _dockingRestore; } set { _dockingRestore = value; } }
@@ -289,17 +291,17 @@ namespace MELVIZO.VODM861179
 		public Size VODM387490 { get { return _savedSize; } set { _savedSize = value; } }
 		public string VODM798270 { get { return _uniqueName; } set { _uniqueName = value; } }
 		public bool VODM837650 { get { return _visible; } set { _visible = value; } }
-		public Icon VODM848257 { get { return _icon; } set { OnPropertyChanging(VODM897170.Icon); _icon = value; OnPropertyChanged(VODM897170.Icon); } }
-		public int VODM080376 { get { return _imageIndex; } set { OnPropertyChanging(VODM897170.ImageIndex); _imageIndex = value; OnPropertyChanged(VODM897170.ImageIndex); } }
-		public ImageList VODM367796 { get { return _imageList; } set { OnPropertyChanging(VODM897170.ImageList); _imageList = value; OnPropertyChanged(VODM897170.ImageList); } }
-		public MELVIZO.VODM642833.VODM874094 VODM805118 { get { return _captionBar; } set { OnPropertyChanging(VODM897170.CaptionBar); _captionBar = value; OnPropertyChanged(VODM897170.CaptionBar); } }
-		public MELVIZO.VODM642833.VODM736969 VODM566583 { get { return _closeButton; } set { OnPropertyChanging(VODM897170.CloseButton); _closeButton = value; OnPropertyChanged(VODM897170.CloseButton); } }
-		public MELVIZO.VODM642833.VODM736969 VODM739131 { get { return _hideButton; } set { OnPropertyChanging(VODM897170.HideButton); _hideButton = value; OnPropertyChanged(VODM897170.HideButton); } }
+		public Icon VODM848257 { get { return _icon; } set { object old = _icon; OnPropertyChanging(VODM897170.Icon, old, value); _icon = value; OnPropertyChanged(VODM897170.Icon, old, value); } }
+		public int VODM080376 { get { return _imageIndex; } set { object old = _imageIndex; OnPropertyChanging(VODM897170.ImageIndex, old, value); _imageIndex = value; OnPropertyChanged(VODM897170.ImageIndex, old, value); } }
+		public ImageList VODM367796 { get { return _imageList; } set { object old = _imageList; OnPropertyChanging(VODM897170.ImageList, old, value); _imageList = value; OnPropertyChanged(VODM897170.ImageList, old, value); } }
+		public MELVIZO.VODM642833.VODM874094 VODM805118 { get { return _captionBar; } set { object old = _captionBar; OnPropertyChanging(VODM897170.CaptionBar, old, value); _captionBar = value; OnPropertyChanged(VODM897170.CaptionBar, old, value); } }
+		public MELVIZO.VODM642833.VODM736969 VODM566583 { get { return _closeButton; } set { object old = _closeButton; OnPropertyChanging(VODM897170.CloseButton, old, value); _closeButton = value; OnPropertyChanged(VODM897170.CloseButton, old, value); } }
+		public MELVIZO.VODM642833.VODM736969 VODM739131 { get { return _hideButton; } set { object old = _hideButton; OnPropertyChanging(VODM897170.HideButton, old, value); _hideButton = value; OnPropertyChanged(VODM897170.HideButton, old, value); } }
 		public int VODM506957 { get { return _order; } }
-		public VODM511261 VODM360842 { get { return _colorScheme; } set { OnPropertyChanging(VODM897170.Office2003BackColor); _colorScheme = value; OnPropertyChanged(VODM897170.Office2003BackColor); } }
-		public object VODM821275 { get { return _tag; } set { OnPropertyChanging(VODM897170.Title); _tag = value; OnPropertyChanged(VODM897170.Title); } }
-		public string VODM143460 { get { return _title; } set { OnPropertyChanging(VODM897170.Title); _title = value; OnPropertyChanged(VODM897170.Title); } }
-		public string VODM399387 { get { return _fullTitle; } set { OnPropertyChanging(VODM897170.FullTitle); _fullTitle = value; OnPropertyChanged(VODM897170.FullTitle); } }
+		public VODM511261 VODM360842 { get { return _colorScheme; } set { object old = _colorScheme; OnPropertyChanging(VODM897170.Office2003BackColor, old, value); _colorScheme = value; OnPropertyChanged(VODM897170.Office2003BackColor, old, value); } }
+		public object VODM821275 { get { return _tag; } set { object old = _tag; OnPropertyChanging(VODM897170.Title, old, value); _tag = value; OnPropertyChanged(VODM897170.Title, old, value); } }
+		public string VODM143460 { get { return _title; } set { object old = _title; OnPropertyChanging(VODM897170.Title, old, value); _title = value; OnPropertyChanged(VODM897170.Title, old, value); } }
+		public string VODM399387 { get { return _fullTitle; } set { object old = _fullTitle; OnPropertyChanging(VODM897170.FullTitle, old, value); _fullTitle = value; OnPropertyChanged(VODM897170.FullTitle, old, value); } }
 		public bool VODM921019 { get { return _enabled; } }
 	}
 }

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using MELVIZO.VODM365628;
 using MELVIZO.VODM642833;
 using MELVIZO.GARTEDEX;
 
@@ -18,6 +17,7 @@ namespace MELVIZO.VODM861179
 			VODM118195 theDockArea = callingControl as VODM118195;
 			if (theDockArea != null)
 			{
+				VODM_VDoChZacL57npd = c != null ? c : VODM0rorQ2w1HM;
 				VODM_Lv8WmGZ10RIL39j = theDockArea.VODM537881;
 				VODM0aQeDZwRsmts22 = VODM_LAVWg4QVBIpiC8x.VODM229071;
                 VODM8WiMkJNCw = theDockArea.VODM537881.VODM016763;

@@ -1,5 +1,4 @@
 using System;
-using VODM739248;
 
 namespace MELVIZO.VODM861179
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using VODM739248;
 
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -106,7 +105,7 @@ namespace MELVIZO.VODM861179
 					c.VODM004767(FENNOZA.VODM092455.DockBottom, this.targetMouseOver, true);
 					break;
 				case Pane.Best.BottomRight:
-					c.VODM004767(FENNOZA.VODM092455.DockBottom, this.targetMouseOver, true);
+					c.VODM004767(FENNOZA.VODM092455.DockTop, this.targetMouseOver, true);
 					break;
 
 			}
@@ -196,16 +195,16 @@ namespace MELVIZO.VODM861179
 			this.Bounds = new Rectangle((int)this.offset.X,(int)this.offset.Y,(int)this.VODM397942.VODM840079.Width,(int)this.VODM397942.VODM840079.Height);
 
 			this.VODM397942.VODM942604 = new Pane(PaneOverlayHeight, 0, 0, (Gap*2)+PaneOverlayHeight, this.Size.Height-(Gap*2)-(0), this.c);
-			this.VODM397942.VODM942604.Indicator = Pane.Indicator.Right;
+			this.VODM397942.VODM942604.PaneIndicator = Pane.Indicator.Right;
 
 			this.VODM397942.VODM176105 = new Pane(0, 0, (Gap*2), (Gap*2)+PaneOverlayHeight, 
 				this.Size.Width-(Gap*2)-(0), this.c);
-			this.VODM397942.VODM176105.Indicator = Pane.Indicator.Bottom;
+			this.VODM397942.VODM176105.PaneIndicator = Pane.Indicator.Bottom;
 
 			this.VODM397942.VODM161908 = new Pane(0, 0, (Gap*2)+PaneOverlayHeight, 0, 
 				this.Size.Height-(Gap*2)-(0),
 				this.c);
-			this.VODM397942.VODM161908.Indicator = Pane.Indicator.Left;
+			this.VODM397942.VODM161908.PaneIndicator = Pane.Indicator.Left;
 
 			int fillerHeight = this.Size.Height-(Gap*2)-(Gap*2)-PaneOverlayHeight;
 			int fillerWidth = this.Size.Width-(Gap*2)-(Gap*2)-PaneOverlayHeight;
@@ -269,7 +268,7 @@ namespace MELVIZO.VODM861179
 			if ((e.Button & MouseButtons.Left)!=0)
 			{
 				Pane target = (Pane) this.VODM397942.VODM817193(new Point(e.X, e.Y), true);
-			switch (target.Indicator)
+			switch (target?.PaneIndicator)
 			{
 				case Pane.Indicator.Left:
 					this.VODM078236(this.VODM784031.KnfXvEoZw3fSscZbExs, this.VODM397942.VODM161908, 0, 0, PaneOverlayHeight, this.overallRect.Height-PaneOverlayHeight);

@@ -9,7 +9,6 @@ using lTXEkwKkLO1hiWNZOm;
 using MELVIZO.GARTEDEX;
 using MELVIZO.VODM642833;
 using FENNOZA;
-using MELVIZO.VODM184860;
 
 namespace MELVIZO.VODM861179
 {
@@ -37,6 +36,10 @@ namespace MELVIZO.VODM861179
 			public int VODM868017;
 		}
 	
+		public VODM643734(VODM440381 manager, CDnmDockingState state) : base(manager, state)
+		{
+		}
+
 		public event System.EventHandler VODM176444 {
 			add { }
 			remove { }

@@ -27,6 +27,8 @@ namespace MELVIZO.VODM861179
 
 		private void Initialise(VODM440381 owner, CDnmDockingState state)
 		{
+			manager = owner;
+			dockingState = state;
 		}	
 
 		/// <summary>
