@@ -160,6 +160,18 @@ namespace PELNEVAN
         }
 
         /// <summary>
+        /// 菜单释放时停止定时器
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && m_Timer != null)
+            {
+                m_Timer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// 定时器...首次触发后修改计时间隔并显示菜单
         /// </summary>
         private void OnTimerTick(object sender, System.EventArgs e)

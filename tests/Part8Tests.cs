@@ -225,3 +225,141 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8HelpMenuTests
+	{
+		// a desktop opener of this test's own, that notes what it was asked to open
+		static string FakeOpener()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "part8-opener");
+			Directory.CreateDirectory(dir);
+			string log = Path.Combine(dir, "opened.txt");
+			File.Delete(log);
+			File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$@\" >> " + log + "\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+			if (!Environment.GetEnvironmentVariable("PATH").StartsWith(dir))
+				Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+			return log;
+		}
+
+		static void Pump(int ms)
+		{
+			var until = DateTime.Now.AddMilliseconds(ms);
+			while (DateTime.Now < until)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		[Fact]
+		public void HelpMenuItemsOpenTheSiteAndRestartAutoUpdate()
+		{
+			string log = FakeOpener();
+			using (var main = new LorroVel.CHMReviewer())
+			{
+				PELNEVAN.Program.frmMain = main;
+				main.Show();
+				Application.DoEvents();
+				var help = (ToolStripMenuItem)main.MenuStrip.Items["Help"];
+				var autoUpdate = (PELNEVAN.VODM888183)help.DropDownItems["AutoUpdate"];
+				Assert.True(autoUpdate.Available);
+				Assert.Equal("Auto Update", autoUpdate.Text);
+
+				help.DropDownItems["ShowAutoUpdate"].PerformClick();     // starts the timer that shows the item again
+				autoUpdate.Available = false;
+				Pump(400);
+				Assert.True(autoUpdate.Available);
+				Assert.False(help.DropDownItems["ShowAutoUpdate"].Available);
+
+				var timer = typeof(PELNEVAN.VODM888183).GetField("m_Timer", BindingFlags.Instance | BindingFlags.NonPublic);
+				var first = (Timer)timer.GetValue(autoUpdate);
+				autoUpdate.PerformClick();                                 // hides itself, a new timer shows it again
+				Assert.False(autoUpdate.Available);
+				Assert.False(first.Enabled);
+				Pump(400);
+				Assert.True(autoUpdate.Available);
+				Assert.NotSame(first, timer.GetValue(autoUpdate));
+
+				var history = (ToolStripMenuItem)help.DropDownItems["HistoryVersion"];
+				history.PerformClick();
+				Assert.True(history.Checked);
+
+				help.DropDownItems["WebSite"].PerformClick();
+				help.DropDownItems["About"].PerformClick();
+				for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllLines(log).Length == 2); i++)
+					System.Threading.Thread.Sleep(50);
+				Assert.Equal(new[] { PELNEVAN.Common.VODM893415.VODM679133, "https://www.vendor.example/" }, File.ReadAllLines(log));
+				PELNEVAN.Program.frmMain = null;
+			}
+		}
+	}
+}
+
+namespace Tests
+{
+	using FENNOZA;
+
+	public class Part8RecordTests
+	{
+		[Fact]
+		public void LoginLineJoinsMachineUserAndAddress()
+		{
+			string[] lines = new PELNEVAN.VODM499469().VODM074987("127.0.0.1");
+			string[] parts = Assert.Single(lines).Split(',');
+			Assert.Equal(PELNEVAN.VODM503256.VODM034202().VODM069948.ToString(), parts[0]);
+			Assert.NotEqual("0", parts[0]);
+			Assert.Equal(Environment.UserName, parts[1]);
+			Assert.Equal("127.0.0.1", parts[2]);
+			Assert.True(DateTime.Now - DateTime.Parse(parts[3]) < TimeSpan.FromMinutes(1));
+		}
+
+		static VODM640025 Version(string version, string date, int product = 7, int valid = 1, bool discarded = false)
+		{
+			return new VODM640025 { VODM292478 = new Version(version), dt = date, VODM531184 = product, VODM471824 = valid, VODM034224 = discarded };
+		}
+
+		[Fact]
+		public void CatalogueFindsLatestValidVersionAndLooksUp()
+		{
+			var catalogue = new VODM753576();
+			catalogue.VODM381119[0] = Version("1.2.0.0", "2024-05-01");
+			catalogue.VODM381119[3] = Version("2.0.0.0", "2023-01-01");
+			catalogue.VODM381119[5] = Version("3.0.0.0", "2025-01-01", discarded: true);
+			catalogue.VODM381119[6] = Version("4.0.0.0", "2025-02-01", valid: 0);
+			catalogue.VODM381119[9] = Version("2.0.0.0", "2023-06-01", product: 8);
+
+			Assert.Same(catalogue.VODM381119[9], catalogue.VODM796554());   // highest version, newer of the two 2.0
+			Assert.Equal(5, catalogue.VODM499427().Count);
+
+			string hash = hg.VmDetect.VODM155355(catalogue.VODM381119[3]);
+			Assert.Same(catalogue.VODM381119[3], catalogue.VODM008946(hash));
+			Assert.Null(catalogue.VODM008946(hg.VmDetect.VODM042264("other")));
+			Assert.Null(catalogue.VODM008946(""));
+
+			Assert.Same(catalogue.VODM381119[0], catalogue.VODM935294("1.2.0.0", 7));
+			Assert.Null(catalogue.VODM935294("1.2.0.0", 8));
+			Assert.Same(catalogue.VODM381119[9], catalogue.VODM935294("2.0.0.0", 8));
+		}
+
+		[Fact]
+		public void CatalogueWithoutValidVersionHasNoLatest()
+		{
+			var catalogue = new VODM753576();
+			catalogue.VODM381119[2] = Version("1.0.0.0", "2024-01-01", valid: 0);
+			Assert.Null(catalogue.VODM796554());
+		}
+
+		[Fact]
+		public void ImageOfEachIndexIsItsOwn()
+		{
+			var pinned = IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Pinned_NOMARK);
+			Assert.NotNull(pinned);
+			Assert.Same(pinned, LorroVel.Resources.ImageResource.GetImage("eImageIndexDNM_Pinned_NOMARK"));
+			Assert.Same(pinned, LorroVel.Resources.ImageResource.GetImageByIndex(LorroVel.Resources.ImageResource.eImageIndexEnum.eImageIndexDNM_Pinned_NOMARK));
+			Assert.NotSame(pinned, IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Unpinned_NOMARK));
+		}
+	}
+}
