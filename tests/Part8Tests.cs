@@ -363,3 +363,68 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8HelperTests
+	{
+		[Fact]
+		public void DrillRecordsRoundTrip()
+		{
+			var drills = new ALRAVEX.VODM910778();
+			var required = new DateTime(2024, 3, 1, 8, 30, 0);
+			drills.VODM977473(90, 45, required);
+			drills.VODM977473(75, 30, required.AddDays(1));
+			var back = new ALRAVEX.VODM910778(drills.VODM192532());
+			Assert.Equal(2, back.VODM878952.Count);
+			Assert.Equal(75, back.VODM878952[1].VODM918514);
+			Assert.Equal(30, back.VODM878952[1].VODM565628);
+			Assert.Equal(required.AddDays(1), back.VODM878952[1].VODM387548);
+			Assert.Equal(drills.VODM689306(), back.VODM689306());
+		}
+
+		[Fact]
+		public void DraggedControlMovesItsContainerAlongItsDirection()
+		{
+			using (var form = new Form { ClientSize = new Size(300, 300) })
+			{
+				var panel = new Panel { Bounds = new Rectangle(50, 50, 100, 100) };
+				var grip = new Label { Bounds = new Rectangle(0, 0, 100, 20) };
+				var free = new Button { Bounds = new Rectangle(10, 200, 40, 20) };
+				panel.Controls.Add(grip);
+				form.Controls.AddRange(new Control[] { panel, free });
+				form.Show();
+				LorroVel.ControlDragHelper.Init(grip, panel, LorroVel.ControlDragHelper.Direction.Horizontal);
+				LorroVel.ControlDragHelper.Init1(free, free, LorroVel.ControlDragHelper.Direction.Any);
+
+				Part8ScrollBarTests.Mouse(grip, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(grip, "MouseMove", 25, 35);
+				Part8ScrollBarTests.Mouse(grip, "MouseUp", 25, 35);
+				Assert.Equal(new Point(70, 50), panel.Location);
+
+				Part8ScrollBarTests.Mouse(free, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(free, "MouseMove", 15, -5);
+				Part8ScrollBarTests.Mouse(free, "MouseUp", 15, -5);
+				Assert.Equal(new Point(20, 190), free.Location);
+
+				LorroVel.ControlDragHelper.Detech(grip);
+				Part8ScrollBarTests.Mouse(grip, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(grip, "MouseMove", 25, 5);
+				Assert.Equal(new Point(70, 50), panel.Location);
+			}
+		}
+
+		[Fact]
+		public void MissingCursorFallsBackToDefaultAndImagesFitTheirArea()
+		{
+			Assert.Same(Cursors.Default, PELNEVAN.VELVIDOR330713.ResourceHelper.LoadCursor("missing.cur"));
+			using (var image = new Bitmap(40, 20))
+			{
+				var area = new Rectangle(10, 10, 100, 100);
+				Assert.Equal(new Rectangle(40, 50, 40, 20), PELNEVAN.VELVIDOR330713.ResourceHelper.GetImageRectangle(image, area, false));
+				Assert.Equal(new Rectangle(10, 35, 100, 50), PELNEVAN.VELVIDOR330713.ResourceHelper.GetImageRectangle(image, area, true));
+				Assert.Equal(new Size(20, 10), PELNEVAN.VELVIDOR330713.ResourceHelper.ScaleImage(image, 10).Size);
+			}
+		}
+	}
+}

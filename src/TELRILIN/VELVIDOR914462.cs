@@ -10,6 +10,7 @@ namespace TELRILIN
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalendarTextBox(VELVIDOR734061 calendar)
         {
+            this.calendar = calendar;
         }
 
         public VELVIDOR734061 Calendar
@@ -17,7 +18,7 @@ namespace TELRILIN
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return calendar;
             }
         }
 

@@ -10,13 +10,15 @@ namespace hlLbxt6dhWjHdU1lGvA
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(SelectionRules);
+                //只能移动, 不能改大小
+                return SelectionRules.Moveable | SelectionRules.Visible;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void PreFilterProperties(IDictionary properties)
         {
+            base.PreFilterProperties(properties);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

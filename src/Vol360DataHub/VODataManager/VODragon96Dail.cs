@@ -13,6 +13,12 @@ namespace ALRAVEX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VODM977473(int nScore, int nDural, System.DateTime dtRequireDrillTime)
         {
+            //本次培训...实际培训时间为现在
+            if (this.VODM878952 == null)
+            {
+                this.VODM878952 = new List<VODM131609>();
+            }
+            this.VODM878952.Add(new VODM131609(nScore, nDural, dtRequireDrillTime, DateTime.Now));
         }
         //序列化，范型不用保留
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,6 +57,12 @@ namespace ALRAVEX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM910778(string strDrills)
         {
+            //VODM192532的反序列化
+            this.VODM878952 = new List<VODM131609>();
+            foreach (string strDrill in strDrills.Split(new char[] { (char)14 }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                this.VODM878952.Add(new VODM131609(strDrill));
+            }
         }
     }
 }

@@ -18,6 +18,10 @@ namespace ALRAVEX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM131609(int nScore, int nDural, DateTime dtRequireDrillTime, DateTime dtRealDrillTime)
         {
+            this.VODM918514 = nScore;
+            this.VODM565628 = nDural;
+            this.VODM387548 = dtRequireDrillTime;
+            this.VODM922633 = dtRealDrillTime;
         }
         //序列化用构造
         public int VODM918514 = 0;//培训的总分
@@ -35,6 +39,14 @@ namespace ALRAVEX
             return "{\"" + VODM131609.VODM482469 + "\":\"" + this.VODM918514.ToString() + "\",\"" + VODM131609.VODM170973 + "\":\"" + this.VODM565628.ToString() + "\",\"" + VODM131609.VODM913675 + "\":\"" + this.VODM387548.ToString() + "\",\"" + VODM131609.VODM399416 + "\":\"" + this.VODM922633.ToString() + "\"}";
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM131609(string strDrill) { }
+        public VODM131609(string strDrill)
+        {
+            //VODM669245的反序列化
+            string[] fields = strDrill.Split(';');
+            this.VODM918514 = int.Parse(fields[0]);
+            this.VODM565628 = int.Parse(fields[1]);
+            this.VODM387548 = DateTime.Parse(fields[2]);
+            this.VODM922633 = DateTime.Parse(fields[3]);
+        }
     }
 }
