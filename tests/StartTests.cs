@@ -1,5 +1,5 @@
+using System;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,23 +13,23 @@ namespace Tests
 		public void StartShowsMainWindowAndQuitClosesIt()
 		{
 			var main = typeof(PELNEVAN.Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
-			var ui = new Thread(() => main.Invoke(null, null));
-			ui.SetApartmentState(ApartmentState.STA);
-			ui.Start();
-			for (int i = 0; i < 200 && (PELNEVAN.Program.frmMain == null || !PELNEVAN.Program.frmMain.Visible); i++)
-				Thread.Sleep(50);
-			var form = PELNEVAN.Program.frmMain;
-			Assert.NotNull(form);
 			Button help = null, quit = null;
-			form.Invoke((MethodInvoker)delegate
+			bool shown = false;
+			EventHandler idle = null;
+			idle = delegate
 			{
+				Application.Idle -= idle;
+				var form = PELNEVAN.Program.frmMain;
+				shown = form.Visible;
 				help = (Button)form.Controls["btnHelp"];
 				quit = (Button)form.Controls["btnQuit"];
-			});
+				quit.PerformClick();
+			};
+			Application.Idle += idle;
+			main.Invoke(null, null);
+			Assert.True(shown);
 			Assert.Equal("Help", help.Text);
-			form.BeginInvoke((MethodInvoker)quit.PerformClick);
-			Assert.True(ui.Join(10000));
-			Assert.True(form.IsDisposed);
+			Assert.True(PELNEVAN.Program.frmMain.IsDisposed);
 		}
 	}
 }
