@@ -225,3 +225,206 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8HelpMenuTests
+	{
+		// a desktop opener of this test's own, that notes what it was asked to open
+		static string FakeOpener()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "part8-opener");
+			Directory.CreateDirectory(dir);
+			string log = Path.Combine(dir, "opened.txt");
+			File.Delete(log);
+			File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$@\" >> " + log + "\n");
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+			if (!Environment.GetEnvironmentVariable("PATH").StartsWith(dir))
+				Environment.SetEnvironmentVariable("PATH", dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+			return log;
+		}
+
+		static void Pump(int ms)
+		{
+			var until = DateTime.Now.AddMilliseconds(ms);
+			while (DateTime.Now < until)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		[Fact]
+		public void HelpMenuItemsOpenTheSiteAndRestartAutoUpdate()
+		{
+			string log = FakeOpener();
+			using (var main = new LorroVel.CHMReviewer())
+			{
+				PELNEVAN.Program.frmMain = main;
+				main.Show();
+				Application.DoEvents();
+				var help = (ToolStripMenuItem)main.MenuStrip.Items["Help"];
+				var autoUpdate = (PELNEVAN.VODM888183)help.DropDownItems["AutoUpdate"];
+				Assert.True(autoUpdate.Available);
+				Assert.Equal("Auto Update", autoUpdate.Text);
+
+				help.DropDownItems["ShowAutoUpdate"].PerformClick();     // starts the timer that shows the item again
+				autoUpdate.Available = false;
+				Pump(400);
+				Assert.True(autoUpdate.Available);
+				Assert.False(help.DropDownItems["ShowAutoUpdate"].Available);
+
+				var timer = typeof(PELNEVAN.VODM888183).GetField("m_Timer", BindingFlags.Instance | BindingFlags.NonPublic);
+				var first = (Timer)timer.GetValue(autoUpdate);
+				autoUpdate.PerformClick();                                 // hides itself, a new timer shows it again
+				Assert.False(autoUpdate.Available);
+				Assert.False(first.Enabled);
+				Pump(400);
+				Assert.True(autoUpdate.Available);
+				Assert.NotSame(first, timer.GetValue(autoUpdate));
+
+				var history = (ToolStripMenuItem)help.DropDownItems["HistoryVersion"];
+				history.PerformClick();
+				Assert.True(history.Checked);
+
+				help.DropDownItems["WebSite"].PerformClick();
+				help.DropDownItems["About"].PerformClick();
+				for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllLines(log).Length == 2); i++)
+					System.Threading.Thread.Sleep(50);
+				Assert.Equal(new[] { PELNEVAN.Common.VODM893415.VODM679133, "https://www.vendor.example/" }, File.ReadAllLines(log));
+				PELNEVAN.Program.frmMain = null;
+			}
+		}
+	}
+}
+
+namespace Tests
+{
+	using FENNOZA;
+
+	public class Part8RecordTests
+	{
+		[Fact]
+		public void LoginLineJoinsMachineUserAndAddress()
+		{
+			string[] lines = new PELNEVAN.VODM499469().VODM074987("127.0.0.1");
+			string[] parts = Assert.Single(lines).Split(',');
+			Assert.Equal(PELNEVAN.VODM503256.VODM034202().VODM069948.ToString(), parts[0]);
+			Assert.NotEqual("0", parts[0]);
+			Assert.Equal(Environment.UserName, parts[1]);
+			Assert.Equal("127.0.0.1", parts[2]);
+			Assert.True(DateTime.Now - DateTime.Parse(parts[3]) < TimeSpan.FromMinutes(1));
+		}
+
+		static VODM640025 Version(string version, string date, int product = 7, int valid = 1, bool discarded = false)
+		{
+			return new VODM640025 { VODM292478 = new Version(version), dt = date, VODM531184 = product, VODM471824 = valid, VODM034224 = discarded };
+		}
+
+		[Fact]
+		public void CatalogueFindsLatestValidVersionAndLooksUp()
+		{
+			var catalogue = new VODM753576();
+			catalogue.VODM381119[0] = Version("1.2.0.0", "2024-05-01");
+			catalogue.VODM381119[3] = Version("2.0.0.0", "2023-01-01");
+			catalogue.VODM381119[5] = Version("3.0.0.0", "2025-01-01", discarded: true);
+			catalogue.VODM381119[6] = Version("4.0.0.0", "2025-02-01", valid: 0);
+			catalogue.VODM381119[9] = Version("2.0.0.0", "2023-06-01", product: 8);
+
+			Assert.Same(catalogue.VODM381119[9], catalogue.VODM796554());   // highest version, newer of the two 2.0
+			Assert.Equal(5, catalogue.VODM499427().Count);
+
+			string hash = hg.VmDetect.VODM155355(catalogue.VODM381119[3]);
+			Assert.Same(catalogue.VODM381119[3], catalogue.VODM008946(hash));
+			Assert.Null(catalogue.VODM008946(hg.VmDetect.VODM042264("other")));
+			Assert.Null(catalogue.VODM008946(""));
+
+			Assert.Same(catalogue.VODM381119[0], catalogue.VODM935294("1.2.0.0", 7));
+			Assert.Null(catalogue.VODM935294("1.2.0.0", 8));
+			Assert.Same(catalogue.VODM381119[9], catalogue.VODM935294("2.0.0.0", 8));
+		}
+
+		[Fact]
+		public void CatalogueWithoutValidVersionHasNoLatest()
+		{
+			var catalogue = new VODM753576();
+			catalogue.VODM381119[2] = Version("1.0.0.0", "2024-01-01", valid: 0);
+			Assert.Null(catalogue.VODM796554());
+		}
+
+		[Fact]
+		public void ImageOfEachIndexIsItsOwn()
+		{
+			var pinned = IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Pinned_NOMARK);
+			Assert.NotNull(pinned);
+			Assert.Same(pinned, LorroVel.Resources.ImageResource.GetImage("eImageIndexDNM_Pinned_NOMARK"));
+			Assert.Same(pinned, LorroVel.Resources.ImageResource.GetImageByIndex(LorroVel.Resources.ImageResource.eImageIndexEnum.eImageIndexDNM_Pinned_NOMARK));
+			Assert.NotSame(pinned, IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Unpinned_NOMARK));
+		}
+	}
+}
+
+namespace Tests
+{
+	public class Part8HelperTests
+	{
+		[Fact]
+		public void DrillRecordsRoundTrip()
+		{
+			var drills = new ALRAVEX.VODM910778();
+			var required = new DateTime(2024, 3, 1, 8, 30, 0);
+			drills.VODM977473(90, 45, required);
+			drills.VODM977473(75, 30, required.AddDays(1));
+			var back = new ALRAVEX.VODM910778(drills.VODM192532());
+			Assert.Equal(2, back.VODM878952.Count);
+			Assert.Equal(75, back.VODM878952[1].VODM918514);
+			Assert.Equal(30, back.VODM878952[1].VODM565628);
+			Assert.Equal(required.AddDays(1), back.VODM878952[1].VODM387548);
+			Assert.Equal(drills.VODM689306(), back.VODM689306());
+		}
+
+		[Fact]
+		public void DraggedControlMovesItsContainerAlongItsDirection()
+		{
+			using (var form = new Form { ClientSize = new Size(300, 300) })
+			{
+				var panel = new Panel { Bounds = new Rectangle(50, 50, 100, 100) };
+				var grip = new Label { Bounds = new Rectangle(0, 0, 100, 20) };
+				var free = new Button { Bounds = new Rectangle(10, 200, 40, 20) };
+				panel.Controls.Add(grip);
+				form.Controls.AddRange(new Control[] { panel, free });
+				form.Show();
+				LorroVel.ControlDragHelper.Init(grip, panel, LorroVel.ControlDragHelper.Direction.Horizontal);
+				LorroVel.ControlDragHelper.Init1(free, free, LorroVel.ControlDragHelper.Direction.Any);
+
+				Part8ScrollBarTests.Mouse(grip, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(grip, "MouseMove", 25, 35);
+				Part8ScrollBarTests.Mouse(grip, "MouseUp", 25, 35);
+				Assert.Equal(new Point(70, 50), panel.Location);
+
+				Part8ScrollBarTests.Mouse(free, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(free, "MouseMove", 15, -5);
+				Part8ScrollBarTests.Mouse(free, "MouseUp", 15, -5);
+				Assert.Equal(new Point(20, 190), free.Location);
+
+				LorroVel.ControlDragHelper.Detech(grip);
+				Part8ScrollBarTests.Mouse(grip, "MouseDown", 5, 5);
+				Part8ScrollBarTests.Mouse(grip, "MouseMove", 25, 5);
+				Assert.Equal(new Point(70, 50), panel.Location);
+			}
+		}
+
+		[Fact]
+		public void MissingCursorFallsBackToDefaultAndImagesFitTheirArea()
+		{
+			Assert.Same(Cursors.Default, PELNEVAN.VELVIDOR330713.ResourceHelper.LoadCursor("missing.cur"));
+			using (var image = new Bitmap(40, 20))
+			{
+				var area = new Rectangle(10, 10, 100, 100);
+				Assert.Equal(new Rectangle(40, 50, 40, 20), PELNEVAN.VELVIDOR330713.ResourceHelper.GetImageRectangle(image, area, false));
+				Assert.Equal(new Rectangle(10, 35, 100, 50), PELNEVAN.VELVIDOR330713.ResourceHelper.GetImageRectangle(image, area, true));
+				Assert.Equal(new Size(20, 10), PELNEVAN.VELVIDOR330713.ResourceHelper.ScaleImage(image, 10).Size);
+			}
+		}
+	}
+}
