@@ -472,10 +472,10 @@ namespace MELVIZO.VODM642833
         /// </summary>
         public string FindLinks()
         {
-            StringBuilder links = new StringBuilder();
+            List<string> links = new List<string>();
             foreach (Match m in Regex.Matches(Text, @"(https?|ftp|file)://[^\s]+"))
-                links.Append(m.Value).Append('\n');
-            return links.ToString();
+                links.Add(m.Value);
+            return string.Join("\n", links.ToArray());
         }
     }
 }

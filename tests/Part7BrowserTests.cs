@@ -94,6 +94,7 @@ namespace Tests
 				Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
 				answer.Dispose();
 				Assert.StartsWith("http://127.0.0.1/page\n", asked);
+				Assert.StartsWith("宫廷内容", Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance").Text);
 			}
 		}
 		[Fact]

@@ -1,4 +1,4 @@
-#if !PART7_PENDING
+#if PART7_PENDING
 using System;
 using System.IO;
 using System.Linq;
