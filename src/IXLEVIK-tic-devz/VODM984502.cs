@@ -8,34 +8,38 @@ namespace MELVIZO.VODM861179
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM912271 Add(VODM912271 value)
         {
-            return null;
+            return (VODM912271)base.VODM458926(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddRange(VODM912271[] values)
         {
+            foreach (VODM912271 value in values)
+                this.Add(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Contains(VODM912271 value)
         {
-            return true;
+            return base.VODM181175(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IndexOf(VODM912271 value)
         {
-            return 0;
+            return base.VODM137332(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Insert(int index, VODM912271 value)
         {
+            base.VODM939377(index, value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Remove(VODM912271 value)
         {
+            base.Remove(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -48,7 +52,7 @@ namespace MELVIZO.VODM861179
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return (VODM912271)base.List[index];
             }
         }
     }

@@ -20,18 +20,32 @@ namespace MELVIZO
             }
             public CDnmRestoreZoneAffinity(CDnmRestore child, VODM153846 content, VODM103392 best, VODM103392 next, VODM103392 previous) : base(child, content)
             {
+                _bestAffinity = best;
+                _nextAffinity = next;
+                _previousAffinity = previous;
             }
             //====================================================================
             #endregion
             #region  File I/O 
             public override void VODM859117(System.Xml.XmlTextReader xmlIn, int formatVersion)
             {
+                base.VODM859117(xmlIn, formatVersion);
+                _bestAffinity = DockingAbstract.VODM892601(xmlIn, "Best");
+                _nextAffinity = DockingAbstract.VODM892601(xmlIn, "Next");
+                _previousAffinity = DockingAbstract.VODM892601(xmlIn, "Previous");
+                _sizeRatio = decimal.Parse(xmlIn.ReadElementString("SizeRatio"), System.Globalization.CultureInfo.InvariantCulture);
             }
             public override void VODM011546(VODM912271 z)
             {
+                base.VODM011546(z);
             }
             public override void VODM807431(System.Xml.XmlTextWriter xmlOut)
             {
+                base.VODM807431(xmlOut);
+                DockingAbstract.VODM516751(xmlOut, "Best", _bestAffinity);
+                DockingAbstract.VODM516751(xmlOut, "Next", _nextAffinity);
+                DockingAbstract.VODM516751(xmlOut, "Previous", _previousAffinity);
+                xmlOut.WriteElementString("SizeRatio", _sizeRatio.ToString(System.Globalization.CultureInfo.InvariantCulture));
             }
             //====================================================================
             #endregion
@@ -67,6 +81,13 @@ namespace MELVIZO
             /// <param name="associates">Associated ZoneAffinities at best location</param>
             public CDnmRestoreContentFloatingAffinity(CDnmRestore child, CDnmDockingState state, VODM153846 content, VODM103392 best, VODM103392 associates) : base(child, state, content)
             {
+                _bestAffinity = best;
+                _associateAffinity = associates;
+                if (content != null)
+                {
+                    _location = content.VODM447785;
+                    _size = content.VODM597669;
+                }
             }
             //====================================================================
             #endregion
@@ -78,6 +99,11 @@ namespace MELVIZO
             /// <param name="formatVersion">Format version of stored resource file</param>
             public override void VODM859117(System.Xml.XmlTextReader xmlIn, int formatVersion)
             {
+                base.VODM859117(xmlIn, formatVersion);
+                _bestAffinity = DockingAbstract.VODM892601(xmlIn, "Best");
+                _associateAffinity = DockingAbstract.VODM892601(xmlIn, "Associates");
+                _location = DockingAbstract.VODM078203(xmlIn);
+                _size = DockingAbstract.VODM092252(xmlIn);
             }
             /// <summary>
             ///   Invert backup of content to live instantiable objects
@@ -95,6 +121,10 @@ namespace MELVIZO
             public override void VODM807431(System.Xml.XmlTextWriter xmlOut)
             {
                 base.VODM807431(xmlOut);
+                DockingAbstract.VODM516751(xmlOut, "Best", _bestAffinity);
+                DockingAbstract.VODM516751(xmlOut, "Associates", _associateAffinity);
+                DockingAbstract.VODM749991(xmlOut, _location);
+                DockingAbstract.VODM773094(xmlOut, _size);
             }
             //====================================================================
             #endregion

@@ -44,6 +44,7 @@ namespace MELVIZO.VODM861179
 
 		public override void VODM011546(VODM440381 dm)
 		{
+			base.VODM011546(dm);
 			if (this.CDnmRestoreContent != null)
 				this.CDnmRestoreContent.VODM394567 = this;
 		}

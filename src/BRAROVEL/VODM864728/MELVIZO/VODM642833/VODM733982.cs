@@ -11,13 +11,15 @@ namespace MELVIZO.VODM642833
 
         public VODM733982(VODM432686 tp, XmlTextWriter xmlOut)
         {
+            this.page = tp;
+            this.xmlOut = xmlOut;
         }
 
         public VODM432686 VODM432686
         {
             get
             {
-                return null;
+                return this.page;
             }
         }
 
@@ -25,7 +27,7 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return this.xmlOut;
             }
         }
     }
