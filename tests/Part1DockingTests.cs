@@ -244,7 +244,6 @@ namespace Tests
 		{
 			var overlay = VODM481890.VODM557872(VODM366663.Panes, source, host.Content, host.Window, Point.Empty);
 			overlay.OnMouseMove(new MouseEventArgs(button, 0, to.X, to.Y, 0));
-			Application.DoEvents();
 			Assert.True(overlay.Visible);
 			overlay.OnMouseUp(new MouseEventArgs(button, 1, to.X, to.Y, 0));
 			Application.DoEvents();
