@@ -32,8 +32,12 @@ namespace MELVIZO.GARTEDEX
 			if (!this.attached)
 				return;
 			Control target = (Control)this.primaryWindow ?? this.secondaryWindow;
-			if (target != null && target.CanFocus)
+			if (target == null)
+				return;
+			if (target.CanSelect)
 				target.Focus();
+			else
+				target.SelectNextControl(null, true, true, true, false);
 		}
 
 		/// <summary>Whether the theme is still attached to its manager.</summary>

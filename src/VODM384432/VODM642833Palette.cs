@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using MELVIZO.GARTEDEX;
-using VODM643013;
 using FENNOZA;
 
 namespace MELVIZO.VODM642833
@@ -28,7 +27,7 @@ namespace MELVIZO.VODM642833
 		private int secondaryMask = (int)FENNOZA.VODM101481.VODM539242();
 		private int tertiaryMask = (int)FENNOZA.VODM101481.VODM674644();
 		private int quaternaryMask = (int)FENNOZA.VODM101481.VODM828160()-1;
-		private VODM016760 items = new VODM016760();
+		private VODM016760 items;
 		private const int IconWidth = 16;
 		private const int IconHeight = 16;
 		private bool showBorder = true;
@@ -37,6 +36,7 @@ namespace MELVIZO.VODM642833
 
 		public VODM370570()
 		{
+			this.items = new VODM016760(this);
 			this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
 			this.SetStyle(ControlStyles.DoubleBuffer, true);
 			this.SetStyle(ControlStyles.UserPaint, true);
@@ -62,10 +62,23 @@ namespace MELVIZO.VODM642833
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated (e);
+
+			// The theme comes with the handle; the first two items are its primary and secondary windows
+			if (this.theme == null)
+			{
+				this.theme = new MELVIZO.GARTEDEX.VODM764872();
+				for (int i = 0; (i < this.items.Count) && (i < 2); i++)
+					this.ApplyScheme((i == 0) ? this.primaryMask : this.secondaryMask, this.items[i]);
+			}
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			Rectangle r = this.ClientRectangle;
+			using (Brush back = new SolidBrush(this.BackColor))
+				e.Graphics.FillRectangle(back, r);
+			if (this.showBorder && (r.Width > 0) && (r.Height > 0))
+				ControlPaint.DrawBorder(e.Graphics, r, SystemColors.ControlDark, ButtonBorderStyle.Solid);
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs pevent)
@@ -184,7 +197,7 @@ namespace MELVIZO.VODM642833
 
         internal MELVIZO.GARTEDEX.VODM764872 GetTheme()
         {
-            return null;
+            return this.theme;
         }
 
 		/// <summary>
@@ -309,11 +322,47 @@ namespace MELVIZO.VODM642833
 
 		public virtual void ShowWithoutFocus()
 		{
+			if (this.Visible)
+				return;
+			this.FormBorderStyle = FormBorderStyle.None;
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.Manual;
+			// Mono's X11 driver gives the focus to every form it shows: hand it back
+			Control focused = null;
+			foreach (Form form in Application.OpenForms)
+				focused = focused ?? FindFocused(form);
+			this.Show();
+			if (focused != null)
+				focused.Focus();
 		}
 
+		private static Control FindFocused(Control parent)
+		{
+			if (parent.Focused)
+				return parent;
+			foreach (Control child in parent.Controls)
+			{
+				Control found = FindFocused(child);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		protected override bool ShowWithoutActivation
+		{
+			get { return true; }
+		}
+
+		// A tool window that is not activated when shown
 		protected override CreateParams CreateParams
 		{
-			get { return base.CreateParams; }
+			get
+			{
+				CreateParams cp = base.CreateParams;
+				cp.ExStyle |= 0x08000000 | 0x00000080; // WS_EX_NOACTIVATE | WS_EX_TOOLWINDOW
+				return cp;
+			}
 		}
 
 		public VODM242769 VODM242769
@@ -362,17 +411,36 @@ namespace MELVIZO.VODM642833
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
+			Rectangle r = this.ClientRectangle;
+			ControlPaint.DrawBorder(e.Graphics, r, SystemColors.WindowFrame, ButtonBorderStyle.Solid);
+			if (!string.IsNullOrEmpty(this.caption))
+				TextRenderer.DrawText(e.Graphics, this.caption, this.Font, Rectangle.Inflate(r, -TextMargin, -TextMargin), this.ForeColor,
+					TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.WordBreak);
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
 			base.OnPaintBackground(e);
+			// The two colours give the background a vertical gradient when both are enabled
+			Rectangle r = this.ClientRectangle;
+			if (this.primaryEnabled && this.secondaryEnabled && (r.Width > 0) && (r.Height > 0))
+				using (System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(r, this.primaryColor, this.secondaryColor, 90f))
+					e.Graphics.FillRectangle(brush, r);
 		}
 
 		public virtual void ShowWithoutFocus(Point screenPos)
 		{
+			// Size to the caption, with the margin and spacing around it
+			if (!this.sizeValid && !string.IsNullOrEmpty(this.caption))
+			{
+				this.textSize = TextRenderer.MeasureText(this.caption, this.Font);
+				this.sizeValid = true;
+			}
+			if (this.sizeValid)
+				this.ClientSize = new Size(this.textSize.Width + (2 * TextMargin) + this.spacing, this.textSize.Height + (2 * TextMargin));
 			this.Location = screenPos;
 			this.ShowWithoutFocus();
+			this.Location = screenPos;
 		}
 
 		protected override void WndProc(ref Message m)
@@ -413,7 +481,12 @@ namespace MELVIZO.VODM642833
 		public string VODM868174
 		{
 			get { return this.caption; }
-			set { this.caption = value; }
+			set
+			{
+				this.caption = value;
+				this.sizeValid = false;
+				this.Invalidate();
+			}
 		}
 	}
 

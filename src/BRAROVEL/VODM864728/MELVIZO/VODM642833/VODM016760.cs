@@ -14,6 +14,7 @@ namespace MELVIZO.VODM642833
 
         public VODM016760(VODM370570 parent)
         {
+            this.parent = parent;
         }
 
 #endregion
@@ -21,29 +22,39 @@ namespace MELVIZO.VODM642833
 #region Public Methods
         public VODM669912 Add(VODM669912 value)
         {
-            return value;
+            if (this.parent != null)
+                this.parent.Controls.Add(value);
+            return (VODM669912)base.VODM458926(value);
         }
 
         public void AddRange(VODM669912[] values)
         {
+            foreach (VODM669912 value in values)
+                this.Add(value);
         }
 
         public bool Contains(VODM669912 value)
         {
-            return true;
+            return base.VODM181175(value);
         }
 
         public int IndexOf(VODM669912 value)
         {
-            return 0;
+            return base.VODM137332(value);
         }
 
         public void Insert(int index, VODM669912 value)
         {
+            if (this.parent != null)
+                this.parent.Controls.Add(value);
+            base.VODM939377(index, value);
         }
 
         public void Remove(VODM669912 value)
         {
+            if (this.parent != null)
+                this.parent.Controls.Remove(value);
+            base.Remove(value);
         }
 #endregion
 
@@ -53,7 +64,7 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return null;
+                return (VODM669912)this.List[index];
             }
         }
 #endregion
