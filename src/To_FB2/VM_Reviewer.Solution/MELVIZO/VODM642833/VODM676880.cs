@@ -23,11 +23,10 @@ namespace MELVIZO.VODM642833 {
         private const int GWL_STYLE = -16;
         private const int BS_DEFPUSHBUTTON = 0x1;
 
-        [DllImport("user32.dll")]
-        private static extern int GetWindowLong(IntPtr hWnd, int nIndex);
+        // user32's window style words: stubs/User32WindowLong.cs (Mono has no SetWindowLong)
+        private static int GetWindowLong(IntPtr hWnd, int nIndex) { return User32WindowLong.GetWindowLong(hWnd, nIndex); }
 
-        [DllImport("user32.dll")]
-        private static extern int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong);
+        private static int SetWindowLong(IntPtr hWnd, int nIndex, int dwNewLong) { return User32WindowLong.SetWindowLong(hWnd, nIndex, dwNewLong); }
 
         private bool useDoubleBuffer = false;
 		private bool isPressed = false;
@@ -36,7 +35,7 @@ namespace MELVIZO.VODM642833 {
 		private DialogResult dialogResult = System.Windows.Forms.DialogResult.None;
         private VODM459030 colorScheme = new VODM459030();
         private bool isDefault = false;
-        private FENNOZA.VODM092455 margins = new FENNOZA.VODM092455();
+        private VODM092455 margins = new VODM092455();
         private StringAlignment textAlignment = StringAlignment.Center;
         private bool growOnClick = false;
         private VODM384553 imageInfo = new VODM384553();
@@ -108,6 +107,10 @@ namespace MELVIZO.VODM642833 {
 				AccessibilityNotifyClients(AccessibleEvents.Selection, -1);
 				RequestLayout();
 			}
+			// A dialog's accept or cancel button closes it with its result
+			Form form = FindForm();
+			if ((form != null) && (this.dialogResult != DialogResult.None))
+				form.DialogResult = this.dialogResult;
 			base.OnClick(e);
 		}
 
@@ -117,6 +120,10 @@ namespace MELVIZO.VODM642833 {
 		///    </para>
 		/// </devdoc>
 		protected override void OnMouseDown(MouseEventArgs e) {
+			if (e.Button != MouseButtons.Left) {
+				base.OnMouseDown(e);
+				return;
+			}
 			if (pressedButton == MouseButtons.None) pressedButton = e.Button;
 			if (isPressed == false) {
 				Focus();
@@ -238,6 +245,20 @@ namespace MELVIZO.VODM642833 {
 		/// </devdoc>
 		protected override void OnPaint(PaintEventArgs e) {
             base.OnPaint(e);
+
+            {
+                if (this.Enabled) {
+                    if (this.ButtonStyle != VODM272729.Flat) {
+                        ResetArea(e.Graphics, e.ClipRectangle);
+                        RenderStandardButton(e.Graphics, e.ClipRectangle);
+                    } else {
+                        ResetArea(e.Graphics, e.ClipRectangle);
+                        DrawFlatEdges(e.Graphics);
+                    }
+                } else {
+                    RenderStandardButton(e.Graphics, e.ClipRectangle);
+                }
+            }
             if (Image != null) {
                 ImageAttributes noGreyAttr = normalAttributes;
                 ImageAttributes greyAttr = disabledAttributes;
@@ -252,20 +273,6 @@ namespace MELVIZO.VODM642833 {
                     greyAttr,
                     GetButtonState()
                 );
-            }
-
-            {
-                if (this.Enabled) {
-                    if (this.ButtonStyle != VODM272729.Flat) {
-                        ResetArea(e.Graphics, e.ClipRectangle);
-                        RenderStandardButton(e.Graphics, e.ClipRectangle);
-                    } else {
-                        ResetArea(e.Graphics, e.ClipRectangle);
-                        DrawFlatEdges(e.Graphics);
-                    }
-                } else {
-                    RenderStandardButton(e.Graphics, e.ClipRectangle);
-                }
             }
 		}
 
@@ -380,13 +387,13 @@ namespace MELVIZO.VODM642833 {
             ImageAttributes greyAttr,
             ButtonState state
         ) {
-            Rectangle chkRectangle = new Rectangle(r.X + 2, r.Y + 2, im.Width, im.Width);
+            Rectangle chkRectangle = new Rectangle(r.X + 2, r.Y + 2, im.Width, im.Height);
             Size chkSize = im.Size;
-            g.FillRectangle(ControlPaint.BackgroundBrush, chkRectangle);
+            using (Brush back = new SolidBrush(this.BackColor)) g.FillRectangle(back, chkRectangle);
             if (this.isDefault) DrawDefaultFrame(g, chkRectangle);
             if (this.Enabled) {
                 if ((state == ButtonState.Checked) || ((state & ButtonState.Pushed) > 0)) {
-                    VODM504657(g, chkRectangle, offset, im, ia, swa, noGreyAttr);
+                    VODM504657(g, chkRectangle, offset + 1, im, ia, swa, noGreyAttr);
                 } else {
                     VODM504657(g, chkRectangle, offset, im, ia, swa, noGreyAttr);
                 }
@@ -663,9 +670,9 @@ namespace MELVIZO.VODM642833 {
         [
         Description(""),
         Category(""),
-        DefaultValue(typeof(FENNOZA.VODM092455), "")
+        DefaultValue(typeof(VODM092455), "")
         ]
-        public FENNOZA.VODM092455 Margins {
+        public VODM092455 Margins {
             get { return this.margins; }
             set { this.margins = value; }
         }
@@ -757,6 +764,11 @@ namespace MELVIZO.VODM642833 {
     public class SelectionCollection : MELVIZO.GARTEDEX.VODM156488 {
 
         internal SelectionCollection(Hashtable selected) : base(f5IlyXnwXPiMDqnZvhb(selected)) {
+        }
+
+        // The selected nodes are the table's keys
+        private static ICollection f5IlyXnwXPiMDqnZvhb(Hashtable selected) {
+            return selected.Keys;
         }
 
         public bool Contains(VODM702604 value) {
