@@ -12,10 +12,6 @@ namespace MELVIZO.VODM642833
 
 #region Construction
 
-        public VODM016760()
-        {
-        }
-
         public VODM016760(VODM370570 parent)
         {
             this.parent = parent;
@@ -26,6 +22,8 @@ namespace MELVIZO.VODM642833
 #region Public Methods
         public VODM669912 Add(VODM669912 value)
         {
+            if (this.parent != null)
+                this.parent.Controls.Add(value);
             return (VODM669912)base.VODM458926(value);
         }
 
@@ -47,11 +45,15 @@ namespace MELVIZO.VODM642833
 
         public void Insert(int index, VODM669912 value)
         {
+            if (this.parent != null)
+                this.parent.Controls.Add(value);
             base.VODM939377(index, value);
         }
 
         public void Remove(VODM669912 value)
         {
+            if (this.parent != null)
+                this.parent.Controls.Remove(value);
             base.Remove(value);
         }
 #endregion
@@ -62,7 +64,7 @@ namespace MELVIZO.VODM642833
         {
             get
             {
-                return (VODM669912)base.List[index];
+                return (VODM669912)this.List[index];
             }
         }
 #endregion
