@@ -35,5 +35,17 @@ namespace Tests
 			Assert.Equal(1, clicked);
 			Assert.Empty(VODM158262.VODM642784("p2other", (System.IntPtr)7));
 		}
+
+		[Fact]
+		public void TabPageCollectionFindsPagesByTitleAndIndex()
+		{
+			VODM432686 log = new VODM432686 { VODM143460 = "Log" }, notes = new VODM432686 { VODM143460 = "Notes" };
+			var pages = new VODM355463();
+			pages.AddRange(new[] { log, notes });
+			Assert.Equal(notes, pages["Notes"]);
+			Assert.Null(pages["Missing"]);
+			Assert.Equal(log, pages[0]);
+			Assert.True(pages.Contains(notes));
+		}
 	}
 }

@@ -1,0 +1,53 @@
+using System.Windows.Forms;
+using MELVIZO.VODM642833;
+using Xunit;
+
+namespace Tests
+{
+	public class Part2WizardTests
+	{
+		[Fact]
+		public void WizardStepsThroughItsPagesAndRaisesItsEvents()
+		{
+			using (var form = new Form { ClientSize = new System.Drawing.Size(664, 410) })
+			{
+				var wizard = new VODM024492 { Dock = DockStyle.Fill };
+				form.Controls.Add(wizard);
+				VODM997942 one = new VODM997942 { Text = "One" }, two = new VODM997942 { Text = "Two" };
+				wizard.VODM585097.Controls.Add(one);
+				wizard.VODM585097.Controls.Add(two);
+				form.Show();
+				Application.DoEvents();
+				string log = "";
+				bool refuse = false;
+				wizard.VODM028770 += (wp, wc) => log += "changing " + wp.Text + ";";
+				wizard.VODM248264 += (wp, wc) => log += "changed " + wp.Text + ";";
+				wizard.VODM758250 += (s, e) => e.Cancel = refuse;
+				wizard.VODM017113 += (s, e) => e.Cancel = refuse;
+				wizard.VODM857395 += (s, e) => log += "finished;";
+				wizard.VODM795550 += (s, e) => log += "cancelled;";
+
+				Assert.True(one.Visible);
+				Assert.False(wizard.VODM788876.Enabled);
+				Assert.False(wizard.VODM997977.Enabled);
+				wizard.VODM763345.PerformClick();
+				Assert.True(two.Visible);
+				Assert.False(one.Visible);
+				Assert.False(wizard.VODM763345.Enabled);
+				Assert.True(wizard.VODM997977.Enabled);
+				Assert.Equal("changing Two;changed Two;", log);
+
+				refuse = true;
+				wizard.VODM788876.PerformClick();
+				wizard.VODM997977.PerformClick();
+				Assert.True(two.Visible);
+				refuse = false;
+				wizard.VODM997977.PerformClick();
+				wizard.VODM880132.PerformClick();
+				wizard.VODM788876.PerformClick();
+				Assert.True(one.Visible);
+				Assert.Equal("changing Two;changed Two;finished;cancelled;changing One;changed One;", log);
+			}
+		}
+	}
+}
