@@ -69,8 +69,6 @@ namespace MELVIZO.VODM642833
         public VODM402224(VODM133781 original, Form owner) : this()
         {
             nodeComparer = original;
-            if (owner != null)
-                BindingContext = owner.BindingContext;
         }
 
         /// <summary>Loads copies of the original nodes given to the constructor.</summary>
@@ -80,6 +78,18 @@ namespace MELVIZO.VODM642833
             if (nodeComparer != null)
                 foreach (VODM702604 node in nodeComparer)
                     VODM415301.Add(CopyNode(node));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && !isDisposing)
+            {
+                isDisposing = true;
+                editTimer.Dispose();
+                dragScrollTimer.Dispose();
+                expandTimer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private static VODM702604 CopyNode(VODM702604 node)
