@@ -16,10 +16,6 @@ namespace MELVIZO.VODM642833
 
         private static ImageList kiUii8tenI;
 
-        // Stands for VODM384432/VODM642833Palette.cs's VODM674625 (type of the scrollSettings field)
-        // until that file compiles; delete it then.
-        private class VODM674625 { }
-
         public VODM402224()
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
