@@ -206,7 +206,7 @@ namespace MELVIZO.VODM861179
 			TextBounds b = VODM280024.VODM396083;
 			Rectangle text = new Rectangle(b.Left, b.Top, Math.Max(0, b.Right - b.Left), Math.Max(0, b.Bottom - b.Top));
 			using (Font font = new Font(Font, VODM621992 ? FontStyle.Underline : Font.Style))
-				TextRenderer.DrawText(g, VODM579023, font, text, VODM621992 ? SystemColors.HotTrack : SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+				TextRenderer.DrawText(g, VODM579023, font, text, VODM621992 ? Color.Gold : SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 		}
 
 		protected CaptionMetrics VODM873522(CDnmDockingState state)
