@@ -164,15 +164,12 @@ namespace MELVIZO.VODM642833
             verticalScrollBar.Visible = scroll;
             if (scroll && verticalScrollBar.Value != scrollY)
                 verticalScrollBar.Value = scrollY;
-            using (Graphics g = CreateGraphics())
+            for (int i = 0; i < visibleNodes.Count; i++)
             {
-                for (int i = 0; i < visibleNodes.Count; i++)
-                {
-                    VODM702604 node = (VODM702604)visibleNodes[i];
-                    int x = clientArea.Left + leftMargin + Depth(node) * indent + ImageWidth(node) - scrollX;
-                    int width = TextRenderer.MeasureText(g, node.Text, Font).Width + 4;
-                    node.Bounds = new Rectangle(x, clientArea.Top + i * itemHeight - scrollY, width, itemHeight);
-                }
+                VODM702604 node = (VODM702604)visibleNodes[i];
+                int x = clientArea.Left + leftMargin + Depth(node) * indent + ImageWidth(node) - scrollX;
+                int width = TextRenderer.MeasureText(node.Text, Font).Width + 4;
+                node.Bounds = new Rectangle(x, clientArea.Top + i * itemHeight - scrollY, width, itemHeight);
             }
         }
 
