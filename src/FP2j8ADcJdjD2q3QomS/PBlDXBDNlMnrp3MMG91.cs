@@ -1,5 +1,4 @@
 using System.Net.Sockets;
-using EVRANIA.Exceptions;
 using EVRANIA.Mime;
 using EVRANIA.Mime.Headers;
 
@@ -10,9 +9,20 @@ namespace FP2j8ADcJdjD2q3QomS
 		public SmtpSocket()
 		{}
 					
+		/// <summary>
+		/// Reads one SMTP reply: its lines "250-..." up to the last one "250 ...".
+		/// </summary>
 		public override string Receive()
 		{	
-			return null;
+			ClearResponse();
+			string reply = ReadLine();
+			string line = reply;
+			while (line.Length > 3 && line[3] == '-')
+			{
+				line = ReadLine();
+				reply += "\r\n" + line;
+			}
+			return reply;
 		}
 	}
 }

@@ -23,16 +23,24 @@ namespace AsyncResults
 		protected ISynchronizeInvoke synchronizer;
 		protected bool endCalled;
 		protected bool callbackInvoked;
+		protected Exception exception;
 
 		public AsyncCallResult(Delegate method, object[] arguments, AsyncCallback callback, object asyncState, ISynchronizeInvoke synchronizer, Control control)
 		{
+			this.method = method;
+			this.arguments = arguments;
+			this.callback = callback;
+			this.asyncState = asyncState;
+			this.synchronizer = synchronizer;
+			this.control = control;
+			this.waitHandle = new ManualResetEvent(false);
 		}
 
 		public object AsyncState
 		{
 			get
 			{
-				return null;
+				return asyncState;
 			}
 		}
 
@@ -40,7 +48,7 @@ namespace AsyncResults
 		{
 			get
 			{
-				return null;
+				return waitHandle;
 			}
 		}
 
@@ -48,7 +56,7 @@ namespace AsyncResults
 		{
 			get
 			{
-				return true;
+				return completedSynchronously;
 			}
 		}
 
@@ -56,34 +64,74 @@ namespace AsyncResults
 		{
 			get
 			{
-				return true;
+				return isCompleted;
 			}
 		}
 
 		public void SetResult(object result)
 		{
+			this.result = result;
+			Complete();
 		}
 
+		/// <summary>
+		/// Runs the call, keeps its result or exception, and completes: the caller's callback is called.
+		/// </summary>
 		public void Run(Delegate method, object[] arguments)
 		{
+			try
+			{
+				result = method.DynamicInvoke(arguments);
+			}
+			catch (System.Reflection.TargetInvocationException e)
+			{
+				exception = e.InnerException;
+			}
+			Complete();
+		}
+
+		internal void RunSynchronously()
+		{
+			completedSynchronously = true;
+			Run(method, arguments);
 		}
 
 		private void Complete()
 		{
+			isCompleted = true;
+			waitHandle.Set();
+			if (callback != null && !callbackInvoked)
+			{
+				callbackInvoked = true;
+				new CallbackSync.CallbackSynchronizer(control, callback, asyncState).Invoke(callback, new object[] { this });
+			}
 		}
 
+		/// <summary>
+		/// Waits for the call to end and gives its result; rethrows what the call threw.
+		/// </summary>
 		public object GetResult()
 		{
-			return null;
+			EndCall();
+			waitHandle.WaitOne();
+			if (exception != null)
+				throw exception;
+			return result;
 		}
 
 		public ISynchronizeInvoke GetSynchronizer()
 		{
-			return null;
+			return synchronizer;
 		}
 
+		/// <summary>
+		/// Marks the End call made; a second one is an error.
+		/// </summary>
 		public bool EndCall()
 		{
+			if (endCalled)
+				throw new InvalidOperationException("End was already called for this asynchronous call.");
+			endCalled = true;
 			return true;
 		}
 	}

@@ -19,38 +19,54 @@ namespace ThreadSync
 		{
 		}
 
-		public ControlSynchronizer(AsyncCallback callback, object asyncState)
+		public ControlSynchronizer(AsyncCallback callback, object asyncState) : this(callback, asyncState, false)
 		{
 		}
 
 		public ControlSynchronizer(AsyncCallback callback, object asyncState, bool synchronous)
 		{
+			this.callback = callback;
+			this.asyncState = asyncState;
+			this.mode = synchronous ? InvokeMode.Synchronous : InvokeMode.Asynchronous;
 		}
 
-		public ControlSynchronizer(Control control, AsyncCallback callback, object asyncState)
+		/// <summary>
+		/// The call runs on a pool thread; the callback is called on the control's thread.
+		/// </summary>
+		public ControlSynchronizer(Control control, AsyncCallback callback, object asyncState) : this(callback, asyncState, false)
 		{
+			this.control = control;
+			this.mode = InvokeMode.Control;
 		}
 
+		/// <summary>
+		/// Starts the call: on a pool thread, or at once in synchronous mode.
+		/// </summary>
 		public IAsyncResult BeginInvoke(Delegate method, object[] args)
 		{
-			return null;
+			AsyncResults.AsyncCallResult call = asyncResult = new AsyncResults.AsyncCallResult(method, args, callback, asyncState, this, control);
+			if (mode == InvokeMode.Synchronous)
+				call.RunSynchronously();
+			else
+				System.Threading.ThreadPool.QueueUserWorkItem(delegate { call.Run(method, args); });
+			return call;
 		}
 
 		public object EndInvoke(IAsyncResult result)
 		{
-			return null;
+			return ((AsyncResults.AsyncCallResult)result).GetResult();
 		}
 
 		public object Invoke(Delegate method, object[] args)
 		{
-			return null;
+			return EndInvoke(BeginInvoke(method, args));
 		}
 
 		public bool InvokeRequired
 		{
 			get
 			{
-				return true;
+				return mode != InvokeMode.Synchronous;
 			}
 		}
 	}

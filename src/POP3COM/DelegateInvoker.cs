@@ -9,6 +9,8 @@ namespace DelegateInvocation
 	{
 		public static void InvokeDelegate(Delegate method, object[] args)
 		{
+			if (method != null)
+				method.DynamicInvoke(args);
 		}
 
 		public DelegateInvoker()

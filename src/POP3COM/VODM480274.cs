@@ -10,11 +10,8 @@ using System.Runtime.Remoting;
 using System.Collections.Specialized;
 using EVRANIA;
 using EVRANIA.Pop;
-using EVRANIA.Imap;
 using EVRANIA.Smtp;
 using EVRANIA.Mime;
-using EVRANIA.Net;
-using EVRANIA.Nntp;
 
 namespace EVRANIA.Pop
 {
@@ -49,6 +46,11 @@ namespace EVRANIA.Pop
 		/// IPAddress that corrosponds to hostname.
 		/// </summary>
 		private IPAddress ipAddress;
+
+		/// <summary>
+		/// User friendly name of the server.
+		/// </summary>
+		private string hostname;
 
 		/// <summary>
 		/// IP End Point of the VODM480274 server.
@@ -151,10 +153,13 @@ namespace EVRANIA.Pop
 
 		public VODM480274(System.ComponentModel.IContainer container)
 		{
+			container.Add(this);
+			InitMembers();
 		}
 
 		public VODM480274()
 		{
+			InitMembers();
 		}
 
 		static VODM480274()
@@ -165,6 +170,13 @@ namespace EVRANIA.Pop
 
 		private void InitMembers()
 		{
+			components = null;
+			serverConnection = new ServerConnections.ServerConnection();
+			serverConnection.Progress += delegate(object sender, VODM220606 e) { BeginGetMessageCallback(sender, e); };
+			state = SessionStates.SessionState.CLOSE;
+			port = 110;
+			maximumMessagesToFetch = DEFAULT_COUNT_MAXIMUM_MESSAGE_TO_FETCH;
+			leaveCopyInMailBox = true;
 		}
 
 		[Description("Need a .NET consultant? Call Alex Sample, the guru behind this component. [Ph: +1-555-010-0199 or Email: consultant@components.example]\n\nGet or Set the password of the mailbox.")]
@@ -174,10 +186,11 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return password;
 			}
 			set
 			{
+				password = value;
 			}
 		}
 
@@ -189,10 +202,11 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return serverConnection.ReceiveTimeout;
 			}
 			set
 			{
+				serverConnection.ReceiveTimeout = value;
 			}
 		}
 
@@ -204,10 +218,11 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return serverConnection.SendTimeout;
 			}
 			set
 			{
+				serverConnection.SendTimeout = value;
 			}
 		}
 
@@ -216,7 +231,7 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return true;
+				return connected && serverConnection.Connected;
 			}
 		}
 
@@ -227,10 +242,11 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return mailbox;
 			}
 			set
 			{
+				mailbox = value;
 			}
 		}
 
@@ -239,12 +255,13 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return size;
 			}
 		}
 
 		internal void SetSize(int size)
 		{
+			this.size = size;
 		}
 
 		[Browsable(false)]
@@ -252,7 +269,7 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return messageCount;
 			}
 		}
 
@@ -264,10 +281,11 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return maximumMessagesToFetch;
 			}
 			set
 			{
+				maximumMessagesToFetch = value;
 			}
 		}
 
@@ -276,7 +294,7 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return System.Text.Encoding.GetEncoding("iso-8859-1").GetString(serverConnection.ResponseStream.ToArray());
 			}
 		}
 
@@ -287,10 +305,15 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return hostname;
 			}
 			set
 			{
+				hostname = value;
+				IPAddress address;
+				if (!IPAddress.TryParse(value, out address))
+					address = Array.Find(Dns.GetHostAddresses(value), a => a.AddressFamily == AddressFamily.InterNetwork);
+				VODM944520 = address;
 			}
 		}
 
@@ -302,10 +325,13 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return port;
 			}
 			set
 			{
+				port = value;
+				if (ipAddress != null)
+					endPoint = new IPEndPoint(ipAddress, port);
 			}
 		}
 
@@ -317,10 +343,12 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return readBufferSize;
 			}
 			set
 			{
+				readBufferSize = value;
+				serverConnection.ReadBufferSize = value;
 			}
 		}
 
@@ -332,7 +360,7 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return 0;
+				return sendBufferSize;
 			}
 		}
 
@@ -344,10 +372,12 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return ipAddress;
 			}
 			set
 			{
+				ipAddress = value;
+				endPoint = new IPEndPoint(value, port);
 			}
 		} // VODM944520
 
@@ -360,12 +390,12 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return endPoint;
 			}
 			set
 			{
 				//do nothing.
-			}				
+			}
 		} // EndPoint
 
 
@@ -377,7 +407,7 @@ namespace EVRANIA.Pop
 		{
 			get
 			{
-				return null;
+				return serverConnection.ResponseStream;
 			}
 		} // ServerResponseStream
 
@@ -387,9 +417,20 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public bool Connect()
 		{
-			// Always return success
+			if (endPoint == null)
+				throw new Pop3Exception("No POP3 server is set: give Hostname or VODM944520.");
+			try
+			{
+				serverConnection.Connect(endPoint);
+				connected = true;
+				Expect(serverConnection.Receive());
+			}
+			catch (System.Net.Sockets.SocketException e)
+			{
+				throw new Pop3Exception("Cannot connect to " + endPoint + ": " + e.Message, e);
+			}
+			state = SessionStates.SessionState.AUTHORIZATION;
 			return true;
-
 		} // Connect()
 
 		#region Async Connect
@@ -398,7 +439,7 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public IAsyncResult BeginConnect(AsyncCallback callback, Object state)
 		{
-			return null;
+			return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Func<bool>(Connect), new object[0]);
 		} // BeginConnect()
 
 		/// <summary>
@@ -406,40 +447,56 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public bool EndConnect(IAsyncResult ar)
 		{
-			// Always return success
-			return true;
-
+			return (bool)((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndConnect()
 		#endregion
 		
 		public bool AccountExist(string mailbox)
 		{
-			// Always return success
-			return true;
-
+			// USER names the mailbox: a server that knows it answers +OK.
+			CheckConnection();
+			try
+			{
+				SendCommand("USER " + mailbox, false);
+				return true;
+			}
+			catch (Pop3Exception)
+			{
+				return false;
+			}
 		} // AccountExist()
 
 		#region Login
 
 		public void Login(string accountName, string accountPassword)
 		{
+			mailbox = accountName;
+			password = accountPassword;
+			Login();
 		} // Login()	
 		
 
 		public void Login()
 		{
+			CheckConnection();
+			SendCommand("USER " + mailbox, false);
+			SendCommand("PASS " + password, false);
+			state = SessionStates.SessionState.TRANSACTION;
+			if (LoggedInDelegate != null)
+				LoggedInDelegate(this, EventArgs.Empty);
+			GetGeneralStatistics();
 		} // Login()
 
 
 		public IAsyncResult BeginLogin(AsyncCallback callback, object state)
 		{
-			return null;
-
+			return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Action(Login), new object[0]);
 		} // BeginLogin()
 
 
 		public void EndLogin(IAsyncResult ar)
 		{
+			((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndLogin()
 		#endregion
 
@@ -453,8 +510,11 @@ namespace EVRANIA.Pop
 		/// <param name="size">is set to the size in bytes of all the messages in mailbox.</param>
 		public void GetGeneralStatistics(out int messages, out int size)
 		{
-            // Always return success
-            size = 1024; messages = 5;
+			CheckConnection();
+			SendCommand("STAT", false);
+			string[] reply = ServerResponse.Trim().Split(' ');
+			messages = int.Parse(reply[1]);
+			size = int.Parse(reply[2]);
 		} // GetGeneralStatistics()
 
 
@@ -464,6 +524,10 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public void GetGeneralStatistics()
 		{
+			int messages, bytes;
+			GetGeneralStatistics(out messages, out bytes);
+			SetMessageCount(messages);
+			SetSize(bytes);
 		} // GetGeneralStatistics()		
 		#endregion
 
@@ -474,6 +538,17 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public void CloseConnection()
 		{
+			if (!connected)
+				return;
+			try
+			{
+				state = SessionStates.SessionState.UPDATE;	// the server deletes the marked messages now
+				SendCommand("QUIT", false);
+			}
+			finally
+			{
+				ReleaseConnection();
+			}
 		} // CloseConnection()
 		#endregion
 
@@ -484,8 +559,7 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public EVRANIA.Mime.VODM325316 GetMessagesHeader()
 		{
-			return null;
-
+			return GetMessagesHeader(1, Math.Min(messageCount, maximumMessagesToFetch));
 		} // GetMessagesHeader()
 
 
@@ -496,8 +570,10 @@ namespace EVRANIA.Pop
 		/// <param name="endIndex">The index of messages to end retreiving</param>
 		public EVRANIA.Mime.VODM325316 GetMessagesHeader(int startIndex, int endIndex)
 		{
-			return null;
-
+			headers = new VODM325316();
+			for (int i = startIndex; i <= endIndex; i++)
+				headers.Add(GetMessageHeader(i));
+			return headers;
 		} // GetMessagesHeader()
 		#endregion
 
@@ -509,7 +585,14 @@ namespace EVRANIA.Pop
 		/// <param name="messageIndex">Message index in the mailbox for which to download the header.</param>
 		public EVRANIA.Mime.VODM224939 GetMessageHeader(int messageIndex)
 		{
-			return null;
+			CheckConnection();
+			if (RetrievingHeaderDelegate != null)
+				RetrievingHeaderDelegate(this, messageIndex);
+			SendCommand("TOP " + messageIndex + " 0", false);
+			VODM224939 header = new VODM224939(serverConnection.ReceiveMultiLine(0));
+			if (HeaderRetrievedDelegate != null)
+				HeaderRetrievedDelegate(this, messageIndex, header);
+			return header;
 		} // GetMessageHeader()
 
 
@@ -521,13 +604,12 @@ namespace EVRANIA.Pop
 		/// <param name="state">A user-defined object that contains information about the operation</param>
 		public IAsyncResult BeginGetMessageHeader(int messageIndex, AsyncCallback callback, object state)
 		{
-			return null;
-
+			return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Func<int, VODM224939>(GetMessageHeader), new object[] { messageIndex });
 		} // BeginGetMessageHeader()
 
 		public EVRANIA.Mime.VODM224939 EndGetMessageHeader(IAsyncResult ar)
 		{
-			return null;
+			return (VODM224939)((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndGetMessageHeader()
 		#endregion
 		
@@ -538,8 +620,7 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public EVRANIA.Mime.VODM325316 GetMessages()
 		{
-			return null;
-
+			return GetMessages(1, Math.Min(messageCount, maximumMessagesToFetch));
 		} // GetMessages()
 
 
@@ -550,8 +631,10 @@ namespace EVRANIA.Pop
 		/// <param name="endIndex">The index of messages to end retreiving</param>
 		public EVRANIA.Mime.VODM325316 GetMessages(int startIndex, int endIndex)
 		{
-			return null;
-
+			VODM325316 messages = new VODM325316();
+			for (int i = startIndex; i <= endIndex; i++)
+				messages.Add(GetMessage(i));
+			return messages;
 		} // GetMessages()
 		#endregion
 
@@ -563,20 +646,30 @@ namespace EVRANIA.Pop
 		/// <param name="messageIndex">Message index in the mailbox of the message to download.</param>
 		public EVRANIA.Mime.VODM224939 GetMessage(int messageIndex)
 		{
-			return null;
+			CheckConnection();
+			if (RetrievingMessageDelegate != null)
+				RetrievingMessageDelegate(this, messageIndex);
+			SendCommand("LIST " + messageIndex, false);
+			long total = long.Parse(ServerResponse.Trim().Split(' ')[2]);
+			SendCommand("RETR " + messageIndex, false);
+			VODM224939 message = new VODM224939(serverConnection.ReceiveMultiLine(total));
+			if (MessageRetrievedDelegate != null)
+				MessageRetrievedDelegate(this, messageIndex, message);
+			if (!leaveCopyInMailBox)
+				Delete(messageIndex);
+			return message;
 		} // GetMessage()
 
 
 		public IAsyncResult BeginGetMessage(int messageIndex, AsyncCallback callback, object state)
 		{
-			return null;
-
+			return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Func<int, VODM224939>(GetMessage), new object[] { messageIndex });
 		} // BeginGetMessage()
 
 
 		public EVRANIA.Mime.VODM224939 EndGetMessage(IAsyncResult ar)
 		{
-			return null;
+			return (VODM224939)((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndGetMessage()
 		#endregion
 
@@ -587,23 +680,27 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public void DeleteAll()
 		{
+			for (int i = 1; i <= messageCount; i++)
+				Delete(i);
 		} // DeleteAll()
 
 
 		public void Delete(int messageIndex)
 		{
+			CheckConnection();
+			SendCommand("DELE " + messageIndex, false);
 		} // Delete()
 
 
 		public IAsyncResult BeginDelete(int messageIndex, AsyncCallback callback, object state)
 		{
-			return null;
-
+			return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Action<int>(Delete), new object[] { messageIndex });
 		} // BeginDelete()
 
 
 		public void EndDelete(IAsyncResult ar)
 		{
+			((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndDelete()
 		#endregion
 		
@@ -614,6 +711,8 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public void Undelete()
 		{
+			CheckConnection();
+			SendCommand("RSET", false);
 		} // Undelete()
 		#endregion
 
@@ -624,9 +723,13 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public ArrayList GetMessageUniqueIdList()
 		{
-			return null;
-
-        }
+			CheckConnection();
+			SendCommand("UIDL", false);
+			ArrayList ids = new ArrayList();
+			foreach (string line in System.Text.Encoding.GetEncoding("iso-8859-1").GetString(serverConnection.ReceiveMultiLine(0)).Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+				ids.Add(line.Substring(line.IndexOf(' ') + 1));
+			return ids;
+		}
 		#endregion
 
 		
@@ -638,6 +741,8 @@ namespace EVRANIA.Pop
 		/// </summary>
 		public void IncreaseConectionLifeTime()
 		{
+			CheckConnection();
+			SendCommand("NOOP", false);
 		} // IncreaseConnectionLifeTime()
 		#endregion
 
@@ -646,15 +751,34 @@ namespace EVRANIA.Pop
 
 		public void SendCommand(string command, bool haveMultiLineResponse)
 		{
+			try
+			{
+				serverConnection.Send(command + "\r\n");
+				string reply = serverConnection.Receive();
+				Expect(reply);
+				if (haveMultiLineResponse)
+				{
+					byte[] data = serverConnection.ReceiveMultiLine(0);
+					serverConnection.ResponseStream.SetLength(0);
+					byte[] first = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(reply + "\r\n");
+					serverConnection.ResponseStream.Write(first, 0, first.Length);
+					serverConnection.ResponseStream.Write(data, 0, data.Length);
+				}
+			}
+			catch (IOException e)
+			{
+				throw new Pop3Exception("The connection to the server failed: " + e.Message, e);
+			}
 		} // SendCommand()
 
         public IAsyncResult BeginSendCommand(string command, bool haveMultiLineResponse, AsyncCallback callback, object state)
         {
-			return null;
-		} // BeginSendCommand()
+        	return new ThreadSync.ControlSynchronizer(callback, state).BeginInvoke(new Action<string, bool>(SendCommand), new object[] { command, haveMultiLineResponse });
+        } // BeginSendCommand()
 
 		public void EndSendCommand(IAsyncResult ar)
 		{
+			((AsyncResults.AsyncCallResult)ar).GetResult();
 		} // EndSendCommand()
 		#endregion
 
@@ -662,7 +786,13 @@ namespace EVRANIA.Pop
 
 		public StringCollection ServerCapabilities()
 		{
-			return null;
+			CheckConnection();
+			SendCommand("CAPA", true);
+			StringCollection capabilities = new StringCollection();
+			string[] lines = ServerResponse.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+			for (int i = 1; i < lines.Length; i++)
+				capabilities.Add(lines[i]);
+			return capabilities;
 		} // ServerCapabilities()
 		#endregion
 
@@ -671,6 +801,9 @@ namespace EVRANIA.Pop
 
 		public void Dispose()
 		{
+			if (connected)
+				CloseConnection();
+			base.Dispose();
 		} 
 		#endregion
 		
@@ -684,9 +817,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				LoggedInDelegate += value;
 			}
 			remove
 			{
+				LoggedInDelegate -= value;
 			}
 		} // LoggedIn()
 
@@ -699,9 +834,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				RetrievingHeaderDelegate += value;
 			}
 			remove
 			{
+				RetrievingHeaderDelegate -= value;
 			}
 		} // RetrievingHeader()
 
@@ -714,9 +851,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				HeaderRetrievedDelegate += value;
 			}
 			remove
 			{
+				HeaderRetrievedDelegate -= value;
 			}
 		} // HeaderRetreived()
 
@@ -728,9 +867,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				RetrievingMessageDelegate += value;
 			}
 			remove
 			{
+				RetrievingMessageDelegate -= value;
 			}
 		} // RetrievingMessage()
 
@@ -743,9 +884,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				MessageRetrievedDelegate += value;
 			}
 			remove
 			{
+				MessageRetrievedDelegate -= value;
 			}
 		} // MessageRetrieved()
 
@@ -758,9 +901,11 @@ namespace EVRANIA.Pop
 		{
 			add
 			{
+				MessageRetrievalProgressDelegate += value;
 			}
 			remove
 			{
+				MessageRetrievalProgressDelegate -= value;
 			}
 		}// MessageRetrievalProgress()
 		
@@ -769,24 +914,40 @@ namespace EVRANIA.Pop
 
 		#region Helpers
 
+		/// <summary>
+		/// Raises the component's exception for a -ERR reply.
+		/// </summary>
+		private static void Expect(string reply)
+		{
+			if (!reply.StartsWith("+OK"))
+				throw new Pop3Exception("The server answered: " + reply);
+		}
+
 		internal void SetMessageCount(int messageCount)
 		{
+			this.messageCount = messageCount;
 		}
 
 		internal bool CheckConnection()
 		{
-		    // Always return success
+			if (!IsConnected)
+				throw new Pop3Exception("Not connected to a POP3 server: call Connect first.");
 			return true;
 		}
 
 		private void ReleaseConnection()
 		{
+			serverConnection.Close();
+			connected = false;
+			state = SessionStates.SessionState.CLOSE;
 		}
 		#endregion
 
 
 		private void BeginGetMessageCallback(object sender, VODM220606 results)
 		{
+			if (MessageRetrievalProgressDelegate != null)
+				MessageRetrievalProgressDelegate(this, results);
 		} // BeginGetMessageCallback()
 	}
 }

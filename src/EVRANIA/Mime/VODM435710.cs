@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using EVRANIA.Mime.Encoding;
 
@@ -14,6 +15,17 @@ namespace EVRANIA.Mime
 		private VODM435710()
 		{}
 
+		static VODM435710()
+		{
+			Encoders = new Hashtable(StringComparer.OrdinalIgnoreCase);
+			REF = new VODM435710();
+			REF.Register(new Base64Encoder());
+			REF.Register(new QuotedPrintableEncoder());
+			REF.Register(new IdentityEncoder("7bit"));
+			REF.Register(new IdentityEncoder("8bit"));
+			REF.Register(new IdentityEncoder("binary"));
+		}
+
 		public static VODM435710 GetInstance()
 		{
 			return REF;
@@ -21,15 +33,17 @@ namespace EVRANIA.Mime
 	
 		public void Register(VODM453699 encoder)
 		{
+			Encoders[encoder.EncodingName] = encoder;
 		}
 
 		public void Unregister(string encodingName)
 		{
+			Encoders.Remove(encodingName);
 		}
 
 		public VODM453699 GetEncoder(string encodingName)
 		{
-			return null;
+			return (VODM453699)Encoders[encodingName == null ? "7bit" : encodingName.Trim()];
 		}
 
 	}

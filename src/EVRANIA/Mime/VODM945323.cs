@@ -50,9 +50,29 @@ namespace EVRANIA.Mime
 			return data;
 		}
 
+		/// <summary>
+		/// Removes the (comments) outside quotations from data.
+		/// </summary>
+		/// <returns>the comments' texts, separated by spaces, or null when there are none</returns>
 		public static string ExtractComments(ref string data)
 		{
-			return null;
+			if (data == null) return null;
+			StringBuilder text = new StringBuilder(), comments = new StringBuilder();
+			bool quoted = false;
+			int depth = 0;
+			foreach (char c in data)
+			{
+				if (depth == 0 && c == QUOTATION) quoted = !quoted;
+				if (!quoted && c == COMMENT_START && depth++ == 0)
+				{
+					if (comments.Length > 0) comments.Append(' ');
+					continue;
+				}
+				if (!quoted && c == COMMENT_END && depth > 0 && --depth == 0) continue;
+				(depth > 0 ? comments : text).Append(c);
+			}
+			data = text.ToString();
+			return comments.Length == 0 ? null : comments.ToString();
 		}
 	
 		#region The RFC 2047 encoding/decoding
@@ -74,7 +94,8 @@ namespace EVRANIA.Mime
 			
 			while ( reader_at < buffer.Length )	// find end of headers
 			{
-				while ( (reader_at < buffer.Length) && (buffer[reader_at] != Convert.ToByte('\n')) ) 
+				while ( (reader_at < buffer.Length) && (buffer[reader_at] != Convert.ToByte('\n')
+					|| (reader_at > last + 1 && reader_at + 1 < buffer.Length && (buffer[reader_at + 1] == ' ' || buffer[reader_at + 1] == '\t'))) )	// folded line
 				{
 					++reader_at;
 				}
@@ -85,9 +106,9 @@ namespace EVRANIA.Mime
 				last = reader_at;
 				try
 				{
-					string header =  System.Text.Encoding.Default.GetString(abHeader).TrimEnd('\r');
+					string header =  System.Text.RegularExpressions.Regex.Replace(System.Text.Encoding.Default.GetString(abHeader).TrimEnd('\r'), "\r?\n[ \t]+", " ");
 				
-					if (header.Length == 0) return headers;
+					if (header.Length == 0) { startindex = reader_at; return headers; }
 				
 					mimeheader = VODM410631.Create(header);
 					if (mimeheader != null)
@@ -97,6 +118,7 @@ namespace EVRANIA.Mime
 				{}
 			}
 			
+			startindex = reader_at;
 			return headers;
 		}
 

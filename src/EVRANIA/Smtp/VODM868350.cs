@@ -5,7 +5,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using FP2j8ADcJdjD2q3QomS;
-using EVRANIA.Exceptions;
 using EVRANIA.Mime;
 using EVRANIA.Mime.Decoding;
 using EVRANIA.Mime.Encoding;
@@ -67,6 +66,12 @@ namespace EVRANIA.Smtp
 		/// Indicates if 8BIT Mime is supported or not.
 		/// </summary>
 		private bool support8BitMime;
+
+		/// <summary>
+		/// User friendly name of the server, and its last response.
+		/// </summary>
+		private string serverHostname;
+		private string serverResponse;
 		
 		private System.ComponentModel.IContainer components = null;
 		
@@ -100,31 +105,55 @@ public event VODM830889 SendingProgress;
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public VODM868350(System.ComponentModel.IContainer container)
-		{}
+		public VODM868350(System.ComponentModel.IContainer container) : this()
+		{
+			container.Add(this);
+		}
 
 		/// <summary>
 		/// Constructor
 		/// </summary>
 		public VODM868350()
-		{}
+		{
+			InitializeComponent();
+			__socket = new SmtpSocket();
+			__socket.ConnectTimeout = (int)DEFAULT_SOCKET_ESTABLISHING_CONNECTION_TIMEOUT.TotalMilliseconds;
+			__socket.ReceiveTimeout = (int)DEFAULT_SOCKET_RESPONSE_TIMEOUT.TotalMilliseconds;
+			__socket.SendTimeout = (int)DEFAULT_SOCKET_RESPONSE_TIMEOUT.TotalMilliseconds;
+			__socket.Progress += OnSocketProgress;
+			portNumber = 25;
+			clientHostname = Dns.GetHostName();
+			extensionList = new VODM346044();
+		}
 
 		/// <summary>
 		/// Connect, Login to the Server and fetch some metadata from it.
 		/// </summary>
 		public bool Connect()
 		{
+			if (endPoint == null)
+				throw new VODM608639("No SMTP server is set: give Hostname or EndPoint.");
+			try
+			{
+				__socket.Connect(endPoint);
+			}
+			catch (SocketException e)
+			{
+				throw new VODM608639("Cannot connect to " + endPoint + ": " + e.Message, e);
+			}
+			HandleResponse();
+			GetServerCommands();
 			return true;
 		}
 
 		public System.IAsyncResult BeginConnect(System.AsyncCallback callback, object state)
 		{
-			return null;
+			return new Func<bool>(Connect).BeginInvoke(callback, state);
 		}
 
 		public bool EndConnect( System.IAsyncResult ar)
 		{
-			return true;
+			return ((Func<bool>)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate).EndInvoke(ar);
 		}
 
 		/// <summary>
@@ -138,7 +167,20 @@ public event VODM830889 SendingProgress;
 		/// <returns>Three digit SMTP Status code.</returns>
 		protected internal int HandleResponse()
 		{
-			return 0;
+			int code;
+			try
+			{
+				serverResponse = __socket.Receive();
+			}
+			catch (IOException e)
+			{
+				throw new VODM608639("No response from the server: " + e.Message, e);
+			}
+			if (serverResponse.Length < 3 || !int.TryParse(serverResponse.Substring(0, 3), out code))
+				throw new VODM608639("Not an SMTP response: " + serverResponse);
+			if (code >= 400 && code <= 599)
+				throw new VODM608639(code, serverResponse);
+			return code;
 		}
 			
 		/// <summary>
@@ -148,15 +190,17 @@ public event VODM830889 SendingProgress;
 		/// <exception cref="VODM608639">Throws <code>VODM608639</code> if fails to send command.</exception>
 		public void SendCommand(string command)
 		{
+			SendText(command.EndsWith("\r\n") ? command : command + "\r\n");
 		}
 
 		public System.IAsyncResult BeginSendCommand(string command, System.AsyncCallback callback, object state)
 		{
-			return null;
+			return new Action<string>(SendCommand).BeginInvoke(command, callback, state);
 		}
 
 		public void EndSendCommand(System.IAsyncResult ar)
 		{
+			((Action<string>)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate).EndInvoke(ar);
 		}
 		
 		/// <summary>
@@ -164,25 +208,86 @@ public event VODM830889 SendingProgress;
 		/// </summary>
 		public VODM346044 GetServerCommands()
 		{
-			return null;
+			failedEhlo = false;
+			SendCommand(new VODM092016(VODM933709.EHLO, clientHostname).ToString());
+			try
+			{
+				HandleResponse();
+				extensionList = VODM346044.Parse(serverResponse);
+			}
+			catch (VODM608639 e)
+			{
+				if (e.ErrorCode < 500)
+					throw;
+				failedEhlo = true;	// an RFC 821 server: HELO, no extensions
+				SendCommand(new VODM092016(VODM933709.HELO, clientHostname).ToString());
+				HandleResponse();
+				extensionList = new VODM346044();
+			}
+			support8BitMime = extensionList.Supports("8BITMIME");
+			if (!int.TryParse(extensionList["SIZE"], out messageSize))
+				messageSize = 0;
+			return extensionList;
 		}
 		
 		public bool QuickSend(string emailTo, string emailFrom, string emailSubject, string emailBody, VODM294576 emailBodyFormat)
 		{
+			VODM224939 message = new VODM224939();
+			message.From.Add(emailFrom);
+			message.To.Add(emailTo);
+			message.Subject = emailSubject;
+			message.BodyFormat = emailBodyFormat;
+			message.Body = emailBody;
+			bool connected = IsConnected;
+			SendMessage(message);
+			if (!connected)
+				Close();
 			return true;
 		}
 
 		public void SendMessage(EVRANIA.Mime.VODM224939 message)
 		{
+			if (!ValidateMessage(message))
+				throw new VODM608639("A message needs a sender and at least one recipient.");
+			if (!IsConnected)
+				Connect();
+			if (SendingStart != null)
+				SendingStart(this, message);
+			byte[] data = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(message.ToString());
+			if (messageSize > 0 && data.Length > messageSize)
+				throw new VODM608639(552, "552 The message is larger than the server takes (" + messageSize + " bytes).");
+			try
+			{
+				VODM092016 mail = new VODM092016(VODM933709.MAIL, "<" + message.From[0].Address + ">");
+				if (extensionList.Supports("SIZE"))
+					mail.Arguments.Add("SIZE=" + data.Length);
+				SendCommand(mail.ToString());
+				HandleResponse();
+				VODM177438 all = new VODM177438();
+				foreach (VODM177438 list in new VODM177438[] { message.To, message.Cc, message.Bcc })
+					foreach (System.Net.Mail.MailAddress a in list)
+						all.Add(a);
+				Rcpts(PrepareAddresses(all).ToEmails());
+				Data(new MemoryStream(data));
+			}
+			catch (VODM608639)
+			{
+				if (IsConnected)
+					Reset();
+				throw;
+			}
+			if (SendingComplete != null)
+				SendingComplete(this, message);
 		}
 
 		public System.IAsyncResult BeginSendMessage(EVRANIA.Mime.VODM224939 message, System.AsyncCallback callback, object state)
 		{
-			return null;
+			return new Action<VODM224939>(SendMessage).BeginInvoke(message, callback, state);
 		}
 
 		public void EndSendMessage(System.IAsyncResult ar)
 		{
+			((Action<VODM224939>)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate).EndInvoke(ar);
 		}
 
 		public System.Collections.Specialized.NameValueCollection SendMessages(EVRANIA.Mime.VODM325316 messages)
@@ -203,10 +308,27 @@ public event VODM830889 SendingProgress;
 		/// </summary>
 		public void Close()
 		{
+			if (IsConnected)
+			{
+				try
+				{
+					Quit();
+					HandleResponse();
+				}
+				finally
+				{
+					__socket.Close();
+				}
+			}
 		}
 
 		protected internal void Rcpts(VODM254908 emails)
 		{
+			foreach (string email in emails)
+			{
+				SendCommand(new VODM092016(VODM933709.RCPT, "<" + email + ">").ToString());
+				HandleResponse();
+			}
 		}
 		
 		/// <summary>
@@ -217,6 +339,11 @@ public event VODM830889 SendingProgress;
 		/// </param>
 		protected void Data(Stream dataStream)
 		{
+			SendCommand(new VODM092016(VODM933709.DATA).ToString());
+			HandleResponse();
+			SendStream(dataStream);
+			SendText("\r\n.\r\n");
+			HandleResponse();
 		}
 		
 		/// <summary>
@@ -234,17 +361,17 @@ public event VODM830889 SendingProgress;
 
 		public bool Support8BitMime
 		{
-			get { return true; }
+			get { return support8BitMime; }
 		}
 
 		public int Size
 		{
-			get { return 0; }
+			get { return messageSize; }
 		}
 
 		public VODM346044 Commands
 		{
-			get { return null; }
+			get { return extensionList; }
 		}
 
 		[Category("Server")]
@@ -252,8 +379,8 @@ public event VODM830889 SendingProgress;
 		[Browsable(true)]
 		public string Hostname
 		{
-			get { return null; }
-			set { }
+			get { return serverHostname; }
+			set { serverHostname = value; VODM944520 = ResolveHost(value); }
 		}
 
 		[Description("Need a .NET consultant? Call Alex Sample, the guru behind this component. [Ph: +1-555-0100 or Email: consultant@mail.example]\n\nPort on which VODM480274 Server is configured to listen. Usually VODM480274 servers use port 110.")]
@@ -262,8 +389,8 @@ public event VODM830889 SendingProgress;
 		[Browsable(true)]
 		public int Port
 		{
-			get { return 0; }
-			set { }
+			get { return portNumber; }
+			set { portNumber = value; if (hostName != null) endPoint = new IPEndPoint(hostName, value); }
 		}
 
 		[Browsable(true)]
@@ -272,8 +399,8 @@ public event VODM830889 SendingProgress;
 		[Category("General")]
 		public int ReadBufferSize
 		{
-			get { return 0; }
-			set { }
+			get { return __socket.ReadBufferSize; }
+			set { __socket.ReadBufferSize = value; }
 		}
 
 		[DefaultValue(128)]
@@ -282,27 +409,27 @@ public event VODM830889 SendingProgress;
 		[Description("Need a .NET consultant? Call Alex Sample, the guru behind this component. [Ph: +1-555-0100 or Email: consultant@mail.example]\n\nGet the size of intermediat buffer used to hold data to be sent to the server.")]
 		public int SendBufferSize
 		{
-			get { return 0; }
+			get { return __socket.SendBufferSize; }
 		}
 
 		[Browsable(false)]
 		public System.Net.EndPoint EndPoint
 		{
-			get { return null; }
-			set { }
+			get { return endPoint; }
+			set { endPoint = value; hostName = ((IPEndPoint)value).Address; portNumber = ((IPEndPoint)value).Port; }
 		}
 
 		[Browsable(false)]
 		public System.Net.IPAddress VODM944520
 		{
-			get { return null; }
-			set { }
+			get { return hostName; }
+			set { hostName = value; endPoint = new IPEndPoint(value, portNumber); }
 		}
 
 		[Browsable(false)]
 		public System.IO.MemoryStream ServerResponseStream
 		{
-			get { return null; }
+			get { return __socket.ResponseStream; }
 		}
 
 		[Browsable(true)]
@@ -311,8 +438,8 @@ public event VODM830889 SendingProgress;
 		[Description("Need a .NET consultant? Call Alex Sample, the guru behind this component. [Ph: +1-555-0100 or Email: consultant@mail.example]\n\nPop3 component will wait for a response from the server for the time set here in milliseconds.")]
 		public int ReceiveTimeout
 		{
-			get { return 0; }
-			set { }
+			get { return __socket.ReceiveTimeout; }
+			set { __socket.ReceiveTimeout = value; }
 		}
 
 		[Category("General")]
@@ -321,50 +448,98 @@ public event VODM830889 SendingProgress;
 		[Description("Need a .NET consultant? Call Alex Sample, the guru behind this component. [Ph: +1-555-0100 or Email: consultant@mail.example]\n\nThe component will wait for a response from server after sending some data for this durration set in milliseconds.")]
 		public int SendTimeout
 		{
-			get { return 0; }
-			set { }
+			get { return __socket.SendTimeout; }
+			set { __socket.SendTimeout = value; }
 		}
 
 		[Browsable(false)]
 		public bool IsConnected
 		{
-			get { return true; }
+			get { return __socket.Connected; }
 		}
 
 		[Browsable(false)]
 		public string ServerResponse
 		{
-			get { return null; }
+			get { return serverResponse; }
 		}
 
+		/// <summary>
+		/// The addresses once each, in their first order.
+		/// </summary>
 		private VODM177438 PrepareAddresses(VODM177438 addresses)
 		{
-			return null;
+			VODM177438 prepared = new VODM177438();
+			foreach (System.Net.Mail.MailAddress a in addresses)
+				if (!prepared.Contains(a.Address))
+					prepared.Add(a);
+			return prepared;
+		}
+
+		private static IPAddress ResolveHost(string host)
+		{
+			IPAddress address;
+			if (IPAddress.TryParse(host, out address))
+				return address;
+			foreach (IPAddress a in Dns.GetHostAddresses(host))
+				if (a.AddressFamily == AddressFamily.InterNetwork)
+					return a;
+			throw new VODM608639("Cannot resolve host " + host);
 		}
 
 		private void SendText(string text)
 		{
+			try
+			{
+				__socket.Send(text);
+			}
+			catch (IOException e)
+			{
+				throw new VODM608639("Cannot send to the server: " + e.Message, e);
+			}
 		}
 
+		/// <summary>
+		/// Sends message data, a dot doubled at the start of a line (RFC 2821 4.5.2).
+		/// </summary>
 		private void SendStream(Stream stream)
 		{
+			string text = new StreamReader(stream, System.Text.Encoding.GetEncoding("iso-8859-1")).ReadToEnd();
+			text = text.Replace("\r\n.", "\r\n..");
+			if (text.StartsWith(".")) text = "." + text;
+			if (text.EndsWith("\r\n")) text = text.Substring(0, text.Length - 2);
+			byte[] data = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(text);
+			try
+			{
+				__socket.Send(new MemoryStream(data), data.Length);
+			}
+			catch (IOException e)
+			{
+				throw new VODM608639("Cannot send to the server: " + e.Message, e);
+			}
 		}
 
 		private void Reset()
 		{
+			SendCommand(VODM933709.RSET);
+			HandleResponse();
 		}
 
 		private void OnSocketProgress(object sender, VODM220606 e)
 		{
+			if (SendingProgress != null)
+				SendingProgress(this, e);
 		}
 
 		private bool ValidateMessage(EVRANIA.Mime.VODM224939 message)
 		{
-			return true;
+			return message != null && message.From.Count > 0 && message.To.Count + message.Cc.Count + message.Bcc.Count > 0;
 		}
 
 		public new void Dispose()
 		{
+			Close();
+			base.Dispose();
 		}
 	}
 }

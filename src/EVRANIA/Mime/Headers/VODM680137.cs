@@ -8,7 +8,13 @@ namespace EVRANIA.Mime.Headers
 	[Serializable]
 	public class VODM680137 : VODM410631
 	{
-		private string subtype;		
+		public VODM680137()
+		{
+			name = "Content-Type";
+		}
+
+		private VODM350538 mediatype = VODM350538.Text;
+		private string subtype = "plain";		
 		private string boundary;
 		
 		public VODM350538 MediaType
@@ -71,17 +77,33 @@ namespace EVRANIA.Mime.Headers
 		
 		public override void Parse()
 		{
-			
+			string type = ParseParameters(value);
+			int slash = type.IndexOf('/');
+			string media = slash < 0 ? type : type.Substring(0, slash);
+			try
+			{
+				mediatype = (VODM350538)Enum.Parse(typeof(VODM350538), media.Trim(), true);
+			}
+			catch (ArgumentException)
+			{
+				mediatype = VODM350538.Application;
+			}
+			subtype = slash < 0 ? "" : type.Substring(slash + 1).Trim().ToLowerInvariant();
+			boundary = parameters["boundary"];
+			parameters.Remove("boundary");
 		}
 
 		public override string ToString()
 		{
-			return "";
+			return "Content-Type: " + mediatype.ToString().ToLowerInvariant() + "/" + subtype + GetNameValueCommaDelimitedString();
 		}
 		
 		private string GetNameValueCommaDelimitedString()
 		{
-			return "";
+			string s = ParametersToString();
+			if (boundary != null)
+				s += "; boundary=\"" + boundary + "\"";
+			return s;
 		}
 	}
 }

@@ -11,24 +11,34 @@ namespace EVRANIA.Mime.Headers
 	public class VODM857145
 	{
 		private Hashtable names;
+		private ArrayList order = new ArrayList();
 		
 		internal static readonly char HEADER_DELIMITER = ':';
 
 		public VODM857145()
-		{ }
+		{
+			names = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		}
 
 
 		public void Add(VODM410631 header)
 		{
+			Remove(header.Name);
+			names[header.Name] = header;
+			order.Add(header);
 		}
 
 		public void Remove(string headerName)
 		{
+			VODM410631 old = (VODM410631)names[headerName];
+			if (old == null) return;
+			names.Remove(headerName);
+			order.Remove(old);
 		}
 
 		public VODM410631 this[string headerName]
 		{
-			get { return null;	}
+			get { return (VODM410631)names[headerName];	}
 			set
 			{
 				if ( 0 == this.Count )
@@ -39,17 +49,38 @@ namespace EVRANIA.Mime.Headers
 
 		public int Count
 		{
-			get { return 0;   }
+			get { return order.Count;   }
 		}
 
 
 		public System.Collections.ICollection Values
 		{
-			get { return null;   }
+			get { return order;   }
 		}
 
+		/// <summary>
+		/// Adds the headers held in RFC 822 text, one a line; folded lines are joined.
+		/// </summary>
 		public void SetHeaders(string headerData)
 		{
+			string current = null;
+			foreach (string line in headerData.Replace("\r\n", "\n").Split('\n'))
+			{
+				if (line.Length > 0 && (line[0] == ' ' || line[0] == '\t') && current != null)
+				{
+					current += " " + line.Trim();
+					continue;
+				}
+				if (current != null)
+				{
+					VODM410631 header = VODM410631.Create(current);
+					if (header != null) Add(header);
+				}
+				if (line.Length == 0) return;
+				current = line;
+			}
+			if (current != null && VODM410631.Create(current) != null)
+				Add(VODM410631.Create(current));
 		}
 
 		public override string ToString()

@@ -8,6 +8,12 @@ namespace EVRANIA.Mime.Headers
 	[Serializable]
 	public class VODM877412 : VODM410631
 	{
+		public VODM877412()
+		{
+			name = "MIME-Version";
+			major = 1;
+		}
+
 		private int minor;
 		private int major;
 		
@@ -25,11 +31,17 @@ namespace EVRANIA.Mime.Headers
 		}
 
 		public override void Parse()
-		{}
+		{
+			string text = value;
+			VODM945323.ExtractComments(ref text);
+			string[] p = text.Trim().Split('.');
+			major = int.Parse(p[0].Trim());
+			minor = p.Length > 1 ? int.Parse(p[1].Trim()) : 0;
+		}
 
 		public override string ToString()
 		{
-			return "";
+			return "MIME-Version: " + major + "." + minor;
 		}
 	}
 }

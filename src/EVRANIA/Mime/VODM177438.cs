@@ -1,0 +1,73 @@
+using System;
+using System.Collections;
+using System.Net.Mail;
+using System.Text;
+using EVRANIA.Mime.Decoding;
+using EVRANIA.Mime.Headers;
+
+namespace EVRANIA.Mime
+{
+	/// <summary>
+	/// The mailboxes of an address header (From, To, Cc, Bcc): "Name" &lt;user@host&gt;, ...
+	/// </summary>
+	[Serializable]
+	public class VODM177438 : CollectionBase
+	{
+		public void Add(MailAddress address)
+		{
+			List.Add(address);
+		}
+
+		/// <summary>Adds each mailbox of an RFC 822 address list.</summary>
+		public void Add(string addresses)
+		{
+			foreach (string one in VODM410631.SplitUnquoted(EncodedWords.Decode(addresses), ','))
+				if (one.Trim().Length > 0)
+					List.Add(new MailAddress(one.Trim()));
+		}
+
+		public MailAddress this[int index]
+		{
+			get { return (MailAddress)List[index]; }
+			set { List[index] = value; }
+		}
+
+		public bool Contains(string address)
+		{
+			foreach (MailAddress a in List)
+				if (string.Compare(a.Address, address, StringComparison.OrdinalIgnoreCase) == 0)
+					return true;
+			return false;
+		}
+
+		public static VODM177438 Parse(string addresses)
+		{
+			VODM177438 list = new VODM177438();
+			if (addresses != null)
+				list.Add(addresses);
+			return list;
+		}
+
+		/// <summary>The plain addresses, as RCPT TO takes them.</summary>
+		public VODM254908 ToEmails()
+		{
+			VODM254908 emails = new VODM254908();
+			foreach (MailAddress a in List)
+				emails.Add(a.Address);
+			return emails;
+		}
+
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			foreach (MailAddress a in List)
+			{
+				if (sb.Length > 0) sb.Append(", ");
+				if (a.DisplayName.Length > 0)
+					sb.Append(VODM945323.Quote(a.DisplayName)).Append(' ');
+				sb.Append('<').Append(a.Address).Append('>');
+			}
+			return sb.ToString();
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IXVOZO.FENNOZA
+{
+    /// <summary>
+    /// COPYDATASTRUCT, the data of a WM_COPYDATA message.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct VELVIDOR255057
+    {
+        public IntPtr dwData;
+        public int cbData;
+        public IntPtr lpData;
+    }
+}
