@@ -13,15 +13,26 @@ namespace PELNEVAN.VELVIDOR960380
 
 namespace nFXc2w65WRSdQITFphH
 {
+	// a themed item: what ThemeRenderer draws of it
 	public interface IZpwfb6Ci9D0c1fKIt5
 	{
+		string Text { get; }
+		System.Drawing.Image Image { get; }
+		bool Enabled { get; }
+		bool Hot { get; }
+		bool Pressed { get; }
+		bool Checked { get; }
 	}
 }
 
 namespace G9aW6p6bfY6wqQ0kwE8
 {
+	// a themed button: its image and state
 	public class frjs566pCuGn0NWiKy4
 	{
+		public System.Drawing.Image Image;
+		public bool Hot;
+		public bool Pressed;
 	}
 }
 

@@ -428,3 +428,37 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8ThemeRendererTests
+	{
+		static Color Paint(G9aW6p6bfY6wqQ0kwE8.frjs566pCuGn0NWiKy4 button, bool selected)
+		{
+			using (var bitmap = new Bitmap(40, 40))
+			using (var g = Graphics.FromImage(bitmap))
+			{
+				g.Clear(Color.Black);
+				BnSo6J6UIw8oHXWP1ZS.ThemeRenderer.DrawButton(g, new Rectangle(0, 0, 40, 40), button, selected, PELNEVAN.VELVIDOR960380.VELVIDOR112132.Blue);
+				return bitmap.GetPixel(20, 3);
+			}
+		}
+
+		static bool Near(Color expected, Color actual)
+		{
+			return Math.Abs(expected.R - actual.R) < 12 && Math.Abs(expected.G - actual.G) < 12 && Math.Abs(expected.B - actual.B) < 12;
+		}
+
+		[Fact]
+		public void ButtonIsPaintedByItsState()
+		{
+			var button = new G9aW6p6bfY6wqQ0kwE8.frjs566pCuGn0NWiKy4();
+			Assert.Equal(Color.FromArgb(255, 0, 0, 0), Paint(button, false));      // plain: nothing behind it
+			Assert.True(Near(Color.FromArgb(223, 236, 252), Paint(button, true)));   // selected
+			button.Hot = true;
+			Assert.True(Near(Color.FromArgb(205, 227, 254), Paint(button, true)));   // hot wins over selected
+			button.Pressed = true;
+			Assert.True(Near(Color.FromArgb(166, 202, 250), Paint(button, false)));
+		}
+	}
+}

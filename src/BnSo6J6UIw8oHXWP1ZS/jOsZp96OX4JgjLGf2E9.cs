@@ -151,84 +151,185 @@ namespace BnSo6J6UIw8oHXWP1ZS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrawBackground(Graphics graphics, Rectangle bounds, VELVIDOR112132 scheme)
         {
+            using (LinearGradientBrush brush = new LinearGradientBrush(bounds, ThemeRenderer.s_backgroundColors[0], ThemeRenderer.s_backgroundColors[1], LinearGradientMode.Vertical))
+            {
+                graphics.FillRectangle(brush, bounds);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrawItem(Graphics graphics, Rectangle bounds, IZpwfb6Ci9D0c1fKIt5 item, VELVIDOR112132 scheme)
         {
+            DrawItemBackground(graphics, bounds, item);
+            DrawItemBorder(graphics, bounds, item);
+            if (item.Image != null)
+            {
+                graphics.DrawImage(item.Image, GetImageBounds(bounds, scheme, item.Image));
+            }
+            DrawItemText(graphics, bounds, item, scheme);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrawItemText(Graphics graphics, Rectangle bounds, IZpwfb6Ci9D0c1fKIt5 item, VELVIDOR112132 scheme)
         {
+            //文本在图像右侧
+            int nLeft = (item.Image == null) ? 3 : item.Image.Width + 6;
+            Rectangle rect = new Rectangle(bounds.X + nLeft, bounds.Y, bounds.Width - nLeft, bounds.Height);
+            System.Windows.Forms.TextRenderer.DrawText(graphics, item.Text, System.Windows.Forms.Control.DefaultFont, rect, item.Enabled ? ThemeRenderer.s_borderColors[3] : ThemeRenderer.s_separatorColors[1], System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.Left);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrawPanel(Graphics graphics, Rectangle bounds, VELVIDOR112132 scheme)
         {
+            using (LinearGradientBrush brush = new LinearGradientBrush(bounds, ThemeRenderer.s_backgroundColors[2], ThemeRenderer.s_backgroundColors[3], LinearGradientMode.Vertical))
+            {
+                graphics.FillRectangle(brush, bounds);
+            }
+            using (Pen pen = new Pen(ThemeRenderer.s_borderColors[0]))
+            {
+                graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void DrawButton(Graphics graphics, Rectangle bounds, frjs566pCuGn0NWiKy4 button, bool selected, VELVIDOR112132 scheme)
         {
+            DrawButtonBackground(graphics, bounds, button, selected);
+            DrawButtonBorder(graphics, bounds, button, selected);
+            Image image = GetButtonImage(button);
+            if (image != null)
+            {
+                graphics.DrawImage(image, GetImageBounds(bounds, scheme, image));
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawHotBackground(Graphics graphics, Rectangle bounds)
         {
+            FillButton(graphics, bounds, 1);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawPressedBackground(Graphics graphics, Rectangle bounds)
         {
+            FillButton(graphics, bounds, 2);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawCheckedBackground(Graphics graphics, Rectangle bounds)
         {
+            FillButton(graphics, bounds, 0);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawSelectedBackground(Graphics graphics, Rectangle bounds)
         {
+            using (LinearGradientBrush brush = new LinearGradientBrush(bounds, ThemeRenderer.s_tabColors[0, 0], ThemeRenderer.s_tabColors[0, 1], LinearGradientMode.Vertical))
+            {
+                graphics.FillRectangle(brush, bounds);
+            }
+        }
+
+        /// <summary>
+        /// 按钮状态(0 选中, 1 悬停, 2 按下)的底色: 上半、下半两段渐变, 圆角边框
+        /// </summary>
+        private static void FillButton(Graphics graphics, Rectangle bounds, int state)
+        {
+            Rectangle top = new Rectangle(bounds.X, bounds.Y, bounds.Width, bounds.Height / 2);
+            Rectangle bottom = new Rectangle(bounds.X, top.Bottom, bounds.Width, bounds.Height - top.Height);
+            using (LinearGradientBrush brush = new LinearGradientBrush(top, ThemeRenderer.s_buttonColors[state, 2], ThemeRenderer.s_buttonColors[state, 3], LinearGradientMode.Vertical))
+            {
+                graphics.FillRectangle(brush, top);
+            }
+            using (LinearGradientBrush brush = new LinearGradientBrush(bottom, ThemeRenderer.s_buttonColors[state, 4], ThemeRenderer.s_buttonColors[state, 5], LinearGradientMode.Vertical))
+            {
+                graphics.FillRectangle(brush, bottom);
+            }
+            using (GraphicsPath path = CreateRoundedPath(new Rectangle(bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1), 2f, 2f))
+            using (Pen pen = new Pen(ThemeRenderer.s_buttonColors[state, 0]))
+            {
+                graphics.DrawPath(pen, path);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static Rectangle GetImageBounds(Rectangle bounds, VELVIDOR112132 scheme, Image image)
         {
-            return default(Rectangle);
+            //图像在左侧, 竖直居中
+            return new Rectangle(bounds.X + 3, bounds.Y + (bounds.Height - image.Height) / 2, image.Width, image.Height);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawItemBackground(Graphics graphics, Rectangle bounds, IZpwfb6Ci9D0c1fKIt5 item)
         {
+            if (item.Pressed)
+            {
+                DrawPressedBackground(graphics, bounds);
+            }
+            else if (item.Hot)
+            {
+                DrawHotBackground(graphics, bounds);
+            }
+            else if (item.Checked)
+            {
+                DrawCheckedBackground(graphics, bounds);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawItemBorder(Graphics graphics, Rectangle bounds, IZpwfb6Ci9D0c1fKIt5 item)
         {
+            //分隔线在项的底部
+            using (Pen pen = new Pen(ThemeRenderer.s_separatorColors[0]))
+            {
+                graphics.DrawLine(pen, bounds.Left, bounds.Bottom - 1, bounds.Right - 1, bounds.Bottom - 1);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawButtonBackground(Graphics graphics, Rectangle bounds, frjs566pCuGn0NWiKy4 button, bool selected)
         {
+            if (button.Pressed)
+            {
+                DrawPressedBackground(graphics, bounds);
+            }
+            else if (button.Hot)
+            {
+                DrawHotBackground(graphics, bounds);
+            }
+            else if (selected)
+            {
+                DrawSelectedBackground(graphics, bounds);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void DrawButtonBorder(Graphics graphics, Rectangle bounds, frjs566pCuGn0NWiKy4 button, bool selected)
         {
+            using (Pen pen = new Pen(selected ? ThemeRenderer.s_borderColors[3] : ThemeRenderer.s_borderColors[1]))
+            {
+                graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static Image GetButtonImage(frjs566pCuGn0NWiKy4 button)
         {
-            return null;
+            return button.Image;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static GraphicsPath CreateRoundedPath(Rectangle bounds, float radiusX, float radiusY)
         {
-            return null;
+            GraphicsPath path = new GraphicsPath();
+            float dx = radiusX * 2f;
+            float dy = radiusY * 2f;
+            path.AddArc(bounds.X, bounds.Y, dx, dy, 180f, 90f);
+            path.AddArc(bounds.Right - dx, bounds.Y, dx, dy, 270f, 90f);
+            path.AddArc(bounds.Right - dx, bounds.Bottom - dy, dx, dy, 0f, 90f);
+            path.AddArc(bounds.X, bounds.Bottom - dy, dx, dy, 90f, 90f);
+            path.CloseFigure();
+            return path;
         }
     }
 }
