@@ -38,9 +38,11 @@ namespace G9aW6p6bfY6wqQ0kwE8
 
 namespace aWNBcj6gYv8cT7VX6TH
 {
-	internal delegate void yhUlJMIJpcVvBo1M4HB(object sender, System.EventArgs e);
+	// selection changed: the new selection, in image coordinates
+	internal delegate void yhUlJMIJpcVvBo1M4HB(object sender, System.Drawing.Rectangle selection);
 
-	internal delegate void CDVZWWIKeKfS9mkJT9R(object sender, System.EventArgs e);
+	// slider value changed: the selection's width in percent of the image
+	internal delegate void CDVZWWIKeKfS9mkJT9R(object sender, int value);
 }
 
 namespace z3PuC46mVhAknhEpcQ3

@@ -462,3 +462,46 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8ImageSelectionTests
+	{
+		[Fact]
+		public void SelectionIsDraggedResizedBySliderAndReset()
+		{
+			using (var form = new Form { ClientSize = new Size(300, 300) })
+			using (var image = new Bitmap(100, 100))
+			{
+				var control = new aWNBcj6gYv8cT7VX6TH.ImageSelectionControl();
+				form.Controls.Add(control);
+				form.Show();
+				var selections = new List<Rectangle>();
+				var values = new List<int>();
+				control.SelectionChanged += (s, r) => selections.Add(r);
+				control.ValueChanged += (s, v) => values.Add(v);
+				control.DisplayImage = image;
+				control.SetRectangles(new Rectangle(0, 0, 100, 100), new Rectangle(10, 10, 50, 50));
+				Application.DoEvents();
+				Assert.Equal(new[] { 50 }, values);
+
+				Control panel = control.Controls["panel"];
+				float scale = Math.Min(panel.Width / 100f, panel.Height / 100f);
+				int x = (int)(35 * scale), y = (int)(35 * scale);
+				Part8ScrollBarTests.Mouse(panel, "MouseDown", x, y);
+				Part8ScrollBarTests.Mouse(panel, "MouseMove", x + (int)Math.Ceiling(20 * scale), y);
+				Part8ScrollBarTests.Mouse(panel, "MouseUp", x + (int)Math.Ceiling(20 * scale), y);
+				Assert.Equal(new Rectangle(30, 10, 50, 50), selections[selections.Count - 1]);
+
+				Part8ScrollBarTests.Mouse(panel, "MouseMove", x, y, MouseButtons.None);
+				typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.None, 0, x, y, 120) });
+				Assert.Equal(55, values[values.Count - 1]);
+				Assert.Equal(new Rectangle(28, 8, 55, 55), selections[selections.Count - 1]);   // grown about its centre
+
+				typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 2, x, y, 0) });
+				Assert.Equal(new Rectangle(0, 0, 100, 100), selections[selections.Count - 1]);
+				Assert.Equal(100, values[values.Count - 1]);
+			}
+		}
+	}
+}
