@@ -10,6 +10,13 @@ namespace PELNEVAN
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ContextMenuItem(IContainer container = null)
         {
+            if (container != null)
+            {
+                //支持设计菜单
+                container.Add(this);
+            }
+
+            this.Click += OnItemClick;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
