@@ -69,6 +69,8 @@ namespace MELVIZO.VODM642833
         public VODM748329()
         {
             this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            // The button raises its own click (OnButtonClick), on the left button only
+            this.SetStyle(ControlStyles.StandardClick | ControlStyles.StandardDoubleClick, false);
         }
 
         /// <summary>The image shown: the set image or icon, else the image list's entry, else the arrow glyph.</summary>
