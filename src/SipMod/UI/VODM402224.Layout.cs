@@ -16,10 +16,6 @@ namespace MELVIZO.VODM642833
 
         private static ImageList kiUii8tenI;
 
-        // Stands for VODM384432/VODM642833Palette.cs's VODM674625 (type of the scrollSettings field)
-        // until that file compiles; delete it then.
-        private class VODM674625 { }
-
         public VODM402224()
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
@@ -69,8 +65,6 @@ namespace MELVIZO.VODM642833
         public VODM402224(VODM133781 original, Form owner) : this()
         {
             nodeComparer = original;
-            if (owner != null)
-                BindingContext = owner.BindingContext;
         }
 
         /// <summary>Loads copies of the original nodes given to the constructor.</summary>
@@ -80,6 +74,18 @@ namespace MELVIZO.VODM642833
             if (nodeComparer != null)
                 foreach (VODM702604 node in nodeComparer)
                     VODM415301.Add(CopyNode(node));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && !isDisposing)
+            {
+                isDisposing = true;
+                editTimer.Dispose();
+                dragScrollTimer.Dispose();
+                expandTimer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private static VODM702604 CopyNode(VODM702604 node)
