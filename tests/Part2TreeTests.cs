@@ -167,6 +167,22 @@ namespace Tests
 			Assert.Equal(a, a1.Parent);
 		}
 
+		[Fact]
+		public void HitTestGoesThroughTheInnerTreeWithoutScrollBars()
+		{
+			var inner = new VODM312495 { Dock = DockStyle.Fill };
+			TreeNode shown = inner.Nodes.Add("Shown");
+			shown.Tag = b;
+			tree.VODM735077 = inner;
+			tree.Controls.Add(inner);
+			Application.DoEvents();
+			Rectangle r = shown.Bounds;
+			VODM346428 hit = tree.VODM813701(inner.PointToScreen(new Point(r.X + 2, r.Y + r.Height / 2)));
+			Assert.Equal(b, hit.VODM650932);
+			Assert.Equal(TreeViewHitTestLocations.Label, hit.VODM887146);
+			Assert.Null(tree.VODM813701(inner.PointToScreen(new Point(r.X + 2, r.Bottom + 40))).VODM650932);
+		}
+
 		static void SendKeysTo(TextBox box, Keys key)
 		{
 			typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)

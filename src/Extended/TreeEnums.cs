@@ -61,8 +61,15 @@ namespace MELVIZO.VODM642833 {
     /// <summary>Event data of VODM402224.VODM490057.</summary>
     public class VODM082056 : EventArgs { }
 
-    /// <summary>An inner tree view the control may host.</summary>
-    public class VODM312495 : TreeView { }
+    /// <summary>
+    /// The tree view without scroll bars (TreeViewWithoutScroll) that the tree control can hit-test
+    /// through: its nodes' Tags hold the VODM702604 nodes they show.
+    /// </summary>
+    public class VODM312495 : TreeView {
+        public VODM312495() {
+            Scrollable = false;
+        }
+    }
 }
 
 namespace MMLxKuWscAuNJy8TqYe {

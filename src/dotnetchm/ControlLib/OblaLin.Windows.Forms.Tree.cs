@@ -14,7 +14,7 @@ namespace MELVIZO.VODM642833
 		[DefaultValue(typeof(VODM312495), "")]
 		[Category("")]
 		[Description("")]
-		public VODM312495 VODM735077 { get; set; }
+		public VODM312495 VODM735077 { get { return innerTree; } set { innerTree = value; } }
 
 		[DefaultValue(false)]
 		[Category("")]
