@@ -428,3 +428,80 @@ namespace Tests
 		}
 	}
 }
+
+namespace Tests
+{
+	public class Part8ThemeRendererTests
+	{
+		static Color Paint(G9aW6p6bfY6wqQ0kwE8.frjs566pCuGn0NWiKy4 button, bool selected)
+		{
+			using (var bitmap = new Bitmap(40, 40))
+			using (var g = Graphics.FromImage(bitmap))
+			{
+				g.Clear(Color.Black);
+				BnSo6J6UIw8oHXWP1ZS.ThemeRenderer.DrawButton(g, new Rectangle(0, 0, 40, 40), button, selected, PELNEVAN.VELVIDOR960380.VELVIDOR112132.Blue);
+				return bitmap.GetPixel(20, 3);
+			}
+		}
+
+		static bool Near(Color expected, Color actual)
+		{
+			return Math.Abs(expected.R - actual.R) < 12 && Math.Abs(expected.G - actual.G) < 12 && Math.Abs(expected.B - actual.B) < 12;
+		}
+
+		[Fact]
+		public void ButtonIsPaintedByItsState()
+		{
+			var button = new G9aW6p6bfY6wqQ0kwE8.frjs566pCuGn0NWiKy4();
+			Assert.Equal(Color.FromArgb(255, 0, 0, 0), Paint(button, false));      // plain: nothing behind it
+			Assert.True(Near(Color.FromArgb(223, 236, 252), Paint(button, true)));   // selected
+			button.Hot = true;
+			Assert.True(Near(Color.FromArgb(205, 227, 254), Paint(button, true)));   // hot wins over selected
+			button.Pressed = true;
+			Assert.True(Near(Color.FromArgb(166, 202, 250), Paint(button, false)));
+		}
+	}
+}
+
+namespace Tests
+{
+	public class Part8ImageSelectionTests
+	{
+		[Fact]
+		public void SelectionIsDraggedResizedBySliderAndReset()
+		{
+			using (var form = new Form { ClientSize = new Size(300, 300) })
+			using (var image = new Bitmap(100, 100))
+			{
+				var control = new aWNBcj6gYv8cT7VX6TH.ImageSelectionControl();
+				form.Controls.Add(control);
+				form.Show();
+				var selections = new List<Rectangle>();
+				var values = new List<int>();
+				control.SelectionChanged += (s, r) => selections.Add(r);
+				control.ValueChanged += (s, v) => values.Add(v);
+				control.DisplayImage = image;
+				control.SetRectangles(new Rectangle(0, 0, 100, 100), new Rectangle(10, 10, 50, 50));
+				Application.DoEvents();
+				Assert.Equal(new[] { 50 }, values);
+
+				Control panel = control.Controls["panel"];
+				float scale = Math.Min(panel.Width / 100f, panel.Height / 100f);
+				int x = (int)(35 * scale), y = (int)(35 * scale);
+				Part8ScrollBarTests.Mouse(panel, "MouseDown", x, y);
+				Part8ScrollBarTests.Mouse(panel, "MouseMove", x + (int)Math.Ceiling(20 * scale), y);
+				Part8ScrollBarTests.Mouse(panel, "MouseUp", x + (int)Math.Ceiling(20 * scale), y);
+				Assert.Equal(new Rectangle(30, 10, 50, 50), selections[selections.Count - 1]);
+
+				Part8ScrollBarTests.Mouse(panel, "MouseMove", x, y, MouseButtons.None);
+				typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.None, 0, x, y, 120) });
+				Assert.Equal(55, values[values.Count - 1]);
+				Assert.Equal(new Rectangle(28, 8, 55, 55), selections[selections.Count - 1]);   // grown about its centre
+
+				typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 2, x, y, 0) });
+				Assert.Equal(new Rectangle(0, 0, 100, 100), selections[selections.Count - 1]);
+				Assert.Equal(100, values[values.Count - 1]);
+			}
+		}
+	}
+}
