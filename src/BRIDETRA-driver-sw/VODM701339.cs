@@ -6,7 +6,6 @@ namespace MELVIZO.VODM521086
     using System.Windows.Forms;
     using System.Windows.Forms.Design;
     using System.Windows.Forms.Design.Behavior;
-    using MELVIZO.VODM550879;
     using MELVIZO.VODM861179;
     using MELVIZO.VODM642833;
     using System.Runtime.CompilerServices;
@@ -17,9 +16,11 @@ namespace MELVIZO.VODM521086
         private string text;
         private VODM844960 titleMode;
         public VODM024492 WizardControlField;
+        private VODM997942 currentPage;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM701339()
         {
+            this.Initialize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,11 +31,25 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Initialize()
         {
+            // The wizard control fills the form; its events come to the form's handlers
+            this.WizardControlField = new VODM024492();
+            this.WizardControlField.Dock = DockStyle.Fill;
+            this.WizardControlField.VODM758250 += this.VODM183769;
+            this.WizardControlField.VODM124230 += this.VODM024692;
+            this.WizardControlField.VODM795550 += this.VODM493716;
+            this.WizardControlField.VODM952528 += this.VODM990134;
+            this.WizardControlField.VODM857395 += this.VODM903121;
+            this.WizardControlField.VODM017113 += this.VODM897821;
+            this.WizardControlField.VODM028770 += this.VODM425003;
+            this.WizardControlField.VODM248264 += this.VODM147694;
+            this.WizardControlField.VODM585097.ControlAdded += (s, e) => this.OnPagesChanged(e.Control.TabIndex, e.Control);
+            this.Controls.Add(this.WizardControlField);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,6 +65,9 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void VODM493716(object sender, EventArgs e)
         {
+            // Cancel closes the wizard
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -60,6 +78,9 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void VODM903121(object sender, EventArgs e)
         {
+            // Finish closes the wizard
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,11 +91,14 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnPagesChanged(int index, object value)
         {
+            this.HandleChanged(this, EventArgs.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnPagesCleared()
         {
+            this.currentPage = null;
+            this.HandleChanged(this, EventArgs.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -100,16 +124,22 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void VODM147694(VODM997942 wp, VODM024492 wc)
         {
+            this.currentPage = wp;
+            this.HandleChanged(this, EventArgs.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetTitleMode()
         {
+            this.TitleMode = VODM844960.None;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleChanged(object sender, EventArgs e)
         {
+            // The window's own caption follows the title
+            base.Text = this.Text;
+            this.Invalidate();
         }
 
         public override FENNOZA.VODM092455 VODM101642
@@ -117,11 +147,14 @@ namespace MELVIZO.VODM521086
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(FENNOZA.VODM092455);
+                return base.VODM101642;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                base.VODM101642 = value;
+                if (this.WizardControlField != null)
+                    this.WizardControlField.VODM101642 = value;
             }
         }
 
@@ -130,11 +163,31 @@ namespace MELVIZO.VODM521086
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                // The title as the title mode makes it from the wizard's text and its current page
+                VODM997942 page = this.currentPage;
+                string own = this.text ?? "";
+                if (page == null)
+                    return own;
+                switch (this.titleMode)
+                {
+                    case VODM844960.WizardPageTitle:
+                        return page.Text;
+                    case VODM844960.WizardPageSubTitle:
+                        return own + " - " + page.Text;
+                    case VODM844960.WizardPageCaptionTitle:
+                        return page.Text + " - " + own;
+                    case VODM844960.Steps:
+                        Control.ControlCollection pages = this.WizardControlField.VODM585097.Controls;
+                        return own + " (" + (pages.IndexOf(page) + 1) + "/" + pages.Count + ")";
+                    default:
+                        return own;
+                }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.text = value;
+                this.HandleChanged(this, EventArgs.Empty);
             }
         }
 
@@ -149,6 +202,8 @@ namespace MELVIZO.VODM521086
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.titleMode = value;
+                this.HandleChanged(this, EventArgs.Empty);
             }
         }
 
@@ -157,7 +212,7 @@ namespace MELVIZO.VODM521086
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return this.WizardControlField;
             }
         }
 
