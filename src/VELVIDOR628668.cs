@@ -16,7 +16,7 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return 0L;
+                return totalBytesRead;
             }
         }
 
@@ -25,13 +25,15 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return 0L;
+                return size;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VELVIDOR172291(long totalBytesRead, long size)
         {
+            this.totalBytesRead = totalBytesRead;
+            this.size = size;
         }
     }
 
@@ -52,34 +54,68 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
+                fileHashingProgress += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
+                fileHashingProgress -= value;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VELVIDOR315181(HashAlgorithm hashAlgorithm)
         {
+            this.hashAlgorithm = hashAlgorithm;
+            bufferSize = 65536;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public byte[] ComputeHash(Stream stream)
         {
-            return null;
+            // Hashes block by block; progress at most every 100 ms and at the end; Cancel() stops it with no hash.
+            cancel = false;
+            m_bFinish = false;
+            hash = null;
+            hashAlgorithm.Initialize();
+            byte[] buffer = new byte[bufferSize];
+            long size = stream.Length, totalBytesRead = 0;
+            int read;
+            lastProgressTime = DateTime.Now;
+            while ((read = stream.Read(buffer, 0, bufferSize)) > 0)
+            {
+                if (cancel)
+                    return null;
+                hashAlgorithm.TransformBlock(buffer, 0, read, null, 0);
+                totalBytesRead += read;
+                if (fileHashingProgress != null && (DateTime.Now - lastProgressTime).TotalMilliseconds >= 100)
+                {
+                    lastProgressTime = DateTime.Now;
+                    fileHashingProgress(this, new VELVIDOR172291(totalBytesRead, size));
+                }
+            }
+            hashAlgorithm.TransformFinalBlock(buffer, 0, 0);
+            hash = hashAlgorithm.Hash;
+            m_bFinish = true;
+            if (fileHashingProgress != null)
+                fileHashingProgress(this, new VELVIDOR172291(totalBytesRead, size));
+            return hash;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public byte[] ComputeHash0(Stream stream)
         {
-            return null;
+            // In one call, without progress events.
+            hash = hashAlgorithm.ComputeHash(stream);
+            m_bFinish = true;
+            return hash;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public byte[] ComputeHash(string strFilePathName)
         {
-            return null;
+            using (FileStream stream = new FileStream(strFilePathName, FileMode.Open, FileAccess.Read, FileShare.Read, bufferSize))
+                return ComputeHash(stream);
         }
 
         public int BufferSize
@@ -87,11 +123,12 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return 0;
+                return bufferSize;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                bufferSize = value;
             }
         }
 
@@ -100,19 +137,22 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return hash;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Cancel()
         {
+            cancel = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            if (hash == null)
+                return string.Empty;
+            return BitConverter.ToString(hash).Replace("-", "");
         }
     }
 
@@ -130,31 +170,50 @@ namespace IXVOZO.VELVIDOR628668
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VELVIDOR436073()
         {
+            // Hashes the file on a worker thread; the timer stops when it is done.
+            hashThread = new System.Threading.Thread(HashThreadProc);
+            hashThread.IsBackground = true;
+            progressTimer = new Timer();
+            progressTimer.Interval = 100;
+            progressTimer.Tick += ProgressTimer_Tick;
+            progressTimer.Start();
+            hashThread.Start();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VELVIDOR436073(string strFileFullName)
         {
+            fileFullName = strFileFullName;
+            VELVIDOR436073();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ProgressTimer_Tick(object sender, EventArgs e)
         {
+            if (hashThread == null || !hashThread.IsAlive)
+            {
+                progressTimer.Stop();
+                progressTimer.Dispose();
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VELVIDOR896424()
         {
+            VELVIDOR416191 = new VELVIDOR315181(MD5.Create());
+            VELVIDOR416191.FileHashingProgress += OnFileHashingProgress;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VELVIDOR896424(string strFileFullName)
+        public VELVIDOR896424(string strFileFullName) : this()
         {
+            fileFullName = strFileFullName;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void OnFileHashingProgress(object sender, IXVOZO.VELVIDOR628668.VELVIDOR172291 e)
         {
+            OnHashStatusChanged(e);
         }
 
         public event VELVIDOR896424.VELVIDOR820513 VELVIDOR551420
@@ -162,20 +221,25 @@ namespace IXVOZO.VELVIDOR628668
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
+                hashStatusChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
+                hashStatusChanged -= value;
             }
         }
 
         protected virtual void OnHashStatusChanged(IXVOZO.VELVIDOR628668.VELVIDOR172291 e)
         {
+            if (hashStatusChanged != null)
+                hashStatusChanged(this, e);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void HashThreadProc()
         {
+            VELVIDOR416191.ComputeHash(fileFullName);
         }
     }
 }

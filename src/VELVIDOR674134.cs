@@ -10,6 +10,8 @@ namespace IXVOZO
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public OldNewEventArgs(T oldValue, T newValue)
         {
+            this.oldValue = oldValue;
+            this.newValue = newValue;
         }
 
         public T OldValue
@@ -17,11 +19,12 @@ namespace IXVOZO
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(T);
+                return oldValue;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected set
             {
+                oldValue = value;
             }
         }
 
@@ -30,11 +33,12 @@ namespace IXVOZO
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(T);
+                return newValue;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected set
             {
+                newValue = value;
             }
         }
     }

@@ -11,14 +11,41 @@ namespace ComInterop
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static IXVOZO.IFilter.IClassFactory GetClassFactory(string dllName, string filterPersistClass)
         {
-            return null;
+            // No kernel32 (Mono off Windows): there is no filter DLL to load, the caller gets none.
+            try
+            {
+                return GetClassFactoryFromDll(dllName, filterPersistClass);
+            }
+            catch (DllNotFoundException)
+            {
+                return null;
+            }
+            catch (EntryPointNotFoundException)
+            {
+                return null;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static IXVOZO.IFilter.IClassFactory GetClassFactoryFromDll(string dllName, string filterPersistClass)
         {
-            return null;
+            IntPtr dllHandle = Win32NativeMethods.LoadLibrary(dllName);
+            if (dllHandle == IntPtr.Zero)
+                return null;
+            dllList.AddDllHandle(dllHandle);
+            IntPtr entryPoint = Win32NativeMethods.GetProcAddress(dllHandle, "DllGetClassObject");
+            if (entryPoint == IntPtr.Zero)
+                return null;
+            DllGetClassObject getClassObject = (DllGetClassObject)Marshal.GetDelegateForFunctionPointer(entryPoint, typeof(DllGetClassObject));
+            Guid classId = new Guid(filterPersistClass);
+            Guid interfaceId = typeof(IXVOZO.IFilter.IClassFactory).GUID;
+            object factory;
+            if (getClassObject(ref classId, ref interfaceId, out factory) != 0)
+                return null;
+            return factory as IXVOZO.IFilter.IClassFactory;
         }
+
+        private delegate int DllGetClassObject(ref Guid classId, ref Guid interfaceId, [MarshalAs(UnmanagedType.Interface)] out object ppunk);
 
         private class Win32NativeMethods
         {
@@ -36,9 +63,22 @@ namespace ComInterop
         {
             private List<IntPtr> dllHandles;
 
+            ~DllList()
+            {
+                if (dllHandles != null)
+                    foreach (IntPtr dllHandle in dllHandles)
+                        Win32NativeMethods.FreeLibrary(dllHandle);
+            }
+
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void AddDllHandle(IntPtr dllHandle)
             {
+                lock (this)
+                {
+                    if (dllHandles == null)
+                        dllHandles = new List<IntPtr>();
+                    dllHandles.Add(dllHandle);
+                }
             }
         }
     }

@@ -5,6 +5,9 @@ namespace IXVOZO.VELVIDOR367423
 {
     public partial class VELVIDOR590985
     {
+        private const int WM_COPYDATA = 0x004A;
+        private const int WM_USER = 0x0400;
+
         public IntPtr m_hTargetWnd;
         private VELVIDOR590985.VELVIDOR798550 receiveCopyData;
         private VELVIDOR590985.VELVIDOR119258 recvCmdMsg;
@@ -35,16 +38,45 @@ namespace IXVOZO.VELVIDOR367423
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SendCopyData(IXVOZO.FENNOZA.VELVIDOR039673 wrs, int nMsgId)
         {
+            // WM_COPYDATA to the target window: dwData is the message id, lpData the text (UTF-16, ended by 0).
+            IXVOZO.FENNOZA.VELVIDOR255057 cds = new IXVOZO.FENNOZA.VELVIDOR255057();
+            cds.dwData = (IntPtr)nMsgId;
+            cds.cbData = (wrs.strData.Length + 1) * 2;
+            cds.lpData = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(wrs.strData);
+            try
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    SendMessage(m_hTargetWnd, WM_COPYDATA, IntPtr.Zero, ref cds);
+                else    // Mono's user32 SendMessage only prints the call
+                    Stubs.User32Messages.SendMessage(m_hTargetWnd, WM_COPYDATA, IntPtr.Zero, ref cds);
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(cds.lpData);
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SendTargetMsg(int nMsgId, int nWpara)
         {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                SendMessage(m_hTargetWnd, nMsgId, (IntPtr)nWpara, IntPtr.Zero);
+            else    // Mono's user32 SendMessage only prints the call
+                Stubs.User32Messages.SendMessage(m_hTargetWnd, nMsgId, (IntPtr)nWpara, IntPtr.Zero);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DowWithWndProc(Message m)
         {
+            // Called from the receiving window's WndProc.
+            if (m.Msg == WM_COPYDATA)
+            {
+                IXVOZO.FENNOZA.VELVIDOR255057 cds = (IXVOZO.FENNOZA.VELVIDOR255057)m.GetLParam(typeof(IXVOZO.FENNOZA.VELVIDOR255057));
+                string data = System.Runtime.InteropServices.Marshal.PtrToStringUni(cds.lpData);
+                OnReceiveCopyData(new IXVOZO.FENNOZA.VELVIDOR206494((int)cds.dwData, (int)m.WParam, new IXVOZO.FENNOZA.VELVIDOR039673(data)));
+            }
+            else if (m.Msg >= WM_USER)
+                OnRecvCmdMsg(new IXVOZO.FENNOZA.VELVIDOR206494(m.Msg, (int)m.WParam, null));
         }
 
         public event VELVIDOR590985.VELVIDOR798550 VELVIDOR325041
@@ -52,16 +84,20 @@ namespace IXVOZO.VELVIDOR367423
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
+                receiveCopyData += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
+                receiveCopyData -= value;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnReceiveCopyData(IXVOZO.FENNOZA.VELVIDOR206494 e)
         {
+            if (receiveCopyData != null)
+                receiveCopyData(this, e);
         }
 
         public event VELVIDOR590985.VELVIDOR119258 VELVIDOR207888
@@ -69,16 +105,20 @@ namespace IXVOZO.VELVIDOR367423
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add
             {
+                recvCmdMsg += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove
             {
+                recvCmdMsg -= value;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected virtual void OnRecvCmdMsg(IXVOZO.FENNOZA.VELVIDOR206494 e)
         {
+            if (recvCmdMsg != null)
+                recvCmdMsg(this, e);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ServerConnections
 		/// <summary>
 		/// Reads the lines of a multi-line reply up to the ending dot, dots un-doubled.
 		/// </summary>
-		/// <param name="total">expected size, for the progress events (0 if unknown)</param>
+		/// <param name="total">expected size of a message, for the progress events (0: no events)</param>
 		/// <returns>the data, lines ended by CRLF</returns>
 		public byte[] ReceiveMultiLine(long total)
 		{
@@ -31,7 +31,8 @@ namespace ServerConnections
 				if (line.StartsWith(".")) line = line.Substring(1);
 				byte[] bytes = raw.GetBytes(line + "\r\n");
 				data.Write(bytes, 0, bytes.Length);
-				OnProgress(new VODM220606(data.Length, total));
+				if (total > 0)
+					OnProgress(new VODM220606(data.Length, total));
 			}
 			return data.ToArray();
 		}

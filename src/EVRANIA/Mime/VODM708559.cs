@@ -152,10 +152,7 @@ namespace EVRANIA.Mime
 			foreach (VODM410631 h in headers.Values)
 				sb.Append(h.ToString()).Append("\r\n");
 			sb.Append("\r\n");
-			string body_text = VODM435710.GetInstance().GetEncoder(encoding).Encode(content);
-			sb.Append(body_text);
-			if (!body_text.EndsWith("\n"))
-				sb.Append("\r\n");
+			sb.Append(VODM435710.GetInstance().GetEncoder(encoding).Encode(content));
 		}
 
 		private static bool Is7Bit(byte[] data)

@@ -342,7 +342,7 @@ public event VODM830889 SendingProgress;
 			SendCommand(new VODM092016(VODM933709.DATA).ToString());
 			HandleResponse();
 			SendStream(dataStream);
-			SendText("\r\n.\r\n");
+			SendText(".\r\n");
 			HandleResponse();
 		}
 		
@@ -500,14 +500,14 @@ public event VODM830889 SendingProgress;
 		}
 
 		/// <summary>
-		/// Sends message data, a dot doubled at the start of a line (RFC 2821 4.5.2).
+		/// Sends message data, a dot doubled at the start of a line (RFC 2821 4.5.2), ended by CRLF.
 		/// </summary>
 		private void SendStream(Stream stream)
 		{
 			string text = new StreamReader(stream, System.Text.Encoding.GetEncoding("iso-8859-1")).ReadToEnd();
 			text = text.Replace("\r\n.", "\r\n..");
 			if (text.StartsWith(".")) text = "." + text;
-			if (text.EndsWith("\r\n")) text = text.Substring(0, text.Length - 2);
+			if (!text.EndsWith("\r\n")) text += "\r\n";	// the CRLF of "CRLF.CRLF" ends the last line
 			byte[] data = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(text);
 			try
 			{

@@ -1,0 +1,217 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Net;
+using System.Threading;
+using EVRANIA;
+using EVRANIA.Mime;
+using EVRANIA.Pop;
+using EVRANIA.Smtp;
+using Xunit;
+
+namespace Tests
+{
+	public class Part4MailTests
+	{
+		static VODM868350 SmtpClient(Part4Server server)
+		{
+			VODM868350 smtp = new VODM868350();
+			smtp.Hostname = "127.0.0.1";
+			smtp.Port = server.Port;
+			return smtp;
+		}
+
+		static VODM224939 Mail(string to, string subject, string body)
+		{
+			VODM224939 message = new VODM224939();
+			message.From.Add("Sender <sender@example.org>");
+			message.To.Add(to);
+			message.Subject = subject;
+			message.Body = body;
+			return message;
+		}
+
+		static string Sent(Part4Server server, int n, string ext)
+		{
+			return File.ReadAllText(Path.Combine(server.Folder, "mail", n + ext)).Replace("\n", ext == ".eml" ? "\r\n" : "\n");	// the server keeps LF line ends
+		}
+
+		[Fact]
+		public void SendMessageOverSmtp()
+		{
+			using (Part4Server server = Part4Server.Smtp())
+			using (VODM868350 smtp = SmtpClient(server))
+			{
+				VODM224939 message = Mail("Ann <ann@example.org>", "Report", ".starts with a dot\r\nsecond line\r\n");
+				message.Cc.Add("cc@example.org");
+				message.Bcc.Add("hidden@example.org, ann@example.org");
+				ArrayList events = new ArrayList();
+				smtp.SendingStart += (s, m) => events.Add("start");
+				smtp.SendingProgress += (s, e) => events.Add("progress");
+				smtp.SendingComplete += (s, m) => events.Add("complete");
+
+				smtp.SendMessage(message);
+				Assert.True(smtp.IsConnected);
+				Assert.True(smtp.Support8BitMime);
+				Assert.True(smtp.Size > 0);
+				smtp.Close();
+				Assert.False(smtp.IsConnected);
+				Assert.StartsWith("221", smtp.ServerResponse);
+
+				Assert.Equal("start", events[0]);
+				Assert.Equal("progress", events[1]);
+				Assert.Equal("complete", events[events.Count - 1]);
+				Assert.Equal("sender@example.org\nann@example.org\ncc@example.org\nhidden@example.org", Sent(server, 1, ".rcpt"));
+				string text = Sent(server, 1, ".eml");
+				Assert.DoesNotContain("hidden@", text);
+				VODM224939 received = VODM224939.Parse(text);
+				Assert.Equal("Report", received.Subject);
+				Assert.Equal(".starts with a dot\r\nsecond line", received.Body);	// the server keeps no CRLF before "CRLF.CRLF"
+				Assert.Equal("cc@example.org", received.Cc[0].Address);
+			}
+		}
+
+		[Fact]
+		public void QuickSendFallsBackToHeloAndQuits()
+		{
+			using (Part4Server server = Part4Server.Smtp("helo"))
+			using (VODM868350 smtp = SmtpClient(server))
+			{
+				Assert.True(smtp.QuickSend("to@example.org", "from@example.org", "Hi", "<b>bold</b>", VODM294576.Html));
+				Assert.False(smtp.IsConnected);
+				Assert.Empty(smtp.Commands);
+				Assert.False(smtp.Support8BitMime);
+				VODM224939 received = VODM224939.Parse(Sent(server, 1, ".eml"));
+				Assert.Equal("<b>bold</b>", received.Body);
+				Assert.Equal(VODM294576.Html, received.BodyFormat);
+			}
+		}
+
+		[Fact]
+		public void RejectedRecipientRaisesServerCodeAndSessionGoesOn()
+		{
+			using (Part4Server server = Part4Server.Smtp())
+			using (VODM868350 smtp = SmtpClient(server))
+			{
+				VODM608639 error = Assert.Throws<VODM608639>(() => smtp.SendMessage(Mail("reject@example.org", "No", "x")));
+				Assert.Equal(550, error.ErrorCode);
+				Assert.True(smtp.IsConnected);
+
+				object state = new object(), seen = null;
+				ManualResetEvent called = new ManualResetEvent(false);
+				IAsyncResult ar = smtp.BeginSendMessage(Mail("ok@example.org", "Yes", "y"), r => { seen = r.AsyncState; called.Set(); }, state);
+				Assert.True(called.WaitOne(10000));
+				smtp.EndSendMessage(ar);
+				Assert.Same(state, seen);
+				Assert.Equal("Yes", VODM224939.Parse(Sent(server, 1, ".eml")).Subject);
+				Assert.Throws<VODM608639>(() => smtp.SendMessage(new VODM224939()));	// no sender, no recipient
+			}
+		}
+
+		[Fact]
+		public void SmtpConnectToClosedPortFails()
+		{
+			VODM868350 smtp = new VODM868350();
+			smtp.EndPoint = new IPEndPoint(IPAddress.Loopback, Part4Server.FreePort());
+			Assert.Throws<VODM608639>(() => smtp.Connect());
+		}
+
+		const string First = "From: a@example.org\r\nTo: user@example.org\r\nSubject: First\r\n\r\nBody one\r\n";
+		const string Second = "From: b@example.org\r\nTo: user@example.org\r\nSubject: =?utf-8?Q?Zweite_Nachricht_=C3=A4?=\r\n"
+			+ "MIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=\"XX\"\r\n\r\npreamble\r\n--XX\r\n"
+			+ "Content-Type: text/plain; charset=utf-8\r\nContent-Transfer-Encoding: quoted-printable\r\n\r\nGr=C3=BC=C3=9Fe\r\n.\r\n--XX\r\n"
+			+ "Content-Type: application/octet-stream; name=\"a.bin\"\r\nContent-Transfer-Encoding: base64\r\n"
+			+ "Content-Disposition: attachment; filename=\"a.bin\"\r\n\r\nAAEC\r\n--XX--\r\n";
+
+		static VODM480274 Pop3Client(Part4Server server)
+		{
+			VODM480274 pop = new VODM480274();
+			pop.Hostname = "127.0.0.1";
+			pop.Port = server.Port;
+			return pop;
+		}
+
+		[Fact]
+		public void ReceiveMailOverPop3()
+		{
+			using (Part4Server server = Part4Server.Pop3(First, Second))
+			using (VODM480274 pop = Pop3Client(server))
+			{
+				ArrayList events = new ArrayList();
+				pop.LoggedIn += (s, e) => events.Add("login");
+				pop.HeaderRetrieved += (s, i, m) => events.Add("header " + i);
+				pop.MessageRetrieved += (s, i, m) => events.Add("message " + i);
+				pop.MessageRetrievalProgress += (s, e) => events.Add("progress");
+				Assert.True(pop.Connect());
+				pop.Login("user", "secret");
+				Assert.Equal(2, pop.MessageCount);
+				Assert.Equal(First.Length + Second.Length, pop.Size);
+				Assert.True(pop.ServerCapabilities().Contains("UIDL"));
+				ArrayList ids = pop.GetMessageUniqueIdList();
+				Assert.Equal(2, ids.Count);
+				Assert.NotEqual(ids[0], ids[1]);
+
+				VODM325316 headers = pop.GetMessagesHeader();
+				Assert.Equal("First", headers[0].Subject);
+				Assert.Equal("Zweite Nachricht ä", headers[1].Subject);
+				Assert.Equal("", headers[0].Body);
+
+				VODM224939 second = pop.GetMessage(2);
+				Assert.Equal("Grüße\r\n.", second.Body);	// the CRLF before "--XX" is the delimiter's
+				Assert.Equal(new byte[] { 0, 1, 2 }, second.Attachments[0].Content);
+				Assert.Equal("b@example.org", second.From[0].Address);
+				Assert.Equal(new object[] { "login", "header 1", "header 2", "progress" }, events.GetRange(0, 4).ToArray());
+				Assert.Equal("message 2", events[events.Count - 1]);
+
+				pop.Delete(1);
+				pop.Undelete();
+				pop.GetGeneralStatistics();
+				Assert.Equal(2, pop.MessageCount);
+				pop.Delete(1);
+				Assert.Throws<Pop3Exception>(() => pop.GetMessage(1));	// -ERR: message is deleted
+				pop.CloseConnection();
+				Assert.False(pop.IsConnected);
+
+				pop.Connect();
+				pop.Login();
+				Assert.Equal(1, pop.MessageCount);
+				Assert.Equal("Zweite Nachricht ä", pop.GetMessage(1).Subject);	// QUIT deleted the first
+			}
+		}
+
+		[Fact]
+		public void Pop3AsyncCallsCallBackAndRethrowErrors()
+		{
+			using (Part4Server server = Part4Server.Pop3(First))
+			using (VODM480274 pop = Pop3Client(server))
+			{
+				Assert.True(pop.EndConnect(pop.BeginConnect(null, null)));
+				pop.Mailbox = "user";
+				pop.VODM449648 = "wrong";
+				IAsyncResult failed = pop.BeginLogin(null, null);
+				Assert.Throws<Pop3Exception>(() => pop.EndLogin(failed));
+
+				pop.VODM449648 = "secret";
+				pop.EndLogin(pop.BeginLogin(null, null));
+				object state = new object();
+				ManualResetEvent called = new ManualResetEvent(false);
+				IAsyncResult seen = null;
+				IAsyncResult ar = pop.BeginGetMessage(1, r => { seen = r; called.Set(); }, state);
+				Assert.True(called.WaitOne(10000));
+				Assert.Same(ar, seen);
+				Assert.Same(state, ar.AsyncState);
+				Assert.True(ar.IsCompleted);
+				Assert.Equal("First", pop.EndGetMessage(ar).Subject);
+				Assert.Throws<InvalidOperationException>(() => pop.EndGetMessage(ar));	// End once only
+			}
+		}
+
+		[Fact]
+		public void Pop3RefusesCommandsWithoutConnection()
+		{
+			VODM480274 pop = new VODM480274();
+			Assert.Throws<Pop3Exception>(() => pop.Login("user", "secret"));
+			Assert.Throws<Pop3Exception>(() => pop.Connect());	// no server set
+		}
+	}
+}

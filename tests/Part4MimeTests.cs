@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Text;
+using EVRANIA.Mime;
+using EVRANIA.Mime.Decoding;
+using EVRANIA.Mime.Encoding;
+using EVRANIA.Mime.Headers;
+using Xunit;
+
+namespace Tests
+{
+	public class Part4MimeTests
+	{
+		[Fact]
+		public void MessageWrittenAsRfc822TextIsParsedBack()
+		{
+			VODM224939 message = new VODM224939();
+			message.From.Add("\"Anna Müller\" <anna@example.org>");
+			message.To.Add("bob@example.org, \"Carl, Jr.\" <carl@example.org>");
+			message.Subject = "Grüße aus Köln";
+			message.Body = "Zeile eins\r\n.Zeile mit Punkt und Umlaut ä\r\n";
+			message.Attachments.AddNew(new MemoryStream(new byte[] { 0, 1, 2, 250 }), VODM350538.Application, "octet-stream", "data.bin", "base64");
+
+			string text = message.ToString();
+			Assert.DoesNotContain("Grüße", text);	// headers and body are written 7-bit clean
+			Assert.Contains("Subject: =?utf-8?B?", text);
+			Assert.Contains("Content-Type: multipart/mixed", text);
+
+			VODM224939 back = VODM224939.Parse(text);
+			Assert.Equal("Grüße aus Köln", back.Subject);
+			Assert.Equal("Anna Müller", back.From[0].DisplayName);
+			Assert.Equal(new[] { "bob@example.org", "carl@example.org" }, new[] { back.To[0].Address, back.To[1].Address });
+			Assert.Equal("Carl, Jr.", back.To[1].DisplayName);
+			Assert.Equal(message.Body, back.Body);
+			Assert.Single(back.Attachments);
+			Assert.Equal("data.bin", back.Attachments[0].FileName);
+			Assert.Equal(new byte[] { 0, 1, 2, 250 }, back.Attachments[0].Content);
+			Assert.True(Math.Abs((back.Date - DateTime.Now).TotalMinutes) < 5);
+		}
+
+		[Fact]
+		public void HeaderKindsParseAndWrite()
+		{
+			VODM857145 headers = new VODM857145();
+			headers.SetHeaders("Content-Type: text/html;\r\n charset=\"iso-8859-1\"; name*=utf-8''%C3%A4.txt\r\nDate: Tue, 1 Jul 2003 10:52:37 +0200 (CEST)\r\nMIME-Version: 1.0 (generated)\r\nX-Note: =?iso-8859-1?Q?caf=E9_au?= =?utf-8?B?bGFpdA==?=\r\n\r\nbody");
+			Assert.Equal(4, headers.Count);
+
+			VODM680137 type = (VODM680137)headers["content-type"];
+			Assert.Equal(VODM350538.Text, type.MediaType);
+			Assert.Equal("html", type.SubType);
+			Assert.Equal("iso-8859-1", type.Charset);
+			Assert.Equal("ä.txt", type.Parameters["name"]);
+			Assert.Equal("Content-Type: text/html; charset=\"iso-8859-1\"; name=\"=?utf-8?B?w6QudHh0?=\"", type.ToString());
+
+			VODM337407 date = (VODM337407)headers["Date"];
+			Assert.Equal(new DateTime(2003, 7, 1, 8, 52, 37, DateTimeKind.Utc), date.Date.ToUniversalTime());
+			Assert.Equal(date.Date, ((VODM337407)VODM410631.Create(date.ToString())).Date);
+
+			VODM877412 version = (VODM877412)headers["MIME-Version"];
+			Assert.Equal("MIME-Version: 1.0", version.ToString());
+			Assert.Equal("café aulait", headers["X-Note"].Value);	// blank between encoded words dropped
+			Assert.Null(VODM410631.Create(" folded continuation"));
+		}
+
+		[Fact]
+		public void Rfc822TextUtilities()
+		{
+			string data = "\"a (not a comment)\" b (one) c (two (nested))";
+			Assert.Equal("one two (nested)", VODM945323.ExtractComments(ref data));
+			Assert.Equal("\"a (not a comment)\" b  c ", data);
+			Assert.Equal("\"x y\"", VODM945323.Quote("x y"));
+			Assert.Equal("x y", VODM945323.Unquote(" \"x y\" "));
+
+			int index = 0;
+			byte[] raw = Encoding.ASCII.GetBytes("Subject: a\r\n  b\r\n\r\nbody");
+			VODM857145 headers = VODM945323.ReadHeaders(raw, ref index);
+			Assert.Equal("a b", headers["Subject"].Value);
+			Assert.Equal("body", Encoding.ASCII.GetString(raw, index, raw.Length - index));
+		}
+
+		[Fact]
+		public void TransferEncodingsRoundTrip()
+		{
+			VODM453699 qp = VODM435710.GetInstance().GetEncoder("Quoted-Printable");
+			byte[] text = Encoding.UTF8.GetBytes(new string('a', 80) + "=ü \r\nend ");
+			string encoded = qp.Encode(text);
+			Assert.Contains("=\r\n", encoded);	// soft break before 76 characters
+			Assert.Contains("=3D=C3=BC=20\r\n", encoded);	// '=', 8-bit and a blank before the line end
+			Assert.EndsWith("end=20", encoded);
+			Assert.Equal(text, qp.Decode(encoded));
+
+			VODM453699 b64 = VODM435710.GetInstance().GetEncoder("base64");
+			byte[] data = new byte[100];
+			new Random(1).NextBytes(data);
+			Assert.Equal(data, b64.Decode(b64.Encode(data)));
+			Assert.All(b64.Encode(data).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries), l => Assert.True(l.Length <= 76));
+
+			VODM435710.GetInstance().Unregister("base64");
+			try
+			{
+				Assert.Null(VODM435710.GetInstance().GetEncoder("base64"));
+			}
+			finally
+			{
+				VODM435710.GetInstance().Register(b64);
+			}
+			Assert.Equal("=?utf-8?Q?a_=C3=A4?=", EncodedWords.Encode("a ä", new UTF8Encoding(false), "Q"));
+		}
+	}
+}
