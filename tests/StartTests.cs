@@ -16,7 +16,7 @@ namespace Tests
 			var ui = new Thread(() => main.Invoke(null, null));
 			ui.SetApartmentState(ApartmentState.STA);
 			ui.Start();
-			for (int i = 0; i < 200 && (PELNEVAN.Program.frmMain == null || !PELNEVAN.Program.frmMain.Visible); i++)
+			for (int i = 0; i < 200 && (PELNEVAN.Program.frmMain == null || !PELNEVAN.Program.frmMain.Visible || !PELNEVAN.Program.frmMain.IsHandleCreated); i++)
 				Thread.Sleep(50);
 			var form = PELNEVAN.Program.frmMain;
 			Assert.NotNull(form);
