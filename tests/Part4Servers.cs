@@ -72,7 +72,7 @@ asyncore.loop(timeout=0.2)
 			Directory.CreateDirectory(Path.Combine(folder, "mail"));
 			File.WriteAllText(Path.Combine(folder, "server.py"), SmtpScript);
 			int port = FreePort();
-			Process p = Start("python3", "-W ignore \"" + Path.Combine(folder, "server.py") + "\" \"" + Path.Combine(folder, "mail") + "\" " + port + " " + mode);
+			Process p = Start("setsid", "python3 -W ignore \"" + Path.Combine(folder, "server.py") + "\" \"" + Path.Combine(folder, "mail") + "\" " + port + " " + mode);
 			Part4Server server = new Part4Server(folder, port, p);
 			string line = null;
 			Thread reader = new Thread(() => line = p.StandardOutput.ReadLine());
@@ -99,14 +99,14 @@ asyncore.loop(timeout=0.2)
 			int port = FreePort();
 			File.WriteAllText(Path.Combine(folder, "dovecot.conf"), string.Join("\n",
 				"base_dir = " + folder + "/run", "state_dir = " + folder + "/state", "log_path = " + folder + "/dovecot.log",
-				"protocols = pop3", "listen = 127.0.0.1", "ssl = no", "disable_plaintext_auth = no",
+				"protocols = pop3", "listen = 127.0.0.1", "ssl = no", "disable_plaintext_auth = no", "auth_failure_delay = 0",
 				"mail_location = maildir:" + folder + "/mail/%u", "pop3_uidl_format = %08Xu%08Xv",
 				"passdb {", "  driver = passwd-file", "  args = scheme=PLAIN username_format=%u " + folder + "/passwd", "}",
 				"userdb {", "  driver = static", "  args = uid=nobody gid=nogroup home=" + folder + "/mail/%u", "}",
 				"service pop3-login {", "  inet_listener pop3 {", "    address = 127.0.0.1", "    port = " + port, "  }",
 				"  inet_listener pop3s {", "    port = 0", "  }", "}", ""));
 			Start("chmod", "-R a+rwX \"" + folder + "\"").WaitForExit(5000);
-			Part4Server server = new Part4Server(folder, port, Start("dovecot", "-F -c \"" + Path.Combine(folder, "dovecot.conf") + "\""));
+			Part4Server server = new Part4Server(folder, port, Start("setsid", "dovecot -F -c \"" + Path.Combine(folder, "dovecot.conf") + "\""));
 			for (int i = 0; i < 100; i++)
 			{
 				try
@@ -141,7 +141,7 @@ asyncore.loop(timeout=0.2)
 			{
 				if (!process.HasExited)
 				{
-					Start("kill", process.Id.ToString()).WaitForExit(5000);	// SIGTERM: dovecot stops its own processes
+					Start("kill", "-TERM -- -" + process.Id).WaitForExit(5000);	// the server's process group: dovecot and its children
 					if (!process.WaitForExit(5000))
 						process.Kill();
 				}

@@ -805,6 +805,16 @@ namespace EVRANIA.Pop
 				CloseConnection();
 			base.Dispose();
 		} 
+
+		/// <summary>
+		/// Disposing (also through IDisposable) ends the session with QUIT.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && connected)
+				CloseConnection();
+			base.Dispose(disposing);
+		}
 		#endregion
 		
 		#region Build-in Event for LoggedIn and RetrievingHeader and MessageRetreiveProgress and MessageRetrieved

@@ -18,20 +18,29 @@ namespace EVRANIA.Mime
 
 		public static VODM947724 GetInstance()
 		{
-			return null;
+			if (instance == null)
+			{
+				handlers = new Hashtable(StringComparer.OrdinalIgnoreCase);
+				instance = new VODM947724();
+			}
+			return instance;
 		}
 
 		public void Register(VODM350538 mediaType, string subtype, string assemblyName, string typeName, object[] constructorArgs)
 		{
+			// Creates the handler from the named assembly and type.
+			Type type = System.Reflection.Assembly.Load(assemblyName).GetType(typeName, true);
+			handlers[mediaType + "/" + subtype] = (VODM884096)Activator.CreateInstance(type, constructorArgs);
 		}
 
 		public void Unregister(VODM350538 mediaType, string subtype)
 		{
+			handlers.Remove(mediaType + "/" + subtype);
 		}
 
 		public VODM884096 GetHandler(VODM350538 mediaType, string subtype)
 		{
-			return null;
+			return (VODM884096)handlers[mediaType + "/" + subtype];
 		}
 	}
 }

@@ -541,5 +541,15 @@ public event VODM830889 SendingProgress;
 			Close();
 			base.Dispose();
 		}
+
+		/// <summary>
+		/// Disposing (also through IDisposable) ends the session with QUIT.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+				Close();
+			base.Dispose(disposing);
+		}
 	}
 }
