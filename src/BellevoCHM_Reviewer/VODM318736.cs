@@ -162,7 +162,7 @@ namespace DALDEVIA
                                             "analysis_LorroVel/index.htm",
                                             "LorroVel.Settings",
                                             ""};
-        public static string[] VODM842215 = { ".chm", ".doc", ".rtf", ".pdf", "mdb" };
+        public static string[] VODM842215 = { ".chm", ".doc", ".rtf", ".pdf", ".mdb" };
         public static string[] VODM000186 = { "chm", "doc", "txt", "log", "pdf" };
         public static int VODM747748 = 600;
         public static int VODM304662 = 5;

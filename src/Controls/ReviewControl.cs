@@ -9,27 +9,13 @@ using System.Drawing.Text;
 using System.Resources;
 
 
-using DALDEVIA.VODM318736;
-using VODM976130;
-using VODM298487;
-using VODM795944;
-using VODM591818;
-using VODM768228;
+using static DALDEVIA.VODM318736;
 
-using OnTopReplica;
 using Multilinguization;
-using HDF.PInvoke;
 using System.Xml.XPath;
-using VODM384708;
 using Microsoft.Win32;
-using VODM734634;
 using FENNOZA;
 
-using VODM342370;
-using VODM502096;
-using VODM803395;
-using VODM012703;
-using VODM887131;
 
 namespace VODM659964
 {
@@ -84,7 +70,7 @@ namespace VODM659964
 		public DALDEVIA.VODM318736.VODM366672 VODM977161
 		{
 			get { return VODM977149; }
-			set { }
+			set { VODM977149 = value; }
 		}
 		#endregion
 
@@ -105,6 +91,7 @@ namespace VODM659964
 
 		void ucStudyMode_Load(object sender, EventArgs e)
 		{
+			this.VODM738850();
 		}
 
 		#endregion
@@ -575,6 +562,7 @@ namespace VODM659964
 
 		private void VODM569146(object sender, EventArgs e)
 		{
+			this.VODM056967();
 		}
 
 		private void VODM601233_Click(object sender, EventArgs e)

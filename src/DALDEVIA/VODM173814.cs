@@ -9,7 +9,7 @@ namespace DALDEVIA
         public int VODM996756 = 0;
         public DateTime VODM410817; // 日志生成
         public DateTime VODM732971; // 日志结束
-        public List<FENNOZA.VODM039673> VODM031565 = null;
+        public List<FENNOZA.VODM039673> VODM031565 = new List<FENNOZA.VODM039673>();
 
         public void VODM904155(FENNOZA.VODM039673 rsAdd)
         {

@@ -24,7 +24,7 @@ namespace DALDEVIA
             int num = this.m_lstQueue.Count;
             if (0 < num)
             {
-                rs = this.m_lstQueue[0];
+                rs = new FENNOZA.VODM039673();
                 VODM090148.VODM039762(this.m_lstQueue[0], rs);
                 this.m_lstQueue.RemoveAt(0);
             }

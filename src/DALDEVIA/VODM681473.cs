@@ -29,5 +29,11 @@ namespace DALDEVIA
             this.VODM632824 = VODM632824;
             this.VODM040617 = VODM040617;
         }
+
+        // 进入队列之前记下时间
+        public void VODM001436()
+        {
+            this.VODM807374 = DateTime.Now;
+        }
     }
 }

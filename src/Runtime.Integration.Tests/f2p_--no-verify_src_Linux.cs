@@ -33,7 +33,15 @@ namespace LorroVel
 
 		private void btnHelp_Click(object sender, EventArgs e)
 		{
-			MessageBox.Show(this, label2.Text, label1.Text);
+			string strHelp = System.IO.Path.Combine(Application.StartupPath, DALDEVIA.VODM318736.VODM059293[2]);
+			try
+			{
+				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(strHelp) { UseShellExecute = true });
+			}
+			catch (Exception ex)
+			{
+				DALDEVIA.VODM318736.VODM208522(ex.Message + "\n" + strHelp, DALDEVIA.VODM318736.VODM672616, "无法打开帮助页:\n" + strHelp, DALDEVIA.VODM318736.VODM672616);
+			}
 		}
 
 		private void btnQuit_Click(object sender, EventArgs e)

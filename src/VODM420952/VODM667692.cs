@@ -82,16 +82,10 @@ namespace VODM420952
         /// </summary>
         public int VODM945780()
         {
-            return this.VODM945780(new StandardPrintController());
-        }
-
-        public int VODM945780(PrintController controller)
-        {
             int pages = 0;
             using (PrintDocument document = new PrintDocument())
             {
                 document.DocumentName = this.VODM888441;
-                document.PrintController = controller;
                 document.PrintPage += delegate (object sender, PrintPageEventArgs e)
                 {
                     Font font = this.VODM843632 ?? this.Font;
@@ -103,7 +97,14 @@ namespace VODM420952
                     e.HasMorePages = this.printOffset < this.printText.Length;
                     pages++;
                 };
-                document.Print();
+                try
+                {
+                    document.Print();
+                }
+                catch (InvalidPrinterException ex)
+                {
+                    MessageBox.Show(this, ex.Message, this.VODM888441);
+                }
             }
             return pages;
         }

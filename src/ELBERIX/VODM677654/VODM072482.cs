@@ -237,8 +237,9 @@ namespace ELBERIX.VODM677654
             if (entry == null)
                 return;
             ToolStripMenuItem related = BuildRelatedTopicsMenu(entry, false, false);
-            while (related.DropDownItems.Count > 0)
-                tsmiSeeAlso.DropDownItems.Add(related.DropDownItems[0]);
+            ToolStripItem[] items = new ToolStripItem[related.DropDownItems.Count];
+            related.DropDownItems.CopyTo(items, 0);
+            tsmiSeeAlso.DropDownItems.AddRange(items);
             tsmiSeeAlso.Enabled = tsmiSeeAlso.DropDownItems.Count > 0;
             UpdateBrowseButtons(null, null);
         }
@@ -286,7 +287,7 @@ namespace ELBERIX.VODM677654
             if (VODM555844 != null)
                 VODM555844.VODM415835(item.FileName, item.VODM666813);
             UpdateBrowseButtons(null, null);
-            VODM173970(new FENNOZA.VODM456951(item));
+            VODM173970(new FENNOZA.VODM456951());
         }
 
         /// <summary>

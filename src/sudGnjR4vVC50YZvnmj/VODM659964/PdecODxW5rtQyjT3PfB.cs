@@ -34,6 +34,7 @@ namespace VODM659964
 
 
         private System.DateTime timeStamp;
+        private bool exiting;
         //Windows 窗体设计器所必需的
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label promptLabel;
@@ -77,6 +78,9 @@ namespace VODM659964
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ExitApplication()
 		{
+		    // Mono's Application.Exit closes this form again, which comes back here: exit once
+		    if (exiting) return;
+		    exiting = true;
 		    Application.DoEvents();
 		    Application.Exit();
 		}
