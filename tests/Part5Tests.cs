@@ -72,9 +72,10 @@ namespace Tests
 			log.VODM904155(new List<FENNOZA.VODM039673> { b, new FENNOZA.VODM039673 { VODM605077 = 2 } });
 			Assert.Equal(2, log.VODM137310().Count);
 			Assert.Same(b, log.VODM595063(2));
-			var a2 = new FENNOZA.VODM039673 { VODM605077 = 1 };
+			var a2 = new FENNOZA.VODM039673 { VODM605077 = 1, VODM632824 = "updated" };
 			log.VODM852139(a2);
 			Assert.Same(a, log.VODM099632(1));
+			Assert.Equal("updated", a.VODM632824);
 			log.VODM117206(a);
 			Assert.Null(log.VODM595063(1));
 			log.VODM662245();
