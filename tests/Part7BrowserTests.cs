@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System;
 using System.Drawing;
 using System.IO;
@@ -125,4 +124,3 @@ namespace Tests
 		}
 	}
 }
-#endif

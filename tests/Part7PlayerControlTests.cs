@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -48,4 +47,3 @@ namespace Tests
 		}
 	}
 }
-#endif

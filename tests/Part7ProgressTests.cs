@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System;
 using System.IO;
 using System.Linq;
@@ -42,4 +41,3 @@ namespace Tests
 		}
 	}
 }
-#endif
