@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -116,4 +115,3 @@ namespace Tests
 		}
 	}
 }
-#endif
