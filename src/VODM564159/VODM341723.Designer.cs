@@ -84,6 +84,7 @@ namespace VODM564159
             this.okButton.Name = "okButton";
             this.okButton.Size = new Size(75, 23);
             this.okButton.TabIndex = 2;
+            this.okButton.AutoSize = true;
             this.okButton.Text = "确定";
             this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 

@@ -78,7 +78,7 @@ namespace VODM238421
             this.Label4.TabIndex = 0;
             this.cbSource.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbSource.Items.AddRange(new object[4] { "*文档", "*FTP", "*代码文件夹", "*无输出" });
-            this.cbSource.Location = new Point(120, 8);
+            this.cbSource.Location = new Point(120, 32);
             this.cbSource.Name = "cbSource";
             this.cbSource.TabIndex = 0;
             this.cbSource.SelectedIndexChanged += this.cbSource_SelectedIndexChanged;
