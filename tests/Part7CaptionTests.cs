@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System;
 using System.Drawing;
 using System.Reflection;
@@ -47,4 +46,3 @@ namespace Tests
 		}
 	}
 }
-#endif
