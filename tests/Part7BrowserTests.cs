@@ -64,6 +64,12 @@ namespace Tests
 				Assert.True(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").Available);
 				Assert.False(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelectWrong").Available);
 
+				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich0").Text = "笔记一";
+				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich1").Text = "笔记二";
+				Call(browser, "VODM504072", browser, new FENNOZA.VODM630248(null, null));
+				Assert.Equal("笔记一", substance.Note0);
+				Assert.Equal("笔记二", substance.Note1);
+
 				int right = 0;
 				browser.mrlSelectRightHandler += (s, e) => right++;
 				Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").PerformClick();

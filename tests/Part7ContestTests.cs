@@ -60,10 +60,14 @@ namespace Tests
 		[Fact]
 		public void AttachmentDialogCancelsAndDisablesWhatASourceDoesNotUse()
 		{
+			using (var textDialog = new VODM238421.VODM657338(new ALRAVEX.VODM327784 { EditorType = 1 }))
+				Assert.Equal(new[] { "&O", "Alt+&1（输出）" }, ((ComboBox)textDialog.Controls["cbResult"]).Items.Cast<string>());
+
 			using (var dialog = new VODM238421.VODM657338(new ALRAVEX.VODM327784()))
 			{
 				dialog.Show();
 				Application.DoEvents();
+				Assert.Equal(4, ((ComboBox)dialog.Controls["cbResult"]).Items.Count);
 				var source = (ComboBox)dialog.Controls["cbSource"];
 				source.SelectedIndex = 3;
 				Assert.False(dialog.Controls["cbAnswer"].Enabled);

@@ -45,11 +45,11 @@ namespace Tests
 				Assert.Contains("selected", raised);
 
 				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
-				Assert.Equal(2, tabs.TabPages.Count);
+				Assert.Equal(2, tabs.TabCount);
 
 				var menu = Field<ContextMenuStrip>(view, "tabContextMenu");
 				menu.Items[0].PerformClick();
-				Assert.Equal(1, tabs.TabPages.Count);
+				Assert.Equal(1, tabs.TabCount);
 				Assert.Equal("closed", raised.Last());
 
 				view.VODM321576 = VODM564159.VODM528485.VODM425277.Disk;
