@@ -112,10 +112,11 @@ namespace Tests
 			{
 				import.VODM264943(file);
 				var list = (ListBox)import.Controls["recordList"];
+				var records = Part7ViewTests.Field<System.Collections.Generic.List<ALRAVEX.VODM327784>>(import, "records");
 				Assert.Equal(new[] { "第一条", "第二条" }, list.Items.Cast<string>());
-				Assert.Equal("a, b", import.Records[0].Value);
+				Assert.Equal("a, b", records[0].Value);
 
-				import.VODM694765(import.Records[1]);
+				import.VODM694765(records[1]);
 				Assert.Equal("√ 第二条", list.Items[1]);
 				Assert.Equal("已处理 1/2", import.Controls["stateLabel"].Text);
 

@@ -153,14 +153,6 @@ namespace BRALALIN
             LoadRecords();
         }
 
-        /// <summary>
-        /// 导入的记录
-        /// </summary>
-        public System.Collections.Generic.List<ALRAVEX.VODM327784> Records
-        {
-            get { return records; }
-        }
-
 
 
         void ChildSelected(object sender, VODM456951 e)
