@@ -106,7 +106,7 @@ asyncore.loop(timeout=0.2)
 				"service pop3-login {", "  inet_listener pop3 {", "    address = 127.0.0.1", "    port = " + port, "  }",
 				"  inet_listener pop3s {", "    port = 0", "  }", "}", ""));
 			Start("chmod", "-R a+rwX \"" + folder + "\"").WaitForExit(5000);
-			Part4Server server = new Part4Server(folder, port, Start("setsid", "dovecot -F -c \"" + Path.Combine(folder, "dovecot.conf") + "\""));
+			Part4Server server = new Part4Server(folder, port, Start("setsid", "/usr/sbin/dovecot -F -c \"" + Path.Combine(folder, "dovecot.conf") + "\""));
 			for (int i = 0; i < 100; i++)
 			{
 				try
