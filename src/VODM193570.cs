@@ -132,6 +132,13 @@ namespace PELNEVAN
         /// </summary>
         public void VODM352086()
         {
+            //停止旧定时器
+            if (m_Timer != null)
+            {
+                m_Timer.Enabled = false;
+                m_Timer.Dispose();
+            }
+
             //创建定时器
             m_Timer = new()
             {
@@ -150,6 +157,18 @@ namespace PELNEVAN
 
             //启动定时线程
             m_Timer.Enabled = true;
+        }
+
+        /// <summary>
+        /// 菜单释放时停止定时器
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && m_Timer != null)
+            {
+                m_Timer.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>

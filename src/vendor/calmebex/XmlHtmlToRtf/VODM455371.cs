@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.ServiceModel;
 using System.Management;
-using AxWMPLib;
-using WMPLib;
 using System.Net.NetworkInformation;
 using System.Reflection.Emit;
 using Newtonsoft.Json;
@@ -996,7 +994,7 @@ private bool flag1;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM930521 VODM137803()
         {
-            return this;
+            return (VODM930521)this.MemberwiseClone();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM864129()
@@ -1111,7 +1109,7 @@ private List<VODM063720> items;
             this.items = new List<VODM063720>();
             foreach (VODM304477 current in list)
             {
-                this.items.Add(new VODM063720(null, current.VODM628603));
+                this.items.Add(new VODM063720(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1122,7 +1120,7 @@ private List<VODM063720> items;
             {
                 VODM304477 item = new VODM304477
                 {
-					VODM628603 = current.VODM629069
+					VODM628603 = current.VODM217513()
 				};
                 list.Add(item);
             }
@@ -1135,7 +1133,7 @@ private List<VODM063720> items;
             this.items.Clear();
             foreach (VODM304477 current in list)
             {
-                this.items.Add(new VODM063720(null, current.VODM628603));
+                this.items.Add(new VODM063720(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
