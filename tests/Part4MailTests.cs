@@ -72,6 +72,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SendMessagesSendsEachInOneSession()
+		{
+			using (Part4Server server = Part4Server.Smtp())
+			using (VODM868350 smtp = SmtpClient(server))
+			{
+				VODM325316 messages = new VODM325316();
+				messages.Add(Mail("one@example.org", "One", "1"));
+				messages.Add(Mail("two@example.org", "Two", "2"));
+				Assert.Empty(smtp.SendMessages(messages));
+				Assert.Equal("One", VODM224939.Parse(Sent(server, 1, ".eml")).Subject);
+				Assert.Equal("Two", VODM224939.Parse(Sent(server, 2, ".eml")).Subject);
+			}
+		}
+
+		[Fact]
 		public void QuickSendFallsBackToHeloAndQuits()
 		{
 			using (Part4Server server = Part4Server.Smtp("helo"))
