@@ -36,7 +36,7 @@ namespace LorroVel
 			string strHelp = System.IO.Path.Combine(Application.StartupPath, DALDEVIA.VODM318736.VODM059293[2]);
 			try
 			{
-				System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(strHelp) { UseShellExecute = true });
+				PELNEVAN.Process.Start(new System.Diagnostics.ProcessStartInfo(strHelp) { UseShellExecute = true });
 			}
 			catch (Exception ex)
 			{
