@@ -1,4 +1,3 @@
-#if PART7_PENDING
 using System;
 using System.Drawing;
 using System.IO;
@@ -94,6 +93,7 @@ namespace Tests
 				Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
 				answer.Dispose();
 				Assert.StartsWith("http://127.0.0.1/page\n", asked);
+				Assert.StartsWith("宫廷内容", Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance").Text);
 			}
 		}
 		[Fact]
@@ -124,4 +124,3 @@ namespace Tests
 		}
 	}
 }
-#endif
