@@ -89,6 +89,7 @@ namespace WELVATEC
             this.VODM836385.Name = "VODM836385";
             this.VODM836385.Text = "隐藏";
             this.toolStrip.Dock = DockStyle.Right;
+            this.toolStrip.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.toolStrip.GripStyle = ToolStripGripStyle.Hidden;
             this.toolStrip.Items.AddRange(new ToolStripItem[] { this.VODM104062, this.VODM275072, this.VODM836385 });
             this.toolStrip.ItemClicked += new ToolStripItemClickedEventHandler(this.OnButtonClicked);
