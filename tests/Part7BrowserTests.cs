@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -11,11 +10,6 @@ namespace Tests
 {
 	public class Part7BrowserTests
 	{
-		static void Call(object o, string name, params object[] args)
-		{
-			o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-		}
-
 		static ALRAVEX.VODM327784 Substance(out string dir)
 		{
 			dir = Path.Combine(Path.GetTempPath(), "p7b-" + Guid.NewGuid().ToString("N"));
@@ -53,7 +47,7 @@ namespace Tests
 				Assert.True(Part7ViewTests.Field<Timer>(browser, "timer1").Enabled);
 				Assert.Equal(8000, Part7ViewTests.Field<Timer>(browser, "timer1").Interval);
 				Assert.True(Part7ViewTests.Field<Timer>(browser, "timer2").Enabled);
-				Call(browser, "timer1_Tick", null, EventArgs.Empty);
+				Part7ViewTests.Call(browser, "timer1_Tick", null, EventArgs.Empty);
 				Assert.Equal(1, media.Player.CurrentIndex);
 
 				browser.VODM745744(false);
@@ -66,7 +60,7 @@ namespace Tests
 
 				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich0").Text = "笔记一";
 				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich1").Text = "笔记二";
-				Call(browser, "VODM504072", browser, new FENNOZA.VODM630248(null, null));
+				Part7ViewTests.Call(browser, "VODM504072", browser, new FENNOZA.VODM630248(null, null));
 				Assert.Equal("笔记一", substance.Note0);
 				Assert.Equal("笔记二", substance.Note1);
 
@@ -96,7 +90,7 @@ namespace Tests
 					}
 				};
 				answer.Start();
-				Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
+				Part7ViewTests.Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
 				answer.Dispose();
 				Assert.StartsWith("http://127.0.0.1/page\n", asked);
 				Assert.StartsWith("宫廷内容", Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance").Text);

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,11 +7,6 @@ namespace Tests
 {
 	public class Part7CaptionTests
 	{
-		static void Call(object o, string name, params object[] args)
-		{
-			o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-		}
-
 		[Fact]
 		public void CaptionPanelShowsItsTextRunsTheArrowAndZoomsRestoresAndHides()
 		{
@@ -23,7 +17,7 @@ namespace Tests
 				panel.Dock = DockStyle.None;
 				panel.Size = new Size(200, 28);
 				Assert.Equal("前 说明 后 →", panel.VODM527156.Text);
-				Call(panel.VODM527156, "OnClick", EventArgs.Empty);
+				Part7ViewTests.Call(panel.VODM527156, "OnClick", EventArgs.Empty);
 				Assert.Equal(1, arrow);
 
 				panel.VODM748496();

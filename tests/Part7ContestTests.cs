@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -99,7 +98,7 @@ namespace Tests
 				Assert.Equal("H", shell.VODM230470().Key);
 				Assert.Same(ctrl.MediaView, panel.Controls.Cast<Control>().Single());
 
-				typeof(VODM180365.VODM780309).GetMethod("LoadTextFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(shell, new object[] { Path.Combine(dir, "a.txt") });
+				Part7ViewTests.Call(shell, "LoadTextFile", Path.Combine(dir, "a.txt"));
 				Assert.Equal("T", shell.VODM230470().Key);
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
 				Assert.Equal("题目文本", ctrl.TextView.VODM958557);

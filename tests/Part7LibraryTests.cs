@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,11 +8,6 @@ namespace Tests
 {
 	public class Part7LibraryTests
 	{
-		static void Call(object o, string name, params object[] args)
-		{
-			o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-		}
-
 		[Fact]
 		public void MaterialLibraryForwardsTopicsAndSearchAndHighlightsTheHit()
 		{
@@ -28,13 +22,13 @@ namespace Tests
 				library.VODM830105 += (s, e) => done = true;
 
 				var sent = new ELBERIX.VODM677654.VODM298058("主题", "a.htm", false, new string[0]);
-				Call(library, "OnTreeEvent", library, sent);
+				Part7ViewTests.Call(library, "OnTreeEvent", library, sent);
 				Assert.Same(sent, topic);
 
 				var source = new Label { Location = new Point(40, 60), Size = new Size(100, 20) };
 				library.Controls.Add(source);
 				var found = new ELBERIX.VODM677654.VODM356761("命中", "a.htm#3");
-				Call(library, "OnListEvent", source, found);
+				Part7ViewTests.Call(library, "OnListEvent", source, found);
 				Assert.Same(found, hit);
 				var marker = library.VODM147510;
 				Assert.True(marker.Visible);
@@ -44,7 +38,7 @@ namespace Tests
 				Application.DoEvents();
 				Assert.False(marker.FlashOn);
 
-				Call(library, "OnGridEvent", library, new ELBERIX.VODM677654.VODM351342());
+				Part7ViewTests.Call(library, "OnGridEvent", library, new ELBERIX.VODM677654.VODM351342());
 				Assert.True(done);
 				Assert.False(marker.Visible);
 			}

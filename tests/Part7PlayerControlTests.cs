@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,11 +6,6 @@ namespace Tests
 {
 	public class Part7PlayerControlTests
 	{
-		static void Handle(object o, string name, params object[] args)
-		{
-			o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-		}
-
 		[Fact]
 		public void PlayerControlPlaysSeeksLogsLinesAndForwardsMoves()
 		{
@@ -34,13 +28,13 @@ namespace Tests
 				Assert.EndsWith("time sync received line: 3,7", VODM572630.VODM841038.Entries.Last());
 
 				int line = DALDEVIA.VODM158552.CurrentLine;
-				Handle(control, "OnMoveDownRequested", control, new FENNOZA.VODM630248(null, null));
+				Part7ViewTests.Call(control, "OnMoveDownRequested", control, new FENNOZA.VODM630248(null, null));
 				Assert.Equal(line + 1, DALDEVIA.VODM158552.CurrentLine);
 				decimal delay = DALDEVIA.VODM158552.Delay;
-				Handle(control, "OnMoveDelayedRequested", control, new FENNOZA.VODM630248(null, null));
+				Part7ViewTests.Call(control, "OnMoveDelayedRequested", control, new FENNOZA.VODM630248(null, null));
 				Assert.Equal(delay - 0.30m, DALDEVIA.VODM158552.Delay);
 				DALDEVIA.VODM158552.dThreshold = 2m;
-				Handle(control, "OnThresholdReset", control, new FENNOZA.VODM456951());
+				Part7ViewTests.Call(control, "OnThresholdReset", control, new FENNOZA.VODM456951());
 				Assert.Equal(0.3m, DALDEVIA.VODM158552.dThreshold);
 
 			}

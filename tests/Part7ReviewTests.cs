@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,11 +15,6 @@ namespace Tests
 				note.VODM667841.Add(new ALRAVEX.VODM480423Item((int)ALRAVEX.VODM567215.text, t));
 			note.VODM667841.Add(new ALRAVEX.VODM480423Item((int)ALRAVEX.VODM567215.image, "pic.png"));
 			return note;
-		}
-
-		static object Call(object o, string name, params object[] args)
-		{
-			return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
 		}
 
 		[Fact]
@@ -64,14 +58,14 @@ namespace Tests
 		{
 			using (var organizer = new VODM525326.VODM741987())
 			{
-				var list = (List<string>)Call(organizer, "SplitAddresses", " a@b.com ;, Bob <bob@x.org>;; ");
+				var list = (List<string>)Part7ViewTests.Call(organizer, "SplitAddresses", " a@b.com ;, Bob <bob@x.org>;; ");
 				Assert.Equal(new[] { "a@b.com", "Bob <bob@x.org>" }, list);
-				Assert.Equal("a@b.com; Bob <bob@x.org>", Call(organizer, "JoinAddresses", list));
+				Assert.Equal("a@b.com; Bob <bob@x.org>", Part7ViewTests.Call(organizer, "JoinAddresses", list));
 
 				var args = new object[] { list, null };
-				Assert.True((bool)organizer.GetType().GetMethod("ValidateAddresses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(organizer, args));
+				Assert.True((bool)Part7ViewTests.Call(organizer, "ValidateAddresses", args));
 				args = new object[] { new List<string> { "a@b.com", "not an address", "x@y" }, null };
-				Assert.False((bool)organizer.GetType().GetMethod("ValidateAddresses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(organizer, args));
+				Assert.False((bool)Part7ViewTests.Call(organizer, "ValidateAddresses", args));
 				Assert.Equal(new[] { "not an address", "x@y" }, (List<string>)args[1]);
 			}
 		}

@@ -14,6 +14,11 @@ namespace Tests
 			return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 		}
 
+		internal static object Call(object o, string name, params object[] args)
+		{
+			return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+		}
+
 		internal static Form Host(Control c)
 		{
 			var f = new Form { Width = 800, Height = 600 };
