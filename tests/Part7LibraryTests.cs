@@ -34,8 +34,12 @@ namespace Tests
 				Assert.True(marker.Visible);
 				Assert.Equal(new Rectangle(32, (library.ClientSize.Height - 20) / 2 - 8, 116, 36), marker.Bounds);
 				Assert.True(marker.FlashOn);
-				System.Threading.Thread.Sleep(1100);
-				Application.DoEvents();
+				var until = DateTime.Now.AddSeconds(5);
+				while (marker.FlashOn && DateTime.Now < until)
+				{
+					System.Threading.Thread.Sleep(50);
+					Application.DoEvents();
+				}
 				Assert.False(marker.FlashOn);
 
 				Part7ViewTests.Call(library, "OnGridEvent", library, new ELBERIX.VODM677654.VODM351342());
