@@ -31,9 +31,10 @@ namespace Tests
 			var browser = new BRALALIN.VODM911424(Substance(out dir));
 			using (Part7ViewTests.Host(browser))
 			{
-				Assert.Equal("条目一", Part7ViewTests.Field<ToolStripLabel>(browser, "lblMrlName").Text);
-				Assert.Equal("条目一", Part7ViewTests.Field<ToolStripLabel>(browser, "lblSubstanceName").Text);
-				var rich = Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance");
+				var bar = browser.Controls.OfType<IXVOZO.VODM410796>().Single();
+				Assert.Equal("条目一", bar.Items["lblMrlName"].Text);
+				Assert.Equal("条目一", bar.Items["lblSubstanceName"].Text);
+				var rich = browser.Controls.OfType<MELVIZO.VODM642833.VODM446161>().Single();
 				Assert.StartsWith("宫廷内容", rich.Text);
 				Assert.Equal("http://127.0.0.1/page", rich.VODM221083);
 
@@ -41,7 +42,7 @@ namespace Tests
 				Assert.Equal(1, substance.VODM022491);
 				Assert.True(DateTime.Now - substance.VODM328372 < TimeSpan.FromMinutes(1));
 
-				var media = Part7ViewTests.Field<BRALALIN.VODM511434>(browser, "unionMedia");
+				var media = browser.Controls.OfType<BRALALIN.VODM511434>().Single();
 				Assert.Equal(2, media.Player.VODM172092.size());
 				Assert.NotNull(media.CurrentImage);
 				Assert.True(Part7ViewTests.Field<Timer>(browser, "timer1").Enabled);
@@ -51,12 +52,12 @@ namespace Tests
 				Assert.Equal(1, media.Player.CurrentIndex);
 
 				browser.VODM745744(false);
-				Assert.True(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelectRight").Available);
-				Assert.False(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").Available);
+				Assert.True(bar.Items["tsbSelectRight"].Available);
+				Assert.False(bar.Items["tsbSelect"].Available);
 				Part7ViewTests.Field<VODM564159.VODM528485>(browser, "mrlSettings").VODM757382 = IXVOZO.VODM011290.VODM219622.VODM797131;
 				browser.VODM745744(false);
-				Assert.True(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").Available);
-				Assert.False(Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelectWrong").Available);
+				Assert.True(bar.Items["tsbSelect"].Available);
+				Assert.False(bar.Items["tsbSelectWrong"].Available);
 
 				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich0").Text = "笔记一";
 				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich1").Text = "笔记二";
@@ -66,7 +67,7 @@ namespace Tests
 
 				int right = 0;
 				browser.mrlSelectRightHandler += (s, e) => right++;
-				Part7ViewTests.Field<ToolStripButton>(browser, "tsbSelect").PerformClick();
+				bar.Items["tsbSelect"].PerformClick();
 				Assert.Equal(1, right);
 			}
 		}
@@ -93,7 +94,7 @@ namespace Tests
 				Part7ViewTests.Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
 				answer.Dispose();
 				Assert.StartsWith("http://127.0.0.1/page\n", asked);
-				Assert.StartsWith("宫廷内容", Part7ViewTests.Field<MELVIZO.VODM642833.VODM446161>(browser, "richSubstance").Text);
+				Assert.StartsWith("宫廷内容", browser.Controls.OfType<MELVIZO.VODM642833.VODM446161>().Single().Text);
 			}
 		}
 		[Fact]

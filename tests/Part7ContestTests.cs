@@ -87,7 +87,7 @@ namespace Tests
 			var shell = new VODM180365.VODM780309();
 			using (Part7ViewTests.Host(shell))
 			{
-				var panel = Part7ViewTests.Field<Panel>(shell, "Panel1");
+				var panel = (Panel)shell.Controls["Panel1"];
 				var ctrl = Part7ViewTests.Field<VODM922277.VODM885186>(shell, "iCtrl");
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
 

@@ -25,7 +25,7 @@ namespace Tests
 			{
 				organizer.VODM168164(new ALRAVEX.VODM327784(), Note("第一题", "第二题"), false);
 				Application.DoEvents();
-				var tabs = Part7ViewTests.Field<VODM525326.VODM830015>(organizer, "tabControl1");
+				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "第一题", "第二题" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
 				Assert.Equal(new[] { "Add...", "在此插入书签", "-", "Insert Bookmark Here", "Insert Ripple Here", "Insert Ripple Tag Here", "Delete" },
 					tabs.VODM492002.MenuItems.Cast<MenuItem>().Select(m => m.Text));
@@ -48,7 +48,7 @@ namespace Tests
 			using (Part7ViewTests.Host(organizer))
 			{
 				organizer.VODM168164(new ALRAVEX.VODM327784(), Note(), true);
-				var tabs = Part7ViewTests.Field<VODM525326.VODM830015>(organizer, "tabControl1");
+				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "Rename..." }, tabs.VODM492002.MenuItems.Cast<MenuItem>().Select(m => m.Text));
 			}
 		}
@@ -75,7 +75,7 @@ namespace Tests
 			var review = new VODM525326.VODM650130();
 			using (Part7ViewTests.Host(review))
 			{
-				var player = Part7ViewTests.Field<VODM525326.VODM966948>(review, "player");
+				var player = review.Controls.OfType<VODM525326.VODM966948>().Single();
 				player.VODM852718 = 600;
 				review.VODM168164(new ALRAVEX.VODM327784 { Text = "课程" }, Note("第一句", "第二句"), null);
 				Assert.Equal("第一句|第二句", review.SpeechStream);
@@ -100,7 +100,7 @@ namespace Tests
 				Assert.Equal("1:2:5", e.DisplayText);
 
 				review.ShowCurtain(true);
-				var curtain = Part7ViewTests.Field<PictureBox>(review, "pbCurtain");
+				var curtain = review.Controls["pbCurtain"];
 				Assert.Same(review, curtain.Parent);
 				Assert.True(curtain.Visible);
 				review.ShowCurtain(false);

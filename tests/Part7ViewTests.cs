@@ -40,7 +40,7 @@ namespace Tests
 				view.VODM049102 += (s, e) => raised.Add("selected");
 				view.VODM259315 += (s, e) => raised.Add("changing");
 				view.VODM144054 += (s, e) => raised.Add("closed");
-				var tabs = Field<TabControl>(view, "tabControl");
+				var tabs = view.Controls.OfType<TabControl>().Single();
 
 				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
 				Application.DoEvents();
@@ -52,8 +52,7 @@ namespace Tests
 				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
 				Assert.Equal(2, tabs.TabCount);
 
-				var menu = Field<ContextMenuStrip>(view, "tabContextMenu");
-				menu.Items[0].PerformClick();
+				tabs.ContextMenuStrip.Items[0].PerformClick();
 				Assert.Equal(1, tabs.TabCount);
 				Assert.Equal("closed", raised.Last());
 
@@ -83,7 +82,7 @@ namespace Tests
 			var prompt = new VODM564159.VODM341723("OrgX");
 			prompt.Show();
 			Application.DoEvents();
-			var message = Field<TextBox>(prompt, "messageTextBox");
+			var message = prompt.Controls["messageTextBox"];
 			Assert.StartsWith("OrgX：", message.Text);
 			Assert.Matches(@"\d\d:\d\d:\d\d$", message.Text);
 			Assert.True(Field<Timer>(prompt, "refreshTimer").Enabled);
@@ -91,7 +90,7 @@ namespace Tests
 			prompt.VODM180045.Text = "alice";
 			Assert.StartsWith("OrgX：alice ", message.Text);
 
-			Field<Button>(prompt, "okButton").PerformClick();
+			((Button)prompt.Controls["okButton"]).PerformClick();
 			Application.DoEvents();
 			Assert.True(prompt.IsDisposed);
 		}
