@@ -158,14 +158,8 @@ namespace BRALALIN
     /// </summary>
     public static class VODM117114
     {
-        public static readonly List<string> Log = new List<string>();
-
         public static void VODM031502(string message)
         {
-            lock (Log)
-            {
-                Log.Add(message);
-            }
             Trace.WriteLine(message);
         }
 

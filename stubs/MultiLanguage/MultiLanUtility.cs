@@ -7,11 +7,8 @@ namespace MultiLanguage
 {
     public class MultiLanUtility
     {
-        private readonly Type formType;
-
         public MultiLanUtility(Type formType)
         {
-            this.formType = formType;
         }
 
         public void VODM855151(Control control)

@@ -16,12 +16,6 @@ namespace VODM525326
 			public VODM619818 DataSource;
 
 			public event EventHandler Changed;
-
-			public void RaiseChanged()
-			{
-				if (Changed != null)
-					Changed(this, EventArgs.Empty);
-			}
 		}
 
 		private DocSearch m_docSearch;
@@ -194,19 +188,13 @@ namespace VODM525326
 	/// </summary>
 	public class VODM188535
 	{
-		public readonly MELVIZO.VODM642833.VODM432686 Notes;
 		private double position;
 		private bool forward = true;
 		private bool recording;
 
-		public VODM188535(MELVIZO.VODM642833.VODM432686 notes)
-		{
-			Notes = notes;
-		}
-
 		public static implicit operator VODM188535(MELVIZO.VODM642833.VODM432686 notes)
 		{
-			return new VODM188535(notes);
+			return new VODM188535();
 		}
 
 		/// <summary>
