@@ -138,8 +138,7 @@ namespace BRALALIN
 
         private void VODM512747(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
-                OnOpenOperateMenu(e);
+            VODM262545(sender, e);
         }
 
         /// <summary>

@@ -88,11 +88,6 @@ namespace BRALALIN
             toolTip.SetToolTip(picture, strToolTip);
         }
 
-        public string ToolTipText
-        {
-            get { return toolTip.GetToolTip(picture); }
-        }
-
         /// <summary>
         /// 开始载入
         /// </summary>
