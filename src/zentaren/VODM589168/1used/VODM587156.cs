@@ -17,7 +17,6 @@ namespace WELVATEC
         private Button browseButton;
         private Button okButton;
         private Button cancelButton;
-        private PictureBox preview;
         private bool edit;
 
         public VODM587156()
@@ -26,35 +25,28 @@ namespace WELVATEC
             browseButton = new Button();
             okButton = new Button();
             cancelButton = new Button();
-            preview = new PictureBox();
             SuspendLayout();
             pathBox.Location = new Point(12, 12);
             pathBox.Name = "pathBox";
             pathBox.Size = new Size(280, 21);
-            pathBox.TextChanged += new EventHandler(OnPathChanged);
             browseButton.Location = new Point(298, 11);
             browseButton.Name = "browseButton";
             browseButton.Size = new Size(75, 23);
             browseButton.Text = "浏览...";
             browseButton.Click += new EventHandler(OnBrowseClick);
-            preview.Location = new Point(12, 40);
-            preview.Name = "preview";
-            preview.Size = new Size(361, 180);
-            preview.SizeMode = PictureBoxSizeMode.Zoom;
-            okButton.Location = new Point(217, 228);
+            okButton.Location = new Point(217, 40);
             okButton.Name = "okButton";
             okButton.Text = "确定";
             okButton.Click += new EventHandler(OnOkClick);
             cancelButton.DialogResult = DialogResult.Cancel;
-            cancelButton.Location = new Point(298, 228);
+            cancelButton.Location = new Point(298, 40);
             cancelButton.Name = "cancelButton";
             cancelButton.Text = "取消";
             AcceptButton = okButton;
             CancelButton = cancelButton;
-            ClientSize = new Size(385, 262);
+            ClientSize = new Size(385, 74);
             Controls.Add(pathBox);
             Controls.Add(browseButton);
-            Controls.Add(preview);
             Controls.Add(okButton);
             Controls.Add(cancelButton);
             FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -94,25 +86,6 @@ namespace WELVATEC
             }
         }
 
-        private void OnPathChanged(object sender, EventArgs e)
-        {
-            Image old = preview.Image;
-            preview.Image = null;
-            if (old != null)
-                old.Dispose();
-            if (File.Exists(pathBox.Text))
-            {
-                try
-                {
-                    using (Image image = Image.FromFile(pathBox.Text))
-                        preview.Image = new Bitmap(image);
-                }
-                catch (Exception)
-                {
-                }
-            }
-        }
-
         private void OnOkClick(object sender, EventArgs e)
         {
             string path = pathBox.Text;
@@ -134,13 +107,6 @@ namespace WELVATEC
             VODM643438 = new VODM643438(Path.GetFileName(path), hash.ToString(), data);
             VODM643438.VODM439859 = resource;
             DialogResult = DialogResult.OK;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && preview.Image != null)
-                preview.Image.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
