@@ -23,7 +23,6 @@ namespace BRALALIN
         VODM870282.VODM707610 importResult;
         VODM911424 importContext;
         string importPath = "";
-        DataState currentState;
         System.Collections.Generic.List<ALRAVEX.VODM327784> records = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
         System.Collections.Generic.List<ALRAVEX.VODM327784> processed = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
 
@@ -131,7 +130,6 @@ namespace BRALALIN
 
         void SetState(DataState state)
         {
-            currentState = state;
             switch (state)
             {
                 case DataState.VODM987527: stateLabel.Text = "待处理 " + records.Count; break;
