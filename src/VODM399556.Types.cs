@@ -265,11 +265,9 @@ namespace BRALALIN
         public Label label1;
         private Button buttonOK;
         private Button buttonCancel;
-        public readonly Surf Mode;
 
         public VODM473537(Surf mode)
         {
-            Mode = mode;
             label1 = new Label();
             buttonOK = new Button();
             buttonCancel = new Button();

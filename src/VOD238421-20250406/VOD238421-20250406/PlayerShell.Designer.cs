@@ -17,13 +17,10 @@ namespace VODM180365
         /// </summary>
         public class VODM958737
         {
-            public string Folder { get; private set; }
-
             public string[] Files { get; private set; }
 
             public VODM958737()
             {
-                Folder = "";
                 Files = new string[0];
             }
 
@@ -31,7 +28,6 @@ namespace VODM180365
             {
                 string[] files = Directory.GetFiles(strFolder);
                 Array.Sort(files, StringComparer.OrdinalIgnoreCase);
-                Folder = strFolder;
                 Files = files;
             }
         }

@@ -16,11 +16,8 @@ namespace WELVATEC
             Cursor = Cursors.Hand;
         }
 
-        public MELVIZO.VODM642833.VODM717007 Arrow { get; set; }
-
         public void SetCaption(string preText, string text, string postText, MELVIZO.VODM642833.VODM717007 arrow)
         {
-            Arrow = arrow;
             Text = (preText + " " + text + " " + postText).Trim() + " " + ArrowGlyph(arrow);
         }
 
