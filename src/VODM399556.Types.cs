@@ -158,14 +158,8 @@ namespace BRALALIN
     /// </summary>
     public static class VODM117114
     {
-        public static readonly List<string> Log = new List<string>();
-
         public static void VODM031502(string message)
         {
-            lock (Log)
-            {
-                Log.Add(message);
-            }
             Trace.WriteLine(message);
         }
 
@@ -271,11 +265,9 @@ namespace BRALALIN
         public Label label1;
         private Button buttonOK;
         private Button buttonCancel;
-        public readonly Surf Mode;
 
         public VODM473537(Surf mode)
         {
-            Mode = mode;
             label1 = new Label();
             buttonOK = new Button();
             buttonCancel = new Button();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,11 +17,6 @@ namespace Tests
 			return note;
 		}
 
-		static object Call(object o, string name, params object[] args)
-		{
-			return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-		}
-
 		[Fact]
 		public void OrganizerBuildsItsPagesAndMenuAndFindsQuestionMarks()
 		{
@@ -31,7 +25,7 @@ namespace Tests
 			{
 				organizer.VODM168164(new ALRAVEX.VODM327784(), Note("第一题", "第二题"), false);
 				Application.DoEvents();
-				var tabs = Part7ViewTests.Field<VODM525326.VODM830015>(organizer, "tabControl1");
+				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "第一题", "第二题" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
 				Assert.Equal(new[] { "Add...", "在此插入书签", "-", "Insert Bookmark Here", "Insert Ripple Here", "Insert Ripple Tag Here", "Delete" },
 					tabs.VODM492002.MenuItems.Cast<MenuItem>().Select(m => m.Text));
@@ -54,7 +48,7 @@ namespace Tests
 			using (Part7ViewTests.Host(organizer))
 			{
 				organizer.VODM168164(new ALRAVEX.VODM327784(), Note(), true);
-				var tabs = Part7ViewTests.Field<VODM525326.VODM830015>(organizer, "tabControl1");
+				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "Rename..." }, tabs.VODM492002.MenuItems.Cast<MenuItem>().Select(m => m.Text));
 			}
 		}
@@ -64,14 +58,14 @@ namespace Tests
 		{
 			using (var organizer = new VODM525326.VODM741987())
 			{
-				var list = (List<string>)Call(organizer, "SplitAddresses", " a@b.com ;, Bob <bob@x.org>;; ");
+				var list = (List<string>)Part7ViewTests.Call(organizer, "SplitAddresses", " a@b.com ;, Bob <bob@x.org>;; ");
 				Assert.Equal(new[] { "a@b.com", "Bob <bob@x.org>" }, list);
-				Assert.Equal("a@b.com; Bob <bob@x.org>", Call(organizer, "JoinAddresses", list));
+				Assert.Equal("a@b.com; Bob <bob@x.org>", Part7ViewTests.Call(organizer, "JoinAddresses", list));
 
 				var args = new object[] { list, null };
-				Assert.True((bool)organizer.GetType().GetMethod("ValidateAddresses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(organizer, args));
+				Assert.True((bool)Part7ViewTests.Call(organizer, "ValidateAddresses", args));
 				args = new object[] { new List<string> { "a@b.com", "not an address", "x@y" }, null };
-				Assert.False((bool)organizer.GetType().GetMethod("ValidateAddresses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(organizer, args));
+				Assert.False((bool)Part7ViewTests.Call(organizer, "ValidateAddresses", args));
 				Assert.Equal(new[] { "not an address", "x@y" }, (List<string>)args[1]);
 			}
 		}
@@ -81,7 +75,7 @@ namespace Tests
 			var review = new VODM525326.VODM650130();
 			using (Part7ViewTests.Host(review))
 			{
-				var player = Part7ViewTests.Field<VODM525326.VODM966948>(review, "player");
+				var player = review.Controls.OfType<VODM525326.VODM966948>().Single();
 				player.VODM852718 = 600;
 				review.VODM168164(new ALRAVEX.VODM327784 { Text = "课程" }, Note("第一句", "第二句"), null);
 				Assert.Equal("第一句|第二句", review.SpeechStream);
@@ -106,7 +100,7 @@ namespace Tests
 				Assert.Equal("1:2:5", e.DisplayText);
 
 				review.ShowCurtain(true);
-				var curtain = Part7ViewTests.Field<PictureBox>(review, "pbCurtain");
+				var curtain = review.Controls["pbCurtain"];
 				Assert.Same(review, curtain.Parent);
 				Assert.True(curtain.Visible);
 				review.ShowCurtain(false);
