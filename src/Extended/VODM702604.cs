@@ -53,10 +53,6 @@ namespace MELVIZO.VODM642833 {
             get { return _expanded; }
         }
 
-        public bool IsSelected {
-            get { VODM402224 tree = TreeView; return tree != null && tree.VODM444299 == this; }
-        }
-
         /// <summary>Row bounds of the node's label in the tree's client area, set when the tree lays it out.</summary>
         public Rectangle Bounds { get; internal set; }
 
