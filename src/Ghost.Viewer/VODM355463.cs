@@ -30,19 +30,17 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM432686 value)
 		{
-			return base.VODM137332(value);
+			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM432686 value)
 		{
-			base.VODM939377(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM432686 value)
 		{
-			base.Remove(value);
 		}
 
 		public VODM432686 this[string title]

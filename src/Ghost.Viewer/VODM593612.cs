@@ -10,47 +10,42 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM078859 Add(VODM078859 value)
 		{
-			base.VODM458926(value);
-			return value;
+			return null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddRange(VODM078859[] values)
 		{
-			foreach (VODM078859 value in values)
-				Add(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Contains(VODM078859 value)
 		{
-			return base.VODM181175(value);
+			return true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM078859 value)
 		{
-			return base.VODM137332(value);
+			return 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM078859 value)
 		{
-			base.VODM939377(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM078859 value)
 		{
-			base.Remove(value);
 		}
 
-		public new VODM078859 this[int index]
+		public VODM078859 this[int index]
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return (VODM078859)base[index];
+				return null;
 			}
 		}
 
