@@ -40,10 +40,7 @@ namespace MELVIZO.VODM642833
 
 		public VODM545010(VODM8WiMkJNCw owner)
 		{
-			Owner = owner;
 		}
-
-		public VODM8WiMkJNCw Owner { get; private set; }
 
 		/// <summary>The feedback shown: where, and of what kind.</summary>
 		public IList<KeyValuePair<Rectangle, VODM200060>> Feedback
