@@ -1,12 +1,12 @@
+// Stand-in for System.Windows.Forms.WebBrowser as used by the Word-to-CHM project (VODM545729.Word2CHM):
+// Mono's WebBrowser has no browser engine here and its Navigate does nothing. This read-only text view
+// keeps the address it is sent to and shows the text of a local page without its tags.
 using System;
 using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-// Stand-in for System.Windows.Forms.WebBrowser as used by the Word-to-CHM project (VODM545729.Word2CHM):
-// Mono's WebBrowser has no browser engine here and its Navigate does nothing. This read-only text view
-// keeps the address it is sent to and shows the text of a local page without its tags.
 namespace VODM545729.Word2CHM
 {
 	public class WebBrowser : TextBox

@@ -1,3 +1,6 @@
+// Stand-in for Microsoft Word (Office automation), which does not exist here: it reads the paragraphs of a
+// Word document (.docx, or a WordprocessingML .xml file) and tells which are headings (style "Heading N"
+// or an outline level) and at which level. Pictures, tables and formatting are not read.
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -5,9 +8,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml;
 
-// Stand-in for Microsoft Word (Office automation), which does not exist here: it reads the paragraphs of a
-// Word document (.docx, or a WordprocessingML .xml file) and tells which are headings (style "Heading N"
-// or an outline level) and at which level. Pictures, tables and formatting are not read.
 namespace VODM545729.Word2CHM
 {
 	public class WordParagraph
