@@ -23,7 +23,7 @@ namespace Tests
 		[Fact]
 		public void ButtonAndCheckedMenuItemAreDrawn()
 		{
-			using (var bmp = new Bitmap(200, 60))
+			using (var bmp = new Bitmap(200, 84))
 			using (var g = Graphics.FromImage(bmp))
 			using (var red = new Bitmap(10, 10))
 			using (var font = new Font(FontFamily.GenericSansSerif, 9))
@@ -48,6 +48,12 @@ namespace Tests
 				Assert.True(Any(bmp, new Rectangle(1, 32, 24, 24), c => c.ToArgb() == Color.Yellow.ToArgb()));
 				Assert.True(Any(bmp, new Rectangle(1, 32, 24, 24), c => c.ToArgb() == Color.Green.ToArgb()));
 				Assert.True(Any(bmp, new Rectangle(28, 34, 150, 20), c => c.R < 80 && c.G < 80 && c.B < 80));
+
+				// unchecked item in a menu with check space: its own image
+				VODM811970.VODM411504(g, VODM092455.eVODMStyle_Office2003, new Rectangle(0, 58, 200, 24), VODM033673.eVODMState_Normal, true, font, "Open",
+					Shortcut.None, false, true, false, false, new Size(16, 16), new VODM384553(red), Color.Black, Base,
+					Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty);
+				Assert.True(Any(bmp, new Rectangle(0, 58, 24, 24), c => c.ToArgb() == Color.Red.ToArgb()));
 			}
 		}
 
@@ -64,6 +70,22 @@ namespace Tests
 					Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty);
 				Assert.True(Any(bmp, new Rectangle(24, 0, 150, 24), c => c.R < 80));
 			}
+		}
+
+		[Fact]
+		public void ThreeColourBackgroundDrawsItsThreeBands()
+		{
+			foreach (int height in new[] { 100, 37 })
+				using (var panel = new Panel { Size = new Size(50, height) })
+				using (var bmp = new Bitmap(50, height))
+				using (var g = Graphics.FromImage(bmp))
+				{
+					VODM811970.VODM169794(g, panel, Color.White, Color.Red, Color.Blue, true);
+					Color top = bmp.GetPixel(25, 1), middle = bmp.GetPixel(25, height / 2), bottom = bmp.GetPixel(25, height - 2);
+					Assert.True(top.B > 200 && top.R < 60, height + " top " + top);
+					Assert.True(middle.B > middle.R + 40, height + " middle " + middle);
+					Assert.True(bottom.R > bottom.B, height + " bottom " + bottom);
+				}
 		}
 
 		[Fact]
