@@ -54,6 +54,25 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ManagerHandsFocusToAWindowAddedAfterItIsShown()
+		{
+			using (var form = new Form { Size = new Size(300, 200) })
+			{
+				var manager = new VODM370570 { Dock = DockStyle.Fill };
+				form.Controls.Add(manager);
+				form.Show();
+				Application.DoEvents();
+				var input = new TextBox();
+				var window = new VODM669912("Tools") { Dock = DockStyle.Top };
+				window.Controls.Add(input);
+				manager.VODM833319.Add(window);
+				manager.Focus();
+				Application.DoEvents();
+				Assert.True(input.Focused);
+			}
+		}
+
+		[Fact]
 		public void ManagerKeepsTheFocusWhenTheFocusHolderSaysNo()
 		{
 			ContentManager.K2jHVaPaagUIR = new Busy();
@@ -83,10 +102,10 @@ namespace Tests
 				var container = new VODM596012(manager) { Bounds = new Rectangle(0, 0, 200, 150) };
 				int painted = 0;
 				container.VODM515181 += (s, e) => painted++;
-				container.VODM669912 = new VODM669912("Floating") { BackColor = Color.White };
 				form.Controls.Add(container);
 				form.Show();
 				container.Size = new Size(220, 160);
+				container.VODM669912 = new VODM669912("Floating") { BackColor = Color.White };
 				Application.DoEvents();
 				var inner = container.VODM669912.Bounds;
 				Assert.Equal(new Rectangle(2, 2 + container.Font.Height + 6, 216, 156 - container.Font.Height - 6), inner);

@@ -162,6 +162,8 @@ namespace MELVIZO.VODM642833
             if ((m.Msg == 7) && this.CanKeepFocus() && 
                 ((ContentManager.K2jHVaPaagUIR == null) || ContentManager.K2jHVaPaagUIR.LZQHafsU1m()))
             {
+                for (int i = 0; (i < this.items.Count) && (i < 2); i++)
+                    this.ApplyScheme((i == 0) ? this.primaryMask : this.secondaryMask, this.items[i]);
                 this.theme.VODM571230();
                 return;
             }
