@@ -26,9 +26,12 @@ namespace Tests
 			Mouse(c, "MouseUp", x, y, button);
 		}
 
-		static bool Key(VODM517943 bar, Keys key)
+		// a key down as the message loop hands it to the bar (WM_KEYDOWN), on to the form if the bar declines it
+		static void Key(VODM517943 bar, Keys key)
 		{
-			return (bool)typeof(VODM517943).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { key });
+			Message msg = Message.Create(bar.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+			bar.PreProcessMessage(ref msg);
+			Application.DoEvents();
 		}
 
 		static ToolStripItem MenuItem(VODM517943 bar, string text)
@@ -139,14 +142,22 @@ namespace Tests
 		}
 
 		[Fact]
-		public void KeysOtherThanScrollKeysAreNotSwallowed()
+		public void ScrollKeysStayWithTheBarAtItsEndsOtherKeysGoToTheForm()
 		{
 			var bar = new VODM517943();
-			using (Show(bar, new Size(17, 200)))
+			using (Form form = Show(bar, new Size(17, 200)))
 			{
-				Assert.True(Key(bar, Keys.Down));
-				Assert.Equal(1, bar.Value);
-				Assert.False(Key(bar, Keys.A));
+				var box = new TextBox { Location = new Point(50, 10) };
+				form.Controls.Add(box);
+				bar.Focus();
+				Key(bar, Keys.Up);                  // at the minimum
+				Key(bar, Keys.End);
+				Assert.Equal(100, bar.Value);
+				Key(bar, Keys.Down);                // at the maximum
+				MenuItem(bar, "Scroll Down").PerformClick();
+				Assert.Same(bar, form.ActiveControl);
+				Key(bar, Keys.Tab);
+				Assert.Same(box, form.ActiveControl);
 			}
 		}
 	}
@@ -182,10 +193,14 @@ namespace Tests
 				var viewer = new VODM330713();
 				form.Controls.Add(viewer);
 				form.Show();
+				viewer.VODM276282(Picture(200, 150));                  // taller than the fresh viewer less its zoom bar
+				PictureBox picture = viewer.VODM540640;
+				Assert.Equal(new Size(200, 150), picture.Size);
+				Assert.Equal(new Size(200, 150 + 36), viewer.Size);
 				viewer.VODM276282(Picture(100, 80));
 				Application.DoEvents();
-				PictureBox picture = viewer.VODM540640;
 				Assert.Same(viewer.VODM203187, picture.Image);
+				Assert.Equal(new Size(100, 80), picture.Size);
 				Assert.Equal(new Size(100, 80 + 36), viewer.Size);     // the picture above its zoom bar
 
 				ZoomButton(viewer, "ZoomIn").PerformClick();
@@ -488,9 +503,11 @@ namespace Tests
 				Control panel = control.Controls["panel"];
 				float scale = Math.Min(panel.Width / 100f, panel.Height / 100f);
 				int x = (int)(35 * scale), y = (int)(35 * scale);
+				int to = x + (int)Math.Ceiling(20 * scale);
 				Part8ScrollBarTests.Mouse(panel, "MouseDown", x, y);
-				Part8ScrollBarTests.Mouse(panel, "MouseMove", x + (int)Math.Ceiling(20 * scale), y);
-				Part8ScrollBarTests.Mouse(panel, "MouseUp", x + (int)Math.Ceiling(20 * scale), y);
+				for (int px = x + 1; px <= to; px++)                     // pixel by pixel: the selection keeps to the pointer
+					Part8ScrollBarTests.Mouse(panel, "MouseMove", px, y);
+				Part8ScrollBarTests.Mouse(panel, "MouseUp", to, y);
 				Assert.Equal(new Rectangle(30, 10, 50, 50), selections[selections.Count - 1]);
 
 				Part8ScrollBarTests.Mouse(panel, "MouseMove", x, y, MouseButtons.None);

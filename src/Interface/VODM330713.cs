@@ -81,8 +81,7 @@ namespace PELNEVAN.VODM330713
             //图像显示在前, 缩放控制栏在后
             Controls.Add(new PictureBox { Name = "Picture" });
             Controls.Add(m_ZoomBar);
-            VODM540640.LocationChanged += (sender, e) => ClipPicture();
-            VODM540640.SizeChanged += (sender, e) => ClipPicture();
+            Layout += (sender, e) => ClipPicture();
             HookMouseEvents();
 
             //图像数据
@@ -150,8 +149,8 @@ namespace PELNEVAN.VODM330713
             }
 
             //调整大小...图像下方为缩放控制栏
+            SetBounds(0, 0, m_Image.Width, m_Image.Height + m_ZoomBar.Height);
             VODM540640.SetBounds(0, 0, m_Image.Width, m_Image.Height);
-            SetBounds(0, 0, VODM540640.Width, VODM540640.Height + m_ZoomBar.Height);
             //标准栏通知源指针
             m_ZoomBar.VODM770095(m_Image);
         }
@@ -317,7 +316,6 @@ namespace PELNEVAN.VODM330713
 
             //缩放控制栏在当前窗口底部的显示位置...占最底层
             m_ZoomBar.SetBounds(rt.Left, rt.Bottom - m_ZoomBar.Height, rt.Width, m_ZoomBar.Height);
-            ClipPicture();
         }
     }
 }

@@ -902,8 +902,10 @@ namespace PELNEVAN.VODM960380
                         return true;
                     }
                     break;
+                default:
+                    return base.ProcessDialogKey(keyData);
             }
-            return base.ProcessDialogKey(keyData);
+            return true;
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace aWNBcj6gYv8cT7VX6TH
         private Rectangle m_selection;
         private bool m_dragging;
         private Point m_dragStart;
+        private Rectangle m_dragSelection;
         private yhUlJMIJpcVvBo1M4HB m_selectionChangedHandler;
         private CDVZWWIKeKfS9mkJT9R m_valueChangedHandler;
         private Font m_font;
@@ -179,6 +180,7 @@ namespace aWNBcj6gYv8cT7VX6TH
             {
                 m_dragging = true;
                 m_dragStart = e.Location;
+                m_dragSelection = m_selection;
             }
         }
 
@@ -192,11 +194,7 @@ namespace aWNBcj6gYv8cT7VX6TH
                 float scale = ImageScale;
                 int dx = (int)Math.Round((e.X - m_dragStart.X) / scale);
                 int dy = (int)Math.Round((e.Y - m_dragStart.Y) / scale);
-                if (dx != 0 || dy != 0)
-                {
-                    SetSelection(new Rectangle(m_selection.X + dx, m_selection.Y + dy, m_selection.Width, m_selection.Height));
-                    m_dragStart = new Point(m_dragStart.X + (int)(dx * scale), m_dragStart.Y + (int)(dy * scale));
-                }
+                SetSelection(new Rectangle(m_dragSelection.X + dx, m_dragSelection.Y + dy, m_selection.Width, m_selection.Height));
             }
         }
 
