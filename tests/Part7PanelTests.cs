@@ -45,6 +45,14 @@ namespace Tests
 				Assert.Contains(panel.Controls.Cast<Control>(), c => c.Name == "panelInfo");
 
 				Assert.Null(Pick(panel, file, false));
+
+				Assert.Equal(Path.GetFileName(file), panel.Controls["panelInfo"].Controls["labelName"].Text);
+				int closed = 0;
+				panel.VODM197613 += (s, e) => closed++;
+				((Button)panel.Controls["buttonCancel"]).PerformClick();
+				Assert.Equal(1, closed);
+				Assert.Equal("", panel.Controls["panelInfo"].Controls["labelName"].Text);
+				Assert.Equal("", panel.Controls["panelInfo"].Controls["labelSize"].Text);
 			}
 		}
 	}

@@ -200,6 +200,9 @@ namespace WELVATEC
 
         private void OnCancelButtonClick(object a, EventArgs b)
         {
+            labelName.Text = "";
+            labelSize.Text = "";
+            VODM283749(EventArgs.Empty);
         }
 
         private void OnMenuItem5Click(object a, EventArgs b)
