@@ -18,6 +18,7 @@ namespace WELVATEC
         public VODM432686 VODM457494;
         public VODM072482 VODM663971;
         public VODM432686 VODM129625;
+        public VODM027857 searchNavigator;
         public VODM067847 VODM089255;
         public VODM432686 VODM799337;
         public VODM360850 VODM147510;
@@ -51,6 +52,7 @@ namespace WELVATEC
             this.VODM129625 = new VODM432686();
             this.VODM799337 = new VODM432686();
             this.VODM663971 = new VODM072482();
+            this.searchNavigator = new VODM027857();
             this.VODM089255 = new VODM067847();
             this.VODM147510 = new VODM360850();
             this.SuspendLayout();
@@ -74,6 +76,13 @@ namespace WELVATEC
             this.VODM663971.VODM731693 += new VODM550166(this.OnItemCommand2);
             this.VODM663971.VODM685575 += new VODM528693(this.OnItemRefChanged);
             this.VODM457494.Controls.Add(this.VODM663971);
+            //
+            // searchNavigator
+            //
+            this.searchNavigator.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.searchNavigator.VODM440078 += new VODM734330(this.OnListEvent);
+            this.searchNavigator.VODM312178 += new VODM158132(this.OnGridEvent);
+            this.VODM129625.Controls.Add(this.searchNavigator);
             //
             // VODM147510
             //
