@@ -90,6 +90,10 @@ namespace Tests
 				var panel = (Panel)shell.Controls["Panel1"];
 				var ctrl = Part7ViewTests.Field<VODM922277.VODM885186>(shell, "iCtrl");
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
+				var raised = new System.Collections.Generic.List<string>();
+				shell.VODM622584 += (s, e) => raised.Add("selection");
+				shell.VODM020299 += (s, e) => raised.Add("page " + e.VODM242518);
+				shell.VODM679712 += (s, e) => raised.Add("attachment " + ((FENNOZA.VODM630248)e).VODM242518);
 
 				shell.VODM978043(dir, false);
 				Assert.Equal(new[] { "a.txt", "b.txt" }, ctrl.CurrentProblemManager.Files.Select(Path.GetFileName));
@@ -97,11 +101,20 @@ namespace Tests
 				panel.ContextMenuStrip.Items["typeMenuItemH"].PerformClick();
 				Assert.Equal("H", shell.VODM230470().Key);
 				Assert.Same(ctrl.MediaView, panel.Controls.Cast<Control>().Single());
+				Assert.Equal(new[] { "selection" }, raised);
+				var png = Path.Combine(dir, "c.png");
+				using (var bmp = new System.Drawing.Bitmap(2, 2))
+					bmp.Save(png);
+				ctrl.MediaView.LoadAsync(png);
+				for (var until = DateTime.Now.AddSeconds(5); raised.Count < 2 && DateTime.Now < until; Application.DoEvents())
+					System.Threading.Thread.Sleep(50);
+				Assert.Equal("attachment " + png, raised.Last());
 
 				Part7ViewTests.Call(shell, "LoadTextFile", Path.Combine(dir, "a.txt"));
 				Assert.Equal("T", shell.VODM230470().Key);
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
 				Assert.Equal("题目文本", ctrl.TextView.VODM958557);
+				Assert.Contains("page 题目文本", raised);
 			}
 		}
 

@@ -61,6 +61,13 @@ namespace VODM180365
             this.Panel1.Dock = DockStyle.Fill;
             this.Panel1.Name = "Panel1";
             // 
+            // iCtrl
+            // 
+            this.iCtrl.ProgressSelectionChanged += new VODM780309.VODM884524(this.MediaView_ProgressSelectionChanged);
+            this.iCtrl.NewSolutionPage += new VODM780309.VODM515291(this.MediaView_NewSolutionPage);
+            this.iCtrl.ReplaceAttachment += new VODM780309.VODM515291(this.MediaView_ReplaceAttachment);
+            this.iCtrl.AttachmentChanged += new VODM780309.VODM515291(this.MediaView_AttachmentChanged);
+            // 
             // VODM780309
             // 
             this.Controls.Add(this.Panel1);

@@ -22,11 +22,33 @@ namespace VODM922277
             MediaView = new PictureBox();
             MediaView.SizeMode = PictureBoxSizeMode.Zoom;
             TheCurrentMediaView = TextView;
+            TextView.TextChanged += delegate { if (NewSolutionPage != null) NewSolutionPage(this, new FENNOZA.VODM630248(TextView, TextView.Text)); };
+            MediaView.LoadCompleted += delegate { if (AttachmentChanged != null) AttachmentChanged(this, new FENNOZA.VODM630248(MediaView, MediaView.ImageLocation)); };
         }
+
+        public event VODM180365.VODM780309.VODM884524 ProgressSelectionChanged;
+
+        public event VODM180365.VODM780309.VODM515291 NewSolutionPage;
+
+        public event VODM180365.VODM780309.VODM515291 ReplaceAttachment;
+
+        public event VODM180365.VODM780309.VODM515291 AttachmentChanged;
 
         public VODM180365.VODM780309.VODM958737 CurrentProblemManager { get; set; }
 
-        public Control TheCurrentMediaView { get; set; }
+        private Control currentView;
+
+        public Control TheCurrentMediaView
+        {
+            get { return currentView; }
+            set
+            {
+                Control old = currentView;
+                currentView = value;
+                if (old != value && ReplaceAttachment != null)
+                    ReplaceAttachment(this, new FENNOZA.VODM630248(old, value));
+            }
+        }
 
         public TextViewBox TextView { get; private set; }
 
@@ -41,6 +63,8 @@ namespace VODM922277
             {
                 fileType = value;
                 TheCurrentMediaView = value == VODM712110.VODM747332 ? (Control)TextView : MediaView;
+                if (ProgressSelectionChanged != null)
+                    ProgressSelectionChanged(this, new FENNOZA.VODM456951());
             }
         }
 
