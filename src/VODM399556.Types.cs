@@ -341,9 +341,9 @@ namespace BRALALIN
             }
         }
 
-        public void VODM596057(ALRAVEX.VODM327784 node, ref List<MELVIZO.VODM642833.VODM432686> lstRich, MELVIZO.VODM642833.VODM446161 rich)
+        public void VODM596057(ALRAVEX.VODM327784 node, ref List<VODM432686> lstRich, MELVIZO.VODM642833.VODM446161 rich)
         {
-            lstRich = new List<MELVIZO.VODM642833.VODM432686>();
+            lstRich = new List<VODM432686>();
         }
 
         /// <summary>
@@ -363,25 +363,42 @@ namespace BRALALIN
         /// <summary>
         /// 剪切笔记中的图片：清空笔记
         /// </summary>
-        public void VODM317332(MELVIZO.VODM642833.VODM432686 rich)
+        public void VODM317332(VODM432686 rich)
         {
             rich.VODM124665("");
         }
     }
 
     /// <summary>
-    /// 笔记框
+    /// 笔记框：右键菜单（或 Ctrl+S）保存笔记，剪切其中的图片
     /// </summary>
-    public static class VODM432686Notes
+    public class VODM432686 : RichTextBox
     {
-        public static void VODM124665(this MELVIZO.VODM642833.VODM432686 rich, string text)
+        public event EventHandler<FENNOZA.VODM630248> SaveNote;
+
+        public event EventHandler<FENNOZA.VODM630248> CutPictures;
+
+        public VODM432686()
         {
-            rich.Text = text;
+            ContextMenuStrip = new ContextMenuStrip();
+            ToolStripMenuItem save = new ToolStripMenuItem("保存笔记");
+            save.Name = "saveNote";
+            save.ShortcutKeys = Keys.Control | Keys.S;
+            save.Click += delegate { if (SaveNote != null) SaveNote(this, new FENNOZA.VODM630248(this, Text)); };
+            ToolStripMenuItem cut = new ToolStripMenuItem("剪切图片");
+            cut.Name = "cutPictures";
+            cut.Click += delegate { if (CutPictures != null) CutPictures(this, new FENNOZA.VODM630248(this, Text)); };
+            ContextMenuStrip.Items.AddRange(new ToolStripItem[] { save, cut });
         }
 
-        public static string VODM027973(this MELVIZO.VODM642833.VODM432686 rich)
+        public void VODM124665(string text)
         {
-            return rich.Text;
+            Text = text;
+        }
+
+        public string VODM027973()
+        {
+            return Text;
         }
     }
 

@@ -236,7 +236,7 @@ namespace BRALALIN
 
         private DALDEVIA.VODM318736.VODM107138 substance;
         private List<ALRAVEX.VODM327784> PictureNodes;
-        private List<MELVIZO.VODM642833.VODM432686> lstRich;
+        private List<VODM432686> lstRich;
         private DateTime dtStart;
         private DateTime dtPlay;
         private IXVOZO.VODM961670.VODM311674 srtTree_Browse;
@@ -259,14 +259,14 @@ namespace BRALALIN
         private VODM513323 mrlOperate;
         private VODM625472 mrlRefresh;
         private VODM625367 mrlFormAdvanced;
-        private MELVIZO.VODM642833.VODM432686 rich0;
-        private MELVIZO.VODM642833.VODM432686 rich1;
-        private MELVIZO.VODM642833.VODM432686 rich2;
-        private MELVIZO.VODM642833.VODM432686 rich3;
-        private MELVIZO.VODM642833.VODM432686 rich4;
-        private MELVIZO.VODM642833.VODM432686 rich5;
-        private MELVIZO.VODM642833.VODM432686 rich6;
-        private MELVIZO.VODM642833.VODM432686 rich7;
+        private VODM432686 rich0;
+        private VODM432686 rich1;
+        private VODM432686 rich2;
+        private VODM432686 rich3;
+        private VODM432686 rich4;
+        private VODM432686 rich5;
+        private VODM432686 rich6;
+        private VODM432686 rich7;
         private VODM672619 mrlMrlc;
         private VODM511434 unionMedia;
         public int VODM511128;
@@ -317,8 +317,16 @@ namespace BRALALIN
 
             mrlTrim = new VODM171217();
             mrlSettings = new VODM564159.VODM528485();
-            rich0 = new MELVIZO.VODM642833.VODM432686();
-            rich1 = new MELVIZO.VODM642833.VODM432686();
+            rich0 = new VODM432686();
+            rich1 = new VODM432686();
+            rich0.Dock = DockStyle.Top;
+            rich1.Dock = DockStyle.Top;
+            rich0.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
+            rich1.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
+            rich0.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM260022);
+            rich1.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM971930);
+            base.Controls.Add(this.rich1);
+            base.Controls.Add(this.rich0);
             VODM654984(VODM866632);
         }
 

@@ -59,11 +59,18 @@ namespace Tests
 				Assert.True(bar.Items["tsbSelect"].Available);
 				Assert.False(bar.Items["tsbSelectWrong"].Available);
 
-				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich0").Text = "笔记一";
-				Part7ViewTests.Field<MELVIZO.VODM642833.VODM432686>(browser, "rich1").Text = "笔记二";
-				Part7ViewTests.Call(browser, "VODM504072", browser, new FENNOZA.VODM630248(null, null));
+				var rich0 = Part7ViewTests.Field<BRALALIN.VODM432686>(browser, "rich0");
+				var rich1 = Part7ViewTests.Field<BRALALIN.VODM432686>(browser, "rich1");
+				Assert.Same(browser, rich0.Parent);
+				Assert.True(rich.Top >= rich0.Bottom && rich.Top >= rich1.Bottom);
+				rich0.Text = "笔记一";
+				rich1.Text = "笔记二";
+				rich1.ContextMenuStrip.Items["saveNote"].PerformClick();
 				Assert.Equal("笔记一", substance.Note0);
 				Assert.Equal("笔记二", substance.Note1);
+				rich1.ContextMenuStrip.Items["cutPictures"].PerformClick();
+				Assert.Equal("", rich1.Text);
+				Assert.Equal("笔记一", rich0.Text);
 
 				int right = 0;
 				browser.mrlSelectRightHandler += (s, e) => right++;
