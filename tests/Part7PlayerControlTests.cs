@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -7,7 +9,7 @@ namespace Tests
 	public class Part7PlayerControlTests
 	{
 		[Fact]
-		public void PlayerControlPlaysSeeksLogsLinesAndForwardsMoves()
+		public void PlayerControlPlaysSeeksLogsLinesAndForwardsThePlayersEvents()
 		{
 			var control = new VODM824329.VODM417897();
 			using (Part7ViewTests.Host(control))
@@ -27,16 +29,24 @@ namespace Tests
 				control.RetriveLineTimePos(ref e);
 				Assert.EndsWith("time sync received line: 3,7", VODM572630.VODM841038.Entries.Last());
 
-				int line = DALDEVIA.VODM158552.CurrentLine;
-				Part7ViewTests.Call(control, "OnMoveDownRequested", control, new FENNOZA.VODM630248(null, null));
-				Assert.Equal(line + 1, DALDEVIA.VODM158552.CurrentLine);
-				decimal delay = DALDEVIA.VODM158552.Delay;
-				Part7ViewTests.Call(control, "OnMoveDelayedRequested", control, new FENNOZA.VODM630248(null, null));
-				Assert.Equal(delay - 0.30m, DALDEVIA.VODM158552.Delay);
-				DALDEVIA.VODM158552.dThreshold = 2m;
-				Part7ViewTests.Call(control, "OnThresholdReset", control, new FENNOZA.VODM456951());
-				Assert.Equal(0.3m, DALDEVIA.VODM158552.dThreshold);
+				var raised = new List<string>();
+				control.VODM676953 += (s, a) => raised.Add("note");
+				control.VODM752712 += (object s, ref FENNOZA.VODM630248 a) => { raised.Add("pics"); ((List<string>)a.VODM784072).Add("p.png"); };
+				control.VODM816463 += (s, a) => raised.Add("reread " + a.VODM784072 + ">" + a.VODM242518);
+				control.VODM915045 += (s, a) => raised.Add("reread end " + a.VODM242518);
+				player.VODM432686 = new MELVIZO.VODM642833.VODM432686();
+				player.VODM509070();
+				Assert.Equal(1, player.VODM172092.size());
 
+				DALDEVIA.VODM158552.PermanentLines.Add(DALDEVIA.VODM158552.CurrentLine + 5);
+				int next = DALDEVIA.VODM158552.CurrentLine + 5;
+				control.VODM681287(41);
+				player.VODM852718 = 42;
+				control.VODM991003();
+				for (var until = DateTime.Now.AddSeconds(6); player.Playing && DateTime.Now < until; Application.DoEvents())
+					System.Threading.Thread.Sleep(50);
+				Assert.Equal(new[] { "note", "pics", "reread 42>41", "reread end 42" }, raised);
+				Assert.Equal(next, DALDEVIA.VODM158552.CurrentLine);
 			}
 		}
 	}

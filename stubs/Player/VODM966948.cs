@@ -2,6 +2,10 @@
 // the substance browser (VODM911424) and the player control (VODM417897) drive: no managed
 // player is had here. It plays nothing; a timer moves the position while "playing", jumps set
 // it, and PositionChange is raised as a player raises it. Pictures are kept in a play list.
+// Of the player's other events it raises those its own moves give: a jump back sets a reread
+// position, passing the jump's start while playing ends the reread, reaching the end asks for the
+// next item, asking for the next picture with none asks for pictures, and setting the notes
+// selects them; the rest are declared only.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -41,15 +45,42 @@ namespace VODM525326
                 {
                     VODM852780 += 1;
                     OnPositionChange();
+                    if (JumpToPosition < JumpFromPosition && VODM852780 >= JumpFromPosition && VODM852780 - 1 < JumpFromPosition && SetRereadEndPosition != null)
+                        SetRereadEndPosition(this, new FENNOZA.VODM630248(JumpToPosition, JumpFromPosition));
                 }
                 else
                 {
                     doStop();
+                    FENNOZA.VODM630248 e = new FENNOZA.VODM630248(VODM852780, null);
+                    if (MoveNext != null)
+                        MoveNext(this, ref e);
                 }
             };
         }
 
         public event EventHandler PositionChange;
+
+        public event VODM492671 NoteSelectionChanged;
+
+        public event VODM958690 RetrivePics;
+
+        public event VODM573851 MoveDown;
+
+        public event VODM016624 MoveDelayed;
+
+        public event VODM390051 AskForPreview;
+
+        public event VODM412432 OpenWindow;
+
+        public event VODM803796 MoveNext;
+
+        public event VODM787556 LinkClicked;
+
+        public event VODM804805 SetRereadPosition;
+
+        public event VODM378249 ResetThreshold;
+
+        public event VODM958690 SetRereadEndPosition;
 
         /// <summary>
         /// 当前位置（秒）
@@ -67,7 +98,18 @@ namespace VODM525326
 
         public bool Playing { get { return clock.Enabled; } }
 
-        public MELVIZO.VODM642833.VODM432686 VODM432686 { get; set; }
+        private MELVIZO.VODM642833.VODM432686 notes;
+
+        public MELVIZO.VODM642833.VODM432686 VODM432686
+        {
+            get { return notes; }
+            set
+            {
+                notes = value;
+                if (NoteSelectionChanged != null)
+                    NoteSelectionChanged(this, new FENNOZA.VODM456951());
+            }
+        }
 
         public PlayList VODM172092 { get; private set; }
 
@@ -94,6 +136,8 @@ namespace VODM525326
             JumpToPosition = Math.Max(0, Math.Min(nPosition, VODM852718));
             VODM852780 = JumpToPosition;
             OnPositionChange();
+            if (JumpToPosition < JumpFromPosition && SetRereadPosition != null)
+                SetRereadPosition(this, new FENNOZA.VODM206494(JumpFromPosition, JumpToPosition, null));
         }
 
         /// <summary>
@@ -110,6 +154,8 @@ namespace VODM525326
         /// </summary>
         public void VODM509070()
         {
+            if (VODM172092.Count == 0 && RetrivePics != null)
+                RetrivePics(this, new FENNOZA.VODM630248(VODM172092, null));
             if (VODM172092.Count > 0)
             {
                 CurrentIndex = (CurrentIndex + 1) % VODM172092.Count;

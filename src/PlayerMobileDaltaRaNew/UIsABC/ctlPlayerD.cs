@@ -237,11 +237,13 @@ namespace VODM824329
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPlayerNoteSelected(object a, FENNOZA.VODM456951 b)
         {
+            OnNoteSelectionChanged(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPlayerPicsRequested(object a, FENNOZA.VODM630248 b)
         {
+            OnRetrivePics(ref b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -280,11 +282,13 @@ namespace VODM824329
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPlayerLinkClicked(object a, System.Windows.Forms.LinkClickedEventArgs b)
         {
+            OnLinkClicked(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnRereadPositionSet(object a, FENNOZA.VODM206494 b)
         {
+            OnSetRereadPosition(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -296,6 +300,7 @@ namespace VODM824329
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnRereadEndSet(object a, FENNOZA.VODM630248 b)
         {
+            OnSetRereadEndPosition(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -334,6 +339,17 @@ namespace VODM824329
             this.playerView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.playerView.Name = "playerView";
             this.playerView.PositionChange += new System.EventHandler(this.OnPositionChanged);
+            this.playerView.NoteSelectionChanged += new VODM525326.VODM492671(this.OnPlayerNoteSelected);
+            this.playerView.RetrivePics += new VODM525326.VODM958690(this.OnPlayerPicsRequested);
+            this.playerView.MoveDown += new VODM525326.VODM573851(this.OnMoveDownRequested);
+            this.playerView.MoveDelayed += new VODM525326.VODM016624(this.OnMoveDelayedRequested);
+            this.playerView.AskForPreview += new VODM525326.VODM390051(this.OnPreviewRequested);
+            this.playerView.OpenWindow += new VODM525326.VODM412432(this.OnOpenWindowRequested);
+            this.playerView.MoveNext += new VODM525326.VODM803796(this.OnMoveNextRequested);
+            this.playerView.LinkClicked += new VODM525326.VODM787556(this.OnPlayerLinkClicked);
+            this.playerView.SetRereadPosition += new VODM525326.VODM804805(this.OnRereadPositionSet);
+            this.playerView.ResetThreshold += new VODM525326.VODM378249(this.OnThresholdReset);
+            this.playerView.SetRereadEndPosition += new VODM525326.VODM958690(this.OnRereadEndSet);
             // 
             // VODM417897
             // 
