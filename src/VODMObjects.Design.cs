@@ -629,11 +629,7 @@ namespace VODM545729
 					int k = num;
 					while (this.VODM263679[k].VODM652987 > 0 && list.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[k].VODM652987)
 					{
-						if (this.VODM263679.Count > (int)this.VODM263679[k].VODM652987)
-						{
-							this.VODM263679[k].VODM090427 = this.VODM263679[(int)this.VODM263679[k].VODM652987].VODM525803;
-						}
-						list.Add(this.VODM263679[k].VODM525803);
+						list.Add(this.VODM263679[(int)this.VODM263679[k].VODM652987].VODM525803);
 						k = (int)this.VODM263679[k].VODM652987;
 					}
 					if (this.VODM263679[k].VODM652987 < 0L)
@@ -693,11 +689,7 @@ namespace VODM545729
 				lST.Add(this.VODM263679[num].VODM090427);
 				while (this.VODM263679[num].VODM652987 > 0 && lST.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
 				{
-					if (this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
-					{
-						this.VODM263679[num].VODM090427 = this.VODM263679[(int)this.VODM263679[num].VODM652987].VODM525803;
-					}
-					lST.Add(this.VODM263679[num].VODM525803);
+					lST.Add(this.VODM263679[(int)this.VODM263679[num].VODM652987].VODM525803);
 					num = (int)this.VODM263679[num].VODM652987;
 				}
 				lST.Sort(VODM304477.CompareByLinkLength);
@@ -1128,7 +1120,7 @@ namespace VODM545729
 			this.VODM459856 = nIndex;
 		}
 
-		public VODM461080()
+		public VODM461080() : this(0, "", "", 0L, "")
 		{
 			this.VODM459856 = -1;
 		}

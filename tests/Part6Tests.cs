@@ -88,6 +88,9 @@ namespace Tests
 			Assert.Equal(Color.Red.ToArgb(), header.VODM195450.VODM256942.VODM884539.ToArgb());
 			Assert.Equal(5, header.VODM263679[0].VODM030049);
 			Assert.Equal("type=topic; target=a.htm", header.VODM511007(0));
+			VODM304477 parsed = new VODM304477(new VODM164238("host\\p.htm\\disp\\Title", 0) { VODM195450 = new VODM734348(new VODM979198()) });
+			Assert.Equal(new[] { "host", "Title\0p.htm\0disp\0" }, new[] { parsed.VODM604568, parsed.VODM217513() });
+			Assert.Equal("Default", parsed.VODM195450.VODM851579.VODM305423);
 		}
 
 		[Fact]
@@ -115,6 +118,12 @@ namespace Tests
 			Assert.Equal(3, header.VODM880271().Count);
 			Assert.Throws<ArgumentNullException>(() => header.VODM029726(null));
 			Assert.Throws<ArgumentException>(() => header.VODM029726(""));
+			header.VODM263679[2].VODM652987 = 1;
+			Assert.Equal("b.htm", header.VODM150024("c.htm")[1].VODM374201);
+			Assert.Equal(new Point(2, 7), header.VODM224815("c.htm"));
+			Assert.Same(header.VODM263679[2], header.VODM029726("c.htm"));
+			header.VODM263679.Add(new VODM461080());
+			Assert.Equal("type=topic", header.VODM511007(3));
 		}
 
 		[Fact]
@@ -266,6 +275,11 @@ namespace Tests
 				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
 				reopened.VODM769720(Path.Combine(folder, "Guide.xml"));
 				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
+				string intro = Path.Combine(folder, "Intro.xml");
+				File.WriteAllText(intro, File.ReadAllText(Path.Combine(folder, "Guide.xml")).Replace("<w:body>", "<w:body><w:p><w:r><w:t>Before</w:t></w:r></w:p>"));
+				project.VODM769720(intro);
+				Assert.Equal(new[] { "Intro", "Start", "Use" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+				Assert.Contains("<p>Before</p>", File.ReadAllText(Path.Combine(folder, "Intro_chm", "0000.htm")));
 			}
 			Directory.Delete(folder, true);
 		}

@@ -107,6 +107,16 @@ namespace VODM545729
 
         public VODM164238(string VODM095341, int VODM526572, string VODM180418 = "")
         {
+            string[] array = VODM095341.Split(new string[] { VODM334335.VODM426213, VODM334335.VODM973756 }, StringSplitOptions.RemoveEmptyEntries);
+            if (array.Length >= 3)
+            {
+                text11 = array[0];
+                text7 = array[1];
+                text8 = array[2];
+                text2 = array.Length >= 4 ? array[3] : "";
+            }
+            number = VODM526572;
+            text1 = VODM180418;
         }
 
         public VODM164238(VODM977466 vheader)

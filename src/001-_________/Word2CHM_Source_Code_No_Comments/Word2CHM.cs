@@ -205,7 +205,13 @@ namespace VODM545729.Word2CHM
             stringItems = new VODM129878();
             textList = new List<string>();
             List<VODM679817> levels = new List<VODM679817>();
-            foreach (WordParagraph para in WordDocument.Read(a))
+            List<WordParagraph> paras = WordDocument.Read(a);
+            WordParagraph first = paras.Find(p => p.Text.Trim().Length > 0);
+            if (first != null && first.Level == 0)
+            {
+                paras.Insert(0, new WordParagraph { Level = 1, Text = Path.GetFileNameWithoutExtension(a) });
+            }
+            foreach (WordParagraph para in paras)
             {
                 if (para.Level == 0 || para.Text.Trim().Length == 0)
                 {

@@ -83,7 +83,7 @@ namespace VODM545729
         public VODM139682 VODM969766;
         public VODM139682 VODM851579;
 
-        public VODM734348(VODM979198 fc)
+        public VODM734348(VODM979198 fc) : this()
         {
         }
 
