@@ -18,6 +18,7 @@ namespace VODM935299
         private Label label1;
         private Label label2;
         private Button btnOK;
+        private Button btnClose;
         public TextBox TextCommon;
         #endregion 变量声明结束
         public VODM922316(string strVideoName = "", string strVideoId = "")
@@ -75,6 +76,7 @@ namespace VODM935299
             this.label2 = new System.Windows.Forms.Label();
             this.TextCommon = new System.Windows.Forms.TextBox();
             this.btnOK = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             this.label1.Location = new System.Drawing.Point(12, 15);
             this.label1.Name = "label1";
@@ -95,19 +97,27 @@ namespace VODM935299
             this.TextCommon.Size = new System.Drawing.Size(220, 60);
             this.TextCommon.TabIndex = 1;
             this.btnOK.Enabled = false;
-            this.btnOK.Location = new System.Drawing.Point(223, 112);
+            this.btnOK.Location = new System.Drawing.Point(142, 112);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 25);
             this.btnOK.TabIndex = 2;
             this.btnOK.Text = "确定";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnClose.Location = new System.Drawing.Point(223, 112);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 25);
+            this.btnClose.TabIndex = 3;
+            this.btnClose.Text = "关闭";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.AcceptButton = this.btnOK;
+            this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(310, 149);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.Textkeyword);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.TextCommon);
             this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
