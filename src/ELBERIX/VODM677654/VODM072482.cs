@@ -430,7 +430,7 @@ namespace ELBERIX.VODM677654
         /// </summary>
         private void tsmiLocateTopic_Click(object sender, System.EventArgs e)
         {
-            VODM705663(EntryAt(contextMenuIndex));
+            VODM705663(currentEntry);
         }
 
         /// <summary>
