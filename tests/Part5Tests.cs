@@ -292,6 +292,9 @@ namespace Tests
 				Assert.Null(nav.VODM705663("topic THREE", null, RichTextBoxFinds.MatchCase));
 				Assert.Equal(1, nav.VODM705663("", new List<string> { "two" }, RichTextBoxFinds.None).Index);
 				Assert.True(lv.Items[1].Selected);
+				RightClick(lv, 0);
+				item("tsmiLocateTopic").PerformClick();
+				Assert.True(lv.Items[3].Selected);
 
 				RightClick(lv, 0);
 				Assert.NotEmpty(CloseDialogs(() => item("tsmiPrintTopic").PerformClick()));
@@ -416,6 +419,19 @@ namespace Tests
 				Assert.Equal(DialogResult.OK, result);
 				Assert.Equal("添加关键词 lesson.avi", dlg.Text);
 				Assert.Equal("grammar", dlg.Textkeyword.Text);
+			}
+			using (var dlg = new VODM935299.VODM922316("lesson.avi", "7"))
+			{
+				var result = DialogResult.None;
+				CloseDialogs(() => dlg.ShowDialog(), d =>
+				{
+					dlg.Textkeyword.Text = "grammar";
+					var esc = Message.Create(dlg.Textkeyword.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero); // WM_KEYDOWN as the message loop hands it on
+					dlg.Textkeyword.PreProcessMessage(ref esc);
+					result = dlg.DialogResult;
+					d.Close();
+				});
+				Assert.Equal(DialogResult.Cancel, result);
 			}
 			using (var dlg = new VODM935299.VODM351903("/tmp/lesson.vmc"))
 			{

@@ -26,7 +26,12 @@ namespace Tests
 				quit.PerformClick();
 			};
 			Application.Idle += idle;
+			var ui = System.Threading.Thread.CurrentThread.CurrentUICulture;
+			System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
 			main.Invoke(null, null);
+			System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
+			Assert.Equal("zh-CN", DALDEVIA.VODM318736.VODM966332.Name);
+			DALDEVIA.VODM318736.VODM966332 = null;
 			Assert.True(shown);
 			Assert.Equal("Help", help.Text);
 			Assert.True(PELNEVAN.Program.frmMain.IsDisposed);
