@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Windows.Forms;
 using MELVIZO.VODM642833;
 using Xunit;
 
@@ -19,6 +21,31 @@ namespace Tests
 			items[0].PerformClick();
 			Assert.Equal(1, clicked);
 			Assert.Empty(VODM158262.VODM642784("p2other", (System.IntPtr)7));
+		}
+
+		[Fact]
+		public void CollectionsAddFindInsertAndRemoveTheirItems()
+		{
+			VODM078859 first = new VODM078859(), second = new VODM078859();
+			var items = new VODM593612();
+			items.Add(second);
+			items.Insert(0, first);
+			Assert.Equal(new[] { 0, 1, -1 }, new[] { items.IndexOf(first), items.IndexOf(second), items.IndexOf(new VODM078859()) });
+			items.Remove(first);
+			Assert.False(items.Contains(first));
+			Assert.Same(second, items[0]);
+
+			var group = new VODM511434();
+			VODM432686 log = new VODM432686 { VODM143460 = "Log" }, notes = new VODM432686 { VODM143460 = "Notes" }, help = new VODM432686 { VODM143460 = "Help" }, news = new VODM432686 { VODM143460 = "News" };
+			group.TabPages.AddRange(new[] { log, notes, help });
+			Assert.Equal(3, group.GroupControl.Controls.Count);
+			Assert.Equal(1, group.TabPages.IndexOf(notes));
+			group.TabPages.Remove(notes);
+			Assert.Equal(2, group.Count);
+			group.TabPages.Insert(0, news);
+			Assert.Same(news, group.TabPages[0]);
+			Assert.Equal(new Control[] { news, log, help }, group.GroupControl.Controls.Cast<Control>());
+			group.Dispose();
 		}
 
 		[Fact]

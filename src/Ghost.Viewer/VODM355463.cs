@@ -30,17 +30,19 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM432686 value)
 		{
-			return 0;
+			return base.VODM137332(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM432686 value)
 		{
+			base.VODM939377(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM432686 value)
 		{
+			List.Remove(value);
 		}
 
 		public VODM432686 this[string title]

@@ -10,42 +10,46 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM078859 Add(VODM078859 value)
 		{
-			return null;
+			return (VODM078859)base.VODM458926(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddRange(VODM078859[] values)
 		{
+			foreach (VODM078859 value in values)
+				Add(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Contains(VODM078859 value)
 		{
-			return true;
+			return base.VODM181175(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM078859 value)
 		{
-			return 0;
+			return base.VODM137332(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM078859 value)
 		{
+			base.VODM939377(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM078859 value)
 		{
+			List.Remove(value);
 		}
 
-		public VODM078859 this[int index]
+		public new VODM078859 this[int index]
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return (VODM078859)List[index];
 			}
 		}
 

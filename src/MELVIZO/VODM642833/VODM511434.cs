@@ -167,6 +167,7 @@ namespace MELVIZO.VODM642833 {
 				page.Dock = DockStyle.Fill;
 				if (page.Parent != tabControl)
 					tabControl.Controls.Add(page);
+				tabControl.Controls.SetChildIndex(page, pages.IndexOf(page));
 			}
 		}
 
