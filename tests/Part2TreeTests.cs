@@ -10,6 +10,8 @@ namespace Tests
 	class Part2Tree : VODM402224
 	{
 		public void ClickAt(Point p, int clicks = 1) { var e = new MouseEventArgs(MouseButtons.Left, clicks, p.X, p.Y, 0); OnMouseDown(e); OnMouseUp(e); }
+		// Left-button down, up, double-click, up as the window system sends them: the control's own message handling raises its click events.
+		public void DoubleClickAt(Point p) { foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 }) { Message m = Message.Create(Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1), (IntPtr)(p.Y << 16 | p.X)); WndProc(ref m); } }
 		public void Key(Keys k) { OnKeyDown(new KeyEventArgs(k)); }
 		public void Wheel(int delta) { OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 5, 5, delta)); }
 		public void DragOverAt(IDataObject data, Point p)
@@ -94,6 +96,19 @@ namespace Tests
 			tree.Key(Keys.Left);
 			Assert.False(a.IsExpanded);
 			Assert.Equal(b, NodeAt(new Point(Mid(a.Bounds).X, a.Bounds.Bottom + 2)));
+		}
+
+		[Fact]
+		public void DoubleClickExpandsANodeWithChildrenAndLeavesALeafAlone()
+		{
+			string log = "";
+			tree.VODM002829 += (s, e) => log += "before " + e.VODM650932.Text + ";";
+			tree.VODM546217 += (s, e) => log += "expand " + e.VODM650932.Text + ";";
+			tree.DoubleClickAt(Mid(b.Bounds));
+			Assert.False(b.IsExpanded);
+			tree.DoubleClickAt(Mid(a.Bounds));
+			Assert.True(a.IsExpanded);
+			Assert.Equal("before Alpha;expand Alpha;", log);
 		}
 
 		[Fact]

@@ -57,7 +57,7 @@ namespace MELVIZO.VODM642833 {
         public Rectangle Bounds { get; internal set; }
 
         public void Expand() {
-            if (_expanded) return;
+            if (_expanded || _nodes.Count == 0) return;
             VODM402224 tree = TreeView;
             if (tree != null && !tree.VODM244661(this)) return;
             _expanded = true;
