@@ -12,13 +12,13 @@ namespace IXVOZO
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool VELVIDOR076650(string strTargetPath)
         {
-            return true;
+            return false;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool VELVIDOR263441(string strTargetFullPathName)
         {
-            return true;
+            return false;
         }
     }
 }

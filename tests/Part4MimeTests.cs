@@ -25,6 +25,8 @@ namespace Tests
 			Assert.DoesNotContain("Grüße", text);	// headers and body are written 7-bit clean
 			Assert.Contains("Subject: =?utf-8?B?", text);
 			Assert.Contains("Content-Type: multipart/mixed", text);
+			Assert.Matches(@"\r\nFrom: =\?utf-8\?B\?[^ ]+\?= <anna@example\.org>\r\n", text);	// only the name is encoded
+			Assert.Contains("\r\nTo: <bob@example.org>, \"Carl, Jr.\" <carl@example.org>\r\n", text);
 
 			VODM224939 back = VODM224939.Parse(text);
 			Assert.Equal("Grüße aus Köln", back.Subject);
@@ -36,6 +38,16 @@ namespace Tests
 			Assert.Equal("data.bin", back.Attachments[0].FileName);
 			Assert.Equal(new byte[] { 0, 1, 2, 250 }, back.Attachments[0].Content);
 			Assert.True(Math.Abs((back.Date - DateTime.Now).TotalMinutes) < 5);
+		}
+
+		[Fact]
+		public void ReceivedAddressHeadersSplitBeforeDecodingAndSkipEmptyGroups()
+		{
+			VODM224939 received = VODM224939.Parse("From: =?utf-8?Q?M=C3=BCller=2C_Hans?= <hans@example.de>\r\nTo: undisclosed-recipients:;\r\nCc: a@example.org, \"B, C\" <b@example.org>\r\nSubject: x\r\n\r\nbody\r\n");
+			Assert.Equal("Müller, Hans", received.From[0].DisplayName);
+			Assert.Equal("hans@example.de", received.From[0].Address);
+			Assert.Empty(received.To);
+			Assert.Equal(new[] { "a@example.org", "b@example.org" }, new[] { received.Cc[0].Address, received.Cc[1].Address });
 		}
 
 		[Fact]

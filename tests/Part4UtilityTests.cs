@@ -112,5 +112,13 @@ namespace Tests
 				.GetMethod("GetClassFactory", BindingFlags.Static | BindingFlags.NonPublic);
 			Assert.Null(getClassFactory.Invoke(null, new object[] { "query.dll", Guid.NewGuid().ToString() }));
 		}
+
+		[Fact]
+		public void MachineKeyChecksRefuseAMadeUpOrEmptyId()
+		{
+			Assert.False(IXVOZO.VELVIDOR882675.VELVIDOR387209("0123-4567-89AB-CDEF"));
+			Assert.False(IXVOZO.VELVIDOR882675.VELVIDOR387209(""));
+			Assert.False(IXVOZO.VELVIDOR882675.VELVIDOR540344());
+		}
 	}
 }

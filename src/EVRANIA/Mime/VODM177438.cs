@@ -18,12 +18,20 @@ namespace EVRANIA.Mime
 			List.Add(address);
 		}
 
-		/// <summary>Adds each mailbox of an RFC 822 address list.</summary>
+		/// <summary>Adds each mailbox of an RFC 822 address list; an empty group ("name:;") holds none.</summary>
 		public void Add(string addresses)
 		{
-			foreach (string one in VODM410631.SplitUnquoted(EncodedWords.Decode(addresses), ','))
-				if (one.Trim().Length > 0)
-					List.Add(new MailAddress(one.Trim()));
+			foreach (string one in VODM410631.SplitUnquoted(addresses, ','))
+			{
+				string box = one.Trim();
+				int angle = box.LastIndexOf('<');
+				if (box.Length == 0 || box.Replace(" ", "").EndsWith(":;"))
+					continue;
+				if (angle > 0)
+					List.Add(new MailAddress(box.Substring(angle + 1).TrimEnd('>', ' '), VODM945323.Unquote(EncodedWords.Decode(box.Substring(0, angle).Trim()))));
+				else
+					List.Add(new MailAddress(EncodedWords.Decode(box)));
+			}
 		}
 
 		public MailAddress this[int index]
@@ -64,7 +72,8 @@ namespace EVRANIA.Mime
 			{
 				if (sb.Length > 0) sb.Append(", ");
 				if (a.DisplayName.Length > 0)
-					sb.Append(VODM945323.Quote(a.DisplayName)).Append(' ');
+					sb.Append(EncodedWords.IsAscii(a.DisplayName) ? VODM945323.Quote(a.DisplayName)
+						: EncodedWords.Encode(a.DisplayName, VODM559396.headerencoding, VODM559396.headerencoder)).Append(' ');
 				sb.Append('<').Append(a.Address).Append('>');
 			}
 			return sb.ToString();

@@ -75,7 +75,14 @@ namespace EVRANIA.Mime.Headers
 
 		public virtual void Parse()
 		{
-			value = EncodedWords.Decode(value);
+			if (!IsAddressList)
+				value = EncodedWords.Decode(value);
+		}
+
+		/// <summary>From, To, Cc...: the value stays as written, only each display name is an encoded word.</summary>
+		private bool IsAddressList
+		{
+			get { return Array.IndexOf(new string[] { "from", "to", "cc", "bcc", "reply-to", "sender" }, name.ToLowerInvariant()) >= 0; }
 		}
 
 		/// <summary>
@@ -137,7 +144,7 @@ namespace EVRANIA.Mime.Headers
 
 		public override string ToString()
 		{
-			return name + VODM857145.HEADER_DELIMITER + " " + EncodeText(value);
+			return name + VODM857145.HEADER_DELIMITER + " " + (IsAddressList ? value : EncodeText(value));
 		}
 	}
 
