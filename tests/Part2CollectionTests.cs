@@ -45,6 +45,10 @@ namespace Tests
 			group.TabPages.Insert(0, news);
 			Assert.Same(news, group.TabPages[0]);
 			Assert.Equal(new Control[] { news, log, help }, group.GroupControl.Controls.Cast<Control>());
+			// the tab control still shows the page it showed first; closing it shows the first one left
+			Assert.True(log.Visible && !news.Visible && !help.Visible);
+			group.VODM292764.ContextMenu.MenuItems[4].PerformClick();
+			Assert.True(news.Visible);
 			group.Dispose();
 		}
 

@@ -115,6 +115,16 @@ namespace Tests
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
 				Assert.Equal("题目文本", ctrl.TextView.VODM958557);
 				Assert.Contains("page 题目文本", raised);
+				// a right-click on the text view, which covers the panel, opens the type menu: back to a picture type
+				// (Mono's own edit menu, had the text box kept it, would take the right-click and hold the thread)
+				Assert.Null(typeof(Control).GetField("context_menu", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(ctrl.TextView));
+				foreach (int msg in new[] { 0x204, 0x205 })
+					typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(ctrl.TextView, new object[] { Message.Create(ctrl.TextView.Handle, msg, (IntPtr)(msg == 0x204 ? 2 : 0), (IntPtr)((20 << 16) | 20)) });
+				Assert.True(ctrl.TextView.ContextMenuStrip.Visible);
+				ctrl.TextView.ContextMenuStrip.Items["typeMenuItemB"].PerformClick();
+				Assert.Equal("B", shell.VODM230470().Key);
+				Assert.Same(ctrl.MediaView, panel.Controls.Cast<Control>().Single());
 			}
 		}
 

@@ -10,6 +10,13 @@ namespace Tests
 {
 	public class Part7LibraryTests
 	{
+		// a mouse message at the point, or a typed character (its code as the point's X), as the control gets it
+		static void Send(Control c, Point p, int msg)
+		{
+			var m = Message.Create(c.Handle, msg, (IntPtr)(msg == 0x102 ? p.X : msg == 0x202 ? 0 : 1), (IntPtr)(msg == 0x102 ? 1 : (p.Y << 16) | p.X));
+			typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { m });
+		}
+
 		[Fact]
 		public void MaterialLibraryForwardsTopicsAndSearchAndHighlightsTheHit()
 		{
@@ -39,19 +46,26 @@ namespace Tests
 				table.Rows.Add("素材二", "b.htm", 0, "人物");
 				table.Rows.Add("素材三", "c.htm", 0, "山水");
 				nav.VODM447177(table);
-				nav.Controls.Find("txtSearch", true)[0].Text = "山水";
-				var until = DateTime.Now.AddSeconds(5);
+				// the user clicks the 搜索 tab, then the search box, types the word and presses Enter
+				var tabs = library.VODM923645;
+				Assert.True(library.VODM457494.Visible && !library.VODM129625.Visible && !library.VODM799337.Visible);
+				Send(tabs, new Point(TextRenderer.MeasureText("目录", tabs.Font).Width + 20, 10), 0x201);
+				Assert.True(library.VODM129625.Visible && !library.VODM457494.Visible && !library.VODM799337.Visible);
+				Assert.Equal(tabs.DisplayRectangle, library.VODM129625.Bounds);
+				var box = nav.Controls.Find("txtSearch", true)[0];
+				Send(box, new Point(5, 5), 0x201);
+				Assert.True(box.Focused);
+				foreach (char c in "山水\r")
+					Send(box, new Point(c, 0), 0x102);
 				var lv = (ListView)nav.Controls.Find("lvtopics", true)[0];
-				while (lv.Items.Count != 2 && DateTime.Now < until)
-				{
-					System.Threading.Thread.Sleep(50);
-					Application.DoEvents();
-				}
+				Assert.Equal(2, lv.Items.Count);
+				// and double-clicks each hit
+				var rows = Part7ViewTests.Field<Control>(lv, "item_control"); // Mono draws the rows, and takes their clicks, in this child
 				foreach (ListViewItem item in lv.Items.Cast<ListViewItem>().ToList())
 				{
-					lv.SelectedItems.Clear();
-					item.Selected = true;
-					((Button)nav.Controls.Find("btnDisplay", true)[0]).PerformClick();
+					var at = new Point(item.Bounds.X + 5, item.Bounds.Y + item.Bounds.Height / 2);
+					foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 })
+						Send(rows, at, msg);
 				}
 				Assert.Equal(new[] { "素材一 a.htm True", "素材三 c.htm True" }, hits.OrderBy(h => h));
 				Assert.Equal(2, done);

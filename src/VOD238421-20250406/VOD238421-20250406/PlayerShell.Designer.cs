@@ -63,6 +63,8 @@ namespace VODM180365
             // 
             // iCtrl
             // 
+            this.iCtrl.TextView.ContextMenu = null; // Mono gives a text box its own edit menu, which would come first
+            this.iCtrl.TextView.ContextMenuStrip = this.typeMenu;
             this.iCtrl.ProgressSelectionChanged += new VODM780309.VODM884524(this.MediaView_ProgressSelectionChanged);
             this.iCtrl.NewSolutionPage += new VODM780309.VODM515291(this.MediaView_NewSolutionPage);
             this.iCtrl.ReplaceAttachment += new VODM780309.VODM515291(this.MediaView_ReplaceAttachment);
