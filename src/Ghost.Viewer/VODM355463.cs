@@ -42,7 +42,7 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM432686 value)
 		{
-			List.Remove(value);
+			base.Remove(value);
 		}
 
 		public VODM432686 this[string title]

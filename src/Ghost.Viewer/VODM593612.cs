@@ -41,7 +41,7 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Remove(VODM078859 value)
 		{
-			List.Remove(value);
+			base.Remove(value);
 		}
 
 		public new VODM078859 this[int index]

@@ -102,10 +102,12 @@ namespace MELVIZO.VODM642833
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
+			if (e.Button != MouseButtons.Left)
+				return;
 			List<VODM432686> pages = Pages();
 			Rectangle[] tabs = Tabs(pages);
 			for (int i = 0; i < tabs.Length; i++)
-				if (e.Button == MouseButtons.Left && tabs[i].Contains(e.Location))
+				if (tabs[i].Contains(e.Location))
 					ShowPage(pages[i]);
 		}
 
