@@ -151,11 +151,12 @@ namespace VODM545729
             }
         }
 
-        // Stop: ends the process
+        // Stop: ends the process and the clock
         private void OnThirdEvent(object sender, EventArgs e)
         {
             if (VODM503584 != null && !VODM503584.HasExited)
             {
+                timer1.Stop();
                 VODM503584.Kill();
                 VODM957179 = true;
                 label8.Text = "Stopped";
