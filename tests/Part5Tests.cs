@@ -213,6 +213,8 @@ namespace Tests
 				Get<CheckBox>(nav, "chkTitle").Checked = true;
 				nav.VODM865630("Pr?nt*");
 				Assert.Single(lv.Items);
+				nav.VODM865630("");
+				Assert.Equal(3, lv.Items.Count);
 
 				var raised = new List<string>();
 				nav.VODM440078 += (s, e) => raised.Add("activated " + e.Title + " " + e.Location);
@@ -255,9 +257,15 @@ namespace Tests
 			var nav = new ELBERIX.VODM677654.VODM072482();
 			using (var f = Host(nav))
 			{
+				nav.VODM454988(Toc(dir));
+				nav.VODM981494("three.sh"); // before the header is made
+				Assert.Equal("Topic three", Get<VODM545729.VODM607533>(nav, "currentEntry").VODM260381);
 				nav.VODM223014(new VODM545729.VODM455371());
 				nav.VODM555844.VODM888399 = dir;
 				Assert.True(nav.VODM555844.Visible);
+				nav.VODM555844.Show(false);
+				Assert.False(nav.VODM555844.Visible);
+				nav.VODM555844.Show(true);
 				Assert.Equal("Contents", nav.VODM555844.VODM803652);
 				nav.VODM454988(Toc(dir));
 				var lv = Get<ListView>(nav, "lvTopics");
@@ -298,6 +306,8 @@ namespace Tests
 
 				RightClick(lv, 0);
 				Assert.NotEmpty(CloseDialogs(() => item("tsmiPrintTopic").PerformClick()));
+				Assert.Equal(dir + "one.sh", nav.VODM555844.VODM888441);
+				nav.VODM981494("none.htm");
 				Assert.Equal(dir + "one.sh", nav.VODM555844.VODM888441);
 				RightClick(lv, 0);
 				Assert.Single(CloseDialogs(() => item("tsmiHelpAbout").PerformClick()));

@@ -49,7 +49,8 @@ namespace VODM420952
         public void Show(bool bShowHeader)
         {
             this.Visible = bShowHeader;
-            this.Show();
+            if (bShowHeader)
+                this.Show();
         }
 
         /// <summary>

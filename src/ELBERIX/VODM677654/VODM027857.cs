@@ -224,8 +224,13 @@ namespace ELBERIX.VODM677654
         {
             timer.Stop();
             this.searchText = searchText;
-            if (hitsTable == null || string.IsNullOrEmpty(searchText))
+            if (hitsTable == null)
                 return;
+            if (string.IsNullOrEmpty(searchText))
+            {
+                VODM447177(hitsTable);
+                return;
+            }
             string pattern = System.Text.RegularExpressions.Regex.Escape(searchText);
             if (chkTitle.Checked)
                 pattern = pattern.Replace(@"\*", @"\w*").Replace(@"\?", @"\w");

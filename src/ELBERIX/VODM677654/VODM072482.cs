@@ -338,14 +338,17 @@ namespace ELBERIX.VODM677654
         /// <param name="URL">Topic URL</param>
         public void VODM981494(string URL)
         {
+            string current = VODM555844 == null ? null : VODM555844.VODM888441;
             foreach (VODM607533 entry in entries)
             {
-                if (entry.FileName == URL || VODM555844.VODM415835(entry.FileName, entry.VODM666813) == URL)
+                if (entry.FileName == URL || VODM555844 != null && VODM555844.VODM415835(entry.FileName, entry.VODM666813) == URL)
                 {
                     VODM605764(entry);
                     return;
                 }
             }
+            if (VODM555844 != null)
+                VODM555844.VODM888441 = current;
         }
 
         /// <summary>
