@@ -13,10 +13,18 @@ namespace Tests
 	{
 		class MrlForm : VODM576052
 		{
-			public void SysCommand()
+			public int Maximized; // SC_MAXIMIZE commands handed on to the system
+
+			public void SysCommand(int command = 0xF000)
 			{
-				Message m = Message.Create(this.Handle, 0x0112, (IntPtr)0xF000, IntPtr.Zero);
+				Message m = Message.Create(this.Handle, 0x0112, (IntPtr)command, IntPtr.Zero);
 				this.WndProc(ref m);
+			}
+
+			protected override void DefWndProc(ref Message m)
+			{
+				if (m.Msg == 0x0112 && (long)m.WParam == 0xF030) this.Maximized++;
+				base.DefWndProc(ref m);
 			}
 
 			public void EndResize() { this.OnResizeEnd(EventArgs.Empty); }
@@ -45,6 +53,8 @@ namespace Tests
 					f.Size = new Size(600, 500);
 					f.SysCommand();
 					Assert.Equal(new Size(400, 300), f.Size);
+					f.SysCommand(0xF030); // the maximize button at the maximum size: blocked
+					Assert.Equal(0, f.Maximized);
 
 					f.Size = new Size(350, 450);
 					f.EndResize();
@@ -69,8 +79,10 @@ namespace Tests
 				f.Show();
 				f.Size = new Size(640, 480);
 				f.SysCommand();
+				f.SysCommand(0xF030);
 				f.EndResize();
 				Assert.Equal(new Size(640, 480), f.Size);
+				Assert.Equal(1, f.Maximized);
 				Assert.True(f.MaximizeBox);
 			}
 		}

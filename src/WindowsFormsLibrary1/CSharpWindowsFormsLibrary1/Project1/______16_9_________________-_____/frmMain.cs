@@ -24,6 +24,7 @@ namespace VODM420952
                 if ((m.Msg == mrlMethod.MRL_Win32WM_SYSCOMMAND) && (Width >= App.mrlSetting.System.FormMaximumSize.Width))
                 {
                     Width = App.mrlSetting.System.FormMaximumSize.Width;
+                    if (((long)m.WParam & 0xFFF0) == 0xF030) return;   // SC_MAXIMIZE
                 }
             }
 
@@ -32,6 +33,7 @@ namespace VODM420952
                 if ((m.Msg == mrlMethod.MRL_Win32WM_SYSCOMMAND) && (Height >= App.mrlSetting.System.FormMaximumSize.Height))
                 {
                     Height = App.mrlSetting.System.FormMaximumSize.Height;
+                    if (((long)m.WParam & 0xFFF0) == 0xF030) return;   // SC_MAXIMIZE
                 }
             }
 
