@@ -495,6 +495,8 @@ namespace MELVIZO.VODM642833
                     content.Width -= img.Width + this.imageSpacing;
                 }
                 g.DrawImage(img, imageRect);
+                if (this.image == null && this.icon != null)
+                    img.Dispose(); // the icon's bitmap, made for this paint
             }
             if (this.displayMode != VODM780122.Image && this.Text.Length > 0)
             {
