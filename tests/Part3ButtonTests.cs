@@ -28,17 +28,19 @@ namespace Tests
 				ok.Click += (s, e) => clicks++;
 				dialog.Controls.Add(ok);
 				dialog.AcceptButton = ok;
-				bool openAfterRight = false;
+				bool openAfterRight = false, defaultAfterRight = false;
 				dialog.Shown += (s, e) =>
 				{
 					ok.Send(0x0204); // right button down
 					ok.Send(0x0205);
 					openAfterRight = dialog.Visible && clicks == 0;
+					defaultAfterRight = ok.IsDefault; // still the dialog's accept button
 					ok.Send(0x0201); // left button down
 					ok.Send(0x0202);
 				};
 				Assert.Equal(DialogResult.OK, dialog.ShowDialog());
 				Assert.True(openAfterRight);
+				Assert.True(defaultAfterRight);
 				Assert.Equal(1, clicks);
 			}
 		}

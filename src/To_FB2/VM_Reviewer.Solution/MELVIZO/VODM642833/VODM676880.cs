@@ -75,6 +75,10 @@ namespace MELVIZO.VODM642833 {
         }
 
 		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				normalAttributes?.Dispose();
+				disabledAttributes?.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 
@@ -231,10 +235,10 @@ namespace MELVIZO.VODM642833 {
                         }
                     }
                 }
+                this.IsDefault = this.savedIsDefault;
+                this.IgnoreParentState = this.savedIgnoreParentState;
+                UpdateDefaultStyle();
 			}
-            this.IsDefault = this.savedIsDefault;
-            this.IgnoreParentState = this.savedIgnoreParentState;
-            UpdateDefaultStyle();
 			base.OnMouseUp(e);
 		}
 
