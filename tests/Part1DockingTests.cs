@@ -333,6 +333,17 @@ namespace Tests
 			window.Dispose();
 		}
 
+		[Fact]
+		public void DisposingTheTabStubStripReleasesItAndItsChildren()
+		{
+			var strip = new VODM404976(FENNOZA.VODM092455.DockLeft, false);
+			var child = new Label();
+			strip.Controls.Add(child);
+			strip.Dispose();
+			Assert.True(strip.IsDisposed);
+			Assert.True(child.IsDisposed);
+		}
+
 		private static int Colours(Bitmap image, int x0, int x1)
 		{
 			var colours = new HashSet<int>();

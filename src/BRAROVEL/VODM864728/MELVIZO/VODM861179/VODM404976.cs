@@ -184,6 +184,9 @@ namespace MELVIZO.VODM861179
 #region Override
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && this.animationTimer != null)
+				this.animationTimer.Dispose();
+			base.Dispose(disposing);
 		}
 
         private void DrawStubs(Graphics a, bool b)
