@@ -140,8 +140,8 @@ namespace MELVIZO.VODM861179
 		{
 			FileStream stream;
 			stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
-			VODM236570(stream);
-			stream.Close();
+			try { VODM236570(stream); }
+			finally { stream.Close(); }
 		}
 
 		public void VODM236570(Stream stream)
