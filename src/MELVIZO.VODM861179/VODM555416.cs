@@ -35,6 +35,11 @@ namespace MELVIZO.VODM861179
 					VODM_VDoChZacL57npd = c;
 			}
 
+            VODM_j2pSlDCfB = VODM_j2pSlDCfB != null ? VODM_j2pSlDCfB : "no_name_set_VODM_ILVdWJ0WTG1H5W:" + m_lIH81r7TtZuvdk.VODM_fUHQrPOkS().ToString();
+
+			if (VODM_VDoChZacL57npd.VODM_tqCO1SOvpx.ContainsKey(VODM_j2pSlDCfB))
+				throw new Exception("A content with this UniqueName has already been added to this DockManager");
+
 			VODM8WiMkJNCw = VODM_VDoChZacL57npd.VODM323305;
             VODM8WiMkJNCw.VODM016763.VODM095124 |= base.VODM_eQMtZcbLLWHcbB;
 			VODM8WiMkJNCw.VODM_YBtJdG5oU += new VodIO.VODM_GuUWmp3WKjEai3(VODM_YBtJdG5oU);
@@ -46,11 +51,6 @@ namespace MELVIZO.VODM861179
             VODM8WiMkJNCw.Controls.Add(VODM_VdZtHLwaW);
             VODM_VdZtHLwaW.Dock = DockStyle.Fill;
             VODM_VdZtHLwaW.VODM285540 = this;
-            VODM_j2pSlDCfB = VODM_j2pSlDCfB != null ? VODM_j2pSlDCfB : "no_name_set_VODM_ILVdWJ0WTG1H5W:" + m_lIH81r7TtZuvdk.VODM_fUHQrPOkS().ToString();
-
-			if (VODM_VDoChZacL57npd.VODM_tqCO1SOvpx.ContainsKey(VODM_j2pSlDCfB))
-				throw new Exception("A content with this UniqueName has already been added to this DockManager");
-
             VODM_VDoChZacL57npd.VODM_tqCO1SOvpx.Add(VODM_j2pSlDCfB, this);
             VODM_VDoChZacL57npd.VODM968565.VODM770305(this);
 
