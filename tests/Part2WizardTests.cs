@@ -47,6 +47,35 @@ namespace Tests
 				wizard.VODM788876.PerformClick();
 				Assert.True(one.Visible);
 				Assert.Equal("changing Two;changed Two;finished;cancelled;changing One;changed One;", log);
+
+				// reactivate and extra raise their own events, not finish
+				log = "";
+				wizard.VODM335828 += (s, e) => log += "reactivated;";
+				wizard.VODM011669 += (s, e) => log += "extra;";
+				wizard.VODM279046.Visible = wizard.VODM783622.VODM755391.Visible = true;
+				wizard.VODM279046.PerformClick();
+				wizard.VODM783622.VODM755391.PerformClick();
+				Assert.Equal("reactivated;extra;", log);
+
+				// the logo and the title colour follow their properties
+				var image = new System.Drawing.Bitmap(4, 4);
+				wizard.VODM976178 = image;
+				wizard.VODM003856 = System.Drawing.Color.Red;
+				Assert.Same(image, wizard.VODM924093.VODM418388);
+				Assert.Equal(System.Drawing.Color.Red, wizard.VODM546361.application.Controls[0].ForeColor);
+			}
+		}
+
+		[Fact]
+		public void TitlePanelSitsAboveTheContentOfATitledPanel()
+		{
+			using (var panel = new VODM804898 { Size = new System.Drawing.Size(100, 100) })
+			{
+				var title = new VODM804898();
+				panel.VODM816769(title, "Title");
+				panel.PerformLayout();
+				Assert.Equal(0, title.Top);
+				Assert.Equal(title.Bottom, panel.application.Top);
 			}
 		}
 	}

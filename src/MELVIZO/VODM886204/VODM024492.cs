@@ -216,6 +216,8 @@ namespace MELVIZO.VODM642833
 
             this.extraButton = this.navigator.VODM783622.VODM755391;
 
+            this.mainContent = this.navigator.VODM783622;
+
             this.VODM101642 = FENNOZA.VODM092455.Right;
 
             #endregion
@@ -323,7 +325,7 @@ namespace MELVIZO.VODM642833
 
         void OnReactivateButtonClick(object a, System.EventArgs b)
         {
-            VODM903121(b);
+            VODM453677(b);
         }
 
         void OnOptionButtonClick(object a, System.EventArgs b)
@@ -333,7 +335,7 @@ namespace MELVIZO.VODM642833
 
         void OnExtraButtonClick(object a, System.EventArgs b)
         {
-            VODM903121(b);
+            VODM865628(b);
         }
         #endregion
 
@@ -440,8 +442,10 @@ namespace MELVIZO.VODM642833
         #endregion
 
         #region Methods
+        /// <summary>Reactivate.</summary>
         protected virtual void VODM453677(System.EventArgs e)
         {
+            VODM335828?.Invoke(this, e);
         }
 
         void BuildModel(VODM292764 root, VODM432686 source, VODM432686 target)
@@ -449,8 +453,10 @@ namespace MELVIZO.VODM642833
 
         }
 
+        /// <summary>Extra.</summary>
         protected virtual void VODM865628(System.EventArgs e)
         {
+            VODM011669?.Invoke(this, e);
         }
 
         void OnLogoClick(object a, System.EventArgs b)
@@ -780,7 +786,7 @@ namespace MELVIZO.VODM642833
         public System.Drawing.Image VODM976178
         {
             get { return this.logoImage; }
-            set { this.logoImage = value; }
+            set { this.logoImage = value; this.logo.VODM418388 = value; }
         }
 
         [Category(""),
@@ -935,7 +941,7 @@ namespace MELVIZO.VODM642833
         public System.Drawing.Color VODM003856
         {
             get { return this.titleColor; }
-            set { this.titleColor = value; }
+            set { this.titleColor = value; this.caption.ForeColor = value; }
         }
 
         [Description(""), 

@@ -74,7 +74,7 @@ namespace MELVIZO.VODM642833
 			titlePanel.Dock = DockStyle.Top;
 			titlePanel.Height = titlePanel.VODM466042.Height;
 			Controls.Add(titlePanel);
-			Controls.SetChildIndex(titlePanel, 0);
+			Controls.SetChildIndex(titlePanel, 1);
 		}
 	}
 }
