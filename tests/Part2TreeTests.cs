@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using MELVIZO.VODM642833;
@@ -180,6 +181,16 @@ namespace Tests
 			Assert.Null(tree.VODM063866(a, "missing"));
 			Assert.Throws<ArgumentException>(() => a1.Nodes.Add(a));
 			Assert.Equal(a, a1.Parent);
+		}
+
+		[Fact]
+		public void InsertingAChildItsParentHoldsMovesIt()
+		{
+			a.Nodes.Insert(2, a1);
+			Assert.Equal(new[] { a2, a1 }, a.Nodes.Cast<VODM702604>());
+			a.Nodes.Insert(0, a1);
+			a1.Remove();
+			Assert.Equal(new[] { a2 }, a.Nodes.Cast<VODM702604>());
 		}
 
 		[Fact]

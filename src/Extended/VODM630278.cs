@@ -50,7 +50,9 @@ namespace MELVIZO.VODM642833 {
                 Add(node);
         }
 
+        /// <summary>Inserts the node before the node now at <paramref name="index"/>; one already here moves.</summary>
         public void Insert(int index, VODM702604 node) {
+            if (node._owner == this && IndexOf(node) < index) index--;
             List.Insert(index, node);
         }
 
@@ -86,7 +88,7 @@ namespace MELVIZO.VODM642833 {
 
         protected override void OnInsert(int index, object value) {
             VODM702604 node = (VODM702604)value;
-            if (node._owner != null && node._owner != this)
+            if (node._owner != null)
                 node._owner.Remove(node);
         }
 
