@@ -325,14 +325,16 @@ namespace MELVIZO.VODM642833
 		}
 		void ShowChangeDialog(object sender, EventArgs e)
 		{
+			using (VODM087893ChangeDialog dialog = new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, false))
 			{
-				(new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, false)).ShowDialog();
+				dialog.ShowDialog();
 			}
 		}
 		void ShowChangeDialogAlternate(object sender, EventArgs e)
 		{
+			using (VODM087893ChangeDialog dialog = new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, true))
 			{
-				(new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, true)).ShowDialog();
+				dialog.ShowDialog();
 			}
 		}
 		void ClearSelection()
