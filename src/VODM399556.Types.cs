@@ -316,7 +316,7 @@ namespace BRALALIN
                 {
                     substance.SubstanceName = node.Text;
                     substance.MrlItemId = node.Index;
-                    substance.SectionDir = Path.GetDirectoryName(node.Filename ?? "") ?? "";
+                    substance.SectionDir = string.IsNullOrEmpty(node.Filename) ? "" : Path.GetDirectoryName(node.Filename) ?? "";
                 }
                 items[node] = item;
             }

@@ -80,6 +80,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void BrowserLoadsAnItemWithNoFileName()
+		{
+			var browser = new BRALALIN.VODM911424(new ALRAVEX.VODM327784 { Text = "条目二" });
+			using (Part7ViewTests.Host(browser))
+			{
+				Assert.Equal("条目二", browser.VODM526895.SubstanceName);
+				Assert.Equal("", browser.VODM526895.SectionDir);
+			}
+		}
+
+		[Fact]
 		public void BrowserAsksBeforeOpeningAWebLink()
 		{
 			string dir;
