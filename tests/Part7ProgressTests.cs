@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,22 +22,29 @@ namespace Tests
 			{
 				var edited = new ALRAVEX.VODM480423 { EditorType = 1, Filename = file, Value = " 修改后的笔记 ", Modified = true, ProgressChange = true };
 				viewer.VODM168164(edited);
-				string asked = null;
+				var asked = new HashSet<Form>();
 				var answer = new Timer { Interval = 200 };
 				answer.Tick += (s, e) =>
 				{
 					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-						if (f.Text == "警告") { asked = f.Text; f.DialogResult = DialogResult.OK; answer.Stop(); }
+						if (f.Text == "警告") { asked.Add(f); f.DialogResult = DialogResult.OK; }
 				};
 				answer.Start();
 				viewer.VODM538410(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
-				answer.Dispose();
 
-				Assert.Equal("警告", asked);
+				Assert.Single(asked);
 				Assert.Equal("修改后的笔记", File.ReadAllText(file));
 				Assert.False(edited.ProgressChange);
 				Assert.Equal("下一份", Part7ViewTests.Field<string>(viewer, "m_SourceText"));
 				Assert.Equal(next, Part7ViewTests.Field<string>(viewer, "m_CurrentFilename"));
+
+				// 保存失败（文件夹不存在）：提示错误，笔记仍为已修改
+				var unsaved = new ALRAVEX.VODM480423 { EditorType = 1, Filename = Path.Combine(dir, "gone", "note3.txt"), Value = "未保存", Modified = true, ProgressChange = true };
+				viewer.VODM168164(unsaved);
+				viewer.VODM538410(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
+				answer.Dispose();
+				Assert.Equal(3, asked.Count);
+				Assert.True(unsaved.ProgressChange);
 			}
 		}
 	}

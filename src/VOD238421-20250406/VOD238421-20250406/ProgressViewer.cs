@@ -245,10 +245,16 @@ namespace VODM238421
             string content = this.m_TargetSituation.Value.Trim();
 
             // 保存队伍相关文件
-            VODM189078.VODM995789.VODM165830(
+            if (!VODM189078.VODM995789.VODM165830(
                 this.m_TargetSituation, this.m_TargetSituation.Filename, content, false,
                 out string errorMessage
-            );
+            ))
+            {
+                // 保存失败：告知用户，文件仍为已修改
+                MessageBox.Show(errorMessage, Properties.Resources.ResourceManager.GetString("cap_Warning"),
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             this.m_TargetSituation.ProgressChange = false;
 
             m_Modified = false;
