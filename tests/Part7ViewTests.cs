@@ -56,6 +56,12 @@ namespace Tests
 				Assert.Equal(1, tabs.TabCount);
 				Assert.Equal("closed", raised.Last());
 
+				var before = tabs.SelectedTab;
+				view.VODM259315 += (s, e) => e.VODM418006 = true;
+				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record B" }, null);
+				Assert.Equal(2, tabs.TabCount);
+				Assert.Same(before, tabs.SelectedTab);
+
 				view.VODM321576 = VODM564159.VODM528485.VODM425277.Disk;
 				Assert.False(tabs.Visible);
 				Assert.Throws<NotSupportedException>(() => view.VODM321576 = VODM564159.VODM528485.VODM425277.Max);

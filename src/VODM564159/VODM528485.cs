@@ -178,6 +178,8 @@ namespace VODM564159
         void ClearPages()
         {
             tabControl.TabPages.Clear();
+            foreach (TabPage page in pages)
+                page.Dispose();
             pages.Clear();
         }
 
@@ -309,6 +311,7 @@ namespace VODM564159
         {
             FENNOZA.VODM635846 args = new FENNOZA.VODM635846(tabControl.SelectedTab, e.TabPage, e.TabPageIndex, false);
             ChildChanging(this, args);
+            e.Cancel = Equals(args.VODM418006, true);
         }
 
         void OnMenuCloseClick(object sender, EventArgs e)
@@ -318,6 +321,7 @@ namespace VODM564159
                 return;
             tabControl.TabPages.Remove(page);
             pages.Remove(page);
+            page.Dispose();
             ChildClosed(this, new FENNOZA.VODM456951());
         }
 
@@ -330,6 +334,7 @@ namespace VODM564159
                 {
                     tabControl.TabPages.Remove(other);
                     pages.Remove(other);
+                    other.Dispose();
                     ChildClosed(this, new FENNOZA.VODM456951());
                 }
             }
