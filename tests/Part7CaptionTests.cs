@@ -36,6 +36,9 @@ namespace Tests
 				}
 				Assert.False(panel.Visible);
 				Assert.True(hidden);
+				panel.VODM559732();
+				Assert.True(panel.Visible);
+				Assert.Equal(28, panel.Height);
 			}
 		}
 	}

@@ -38,6 +38,7 @@ namespace WELVATEC
         private Size viewSize = Size.Empty;
         private VODM455371 currentSetting = null;
         private DateTime fourthTime = DateTime.MaxValue;
+        private Int32                 shownHeight = 0;
         #endregion
 
         protected override void Dispose(bool disposing)
@@ -193,6 +194,9 @@ namespace WELVATEC
         {
             hideTimer.Stop();
             counter = 0;
+            if (shownHeight > 0)
+                Height = shownHeight;
+            shownHeight = 0;
             firstTime = DateTime.Now;
             Visible = true;
             refreshTimer.Start();
@@ -235,6 +239,8 @@ namespace WELVATEC
             refreshTimer.Stop();
             fourthTime = DateTime.Now;
             counter = Height;
+            if (shownHeight == 0)
+                shownHeight = Height;
             hideTimer.Start();
         }
 
