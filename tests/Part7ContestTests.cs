@@ -15,13 +15,14 @@ namespace Tests
 			return dir;
 		}
 
-		static ALRAVEX.VODM116122 PickSource(ALRAVEX.VODM327784 target, int source)
+		static ALRAVEX.VODM116122 PickSource(ALRAVEX.VODM327784 target, int source, string address = "")
 		{
 			using (var dialog = new VODM238421.VODM657338(target))
 			{
 				dialog.Show();
 				Application.DoEvents();
 				((ComboBox)dialog.Controls["cbSource"]).SelectedIndex = source;
+				dialog.Controls["tbIpAddress"].Text = address;
 				((Button)dialog.Controls["btnOK"]).PerformClick();
 				Application.DoEvents();
 				Assert.Equal(DialogResult.OK, dialog.DialogResult);
@@ -43,12 +44,13 @@ namespace Tests
 			Assert.Equal(0, docs.EditorType);
 			Assert.Equal("docs/20240506070809", docs.SourcePath);
 
-			var ftp = PickSource(target, 1);
+			var ftp = PickSource(target, 1, "127.0.0.1");
 			Assert.Equal(3, ftp.EditorType);
 			Assert.Equal(dir + "\\cur.tjl", ftp.SourcePath);
 			Assert.Equal(dir + "\\cur.ans", ftp.AnswerPath);
 			Assert.Equal(dir + "\\cur.out", ftp.OutputPath);
 			Assert.False(ftp.CheckFilenames);
+			Assert.Equal("127.0.0.1", ftp.FtpAddress);
 
 			var code = PickSource(target, 2);
 			Assert.Equal(2, code.EditorType);

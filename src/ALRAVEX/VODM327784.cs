@@ -78,5 +78,6 @@ namespace ALRAVEX
         public string AnswerPath = "";
         public string OutputPath = "";
         public bool CheckFilenames = true;
+        public string FtpAddress = "";
     }
 }

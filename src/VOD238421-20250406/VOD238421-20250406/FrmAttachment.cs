@@ -197,6 +197,7 @@ namespace VODM238421
                     this.m_Check.AnswerPath = GlobalParameter.CurrentUser.Section + "\\cur.ans";
                     this.m_Check.OutputPath = GlobalParameter.CurrentUser.Section + "\\cur.out";
                     this.m_Check.CheckFilenames = false;
+                    this.m_Check.FtpAddress = this.tbIpAddress.Text;
                     break;
                 case 2:
                     this.m_Check.EditorType = 2;
