@@ -603,10 +603,7 @@ namespace BRALALIN
                 toolStripSeparator2.Visible = true;
             }
 
-            if (mrlSettings.VODM757382GsmSwitch == IXVOZO.VODM011290.VODM332974.VODM677889)
-            {
-                this.richSubstance.Visible = false;
-            }
+            this.richSubstance.Visible = mrlSettings.VODM757382GsmSwitch != IXVOZO.VODM011290.VODM332974.VODM677889;
 
             unionMedia.Visible = (mrlSettings.VODM757382GsmSwitch != IXVOZO.VODM011290.VODM332974.VODM416169);
             if (mrlSettings.VODM757382GsmSwitch == IXVOZO.VODM011290.VODM332974.VODM677889)

@@ -68,7 +68,7 @@ namespace VODM525326
 		VODM390051 m_askForPreview;
 		public event VODM390051 VODM349474
 		{
-			add { if( m_askForPreview != null ) { if( m_askForPreview.GetInvocationList().Length > 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_askForPreview += value; }
+			add { if( m_askForPreview != null ) { if( m_askForPreview.GetInvocationList().Length >= 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_askForPreview += value; }
 			remove { m_askForPreview -= value; }
 
 		}
@@ -82,7 +82,7 @@ namespace VODM525326
 		public event PreviewHaveUpdatedEventHandler VODM594757
 		{
 
-			add { if( m_previewHaveUpdated != null ) { if( m_previewHaveUpdated.GetInvocationList().Length > 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_previewHaveUpdated += value; }
+			add { if( m_previewHaveUpdated != null ) { if( m_previewHaveUpdated.GetInvocationList().Length >= 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_previewHaveUpdated += value; }
 			remove { m_previewHaveUpdated -= value; }
 
 		}
@@ -95,7 +95,7 @@ namespace VODM525326
 		VODM694021 m_fetchNode;
 		public event VODM694021 VODM757512
 		{
-			add { if( m_fetchNode != null ) { if( m_fetchNode.GetInvocationList().Length > 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_fetchNode += value; }
+			add { if( m_fetchNode != null ) { if( m_fetchNode.GetInvocationList().Length >= 1 ) { throw new Exception( "More than one listener is not allowed!" ); } } m_fetchNode += value; }
 			remove { m_fetchNode -= value; }
 		}
 		protected virtual void OnFetchNode( ref FENNOZA.VODM456951 e )

@@ -206,7 +206,7 @@ namespace VODM525326
 		}
 
 		/// <summary>
-		/// 是否在记录
+		/// 切换记录：开始或结束，返回现在是否在记录
 		/// </summary>
 		public bool VODM973558()
 		{
