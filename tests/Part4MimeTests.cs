@@ -38,6 +38,10 @@ namespace Tests
 			Assert.Equal("data.bin", back.Attachments[0].FileName);
 			Assert.Equal(new byte[] { 0, 1, 2, 250 }, back.Attachments[0].Content);
 			Assert.True(Math.Abs((back.Date - DateTime.Now).TotalMinutes) < 5);
+
+			back.Body = "Neuer Text";	// a received multipart: the text part takes the new body
+			Assert.Equal("Neuer Text", back.Body);
+			Assert.Equal("Neuer Text", VODM224939.Parse(back.ToString()).Body);
 		}
 
 		[Fact]
@@ -72,6 +76,12 @@ namespace Tests
 			Assert.Equal("MIME-Version: 1.0", version.ToString());
 			Assert.Equal("café aulait", headers["X-Note"].Value);	// blank between encoded words dropped
 			Assert.Null(VODM410631.Create(" folded continuation"));
+
+			headers["X-Note"] = new VODM410631("X-Note", "replaced");
+			Assert.Equal("replaced", headers["X-Note"].Value);
+			Assert.Equal(4, headers.Count);
+			Assert.Equal("50%ZZ ä.txt", VODM410631.Create("Content-Type: text/plain; name*=utf-8''50%ZZ%20%C3%A4.txt").Parameters["name"]);
+			Assert.Equal("x-unknown''a.txt", VODM410631.Create("Content-Type: text/plain; name*=x-unknown''a.txt").Parameters["name"]);
 		}
 
 		[Fact]

@@ -79,7 +79,12 @@ namespace EVRANIA.Mime
 				if (text == null) text = FindText(null);
 				return text == null ? "" : text.Text;
 			}
-			set { Text = value; }
+			set
+			{
+				VODM708559 text = FindText("plain");
+				if (text == null) text = FindText(null);
+				(text == null ? this : text).Text = value;
+			}
 		}
 
 		public VODM294576 BodyFormat

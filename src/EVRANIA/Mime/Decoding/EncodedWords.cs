@@ -73,12 +73,20 @@ namespace EVRANIA.Mime.Decoding
 			string[] p = value.Split(new char[] { '\'' }, 3);
 			if (p.Length < 3)
 				return Uri.UnescapeDataString(value);
-			System.Text.Encoding enc = p[0].Length > 0 ? System.Text.Encoding.GetEncoding(p[0]) : VODM559396.headerencoding;
+			System.Text.Encoding enc;
+			try
+			{
+				enc = p[0].Length > 0 ? System.Text.Encoding.GetEncoding(p[0]) : VODM559396.headerencoding;
+			}
+			catch (ArgumentException)
+			{
+				return value;	// an unknown charset: the value stays as written, like an encoded word
+			}
 			byte[] raw = new byte[p[2].Length];
 			int n = 0;
 			for (int i = 0; i < p[2].Length; i++)
 			{
-				if (p[2][i] == '%' && i + 2 < p[2].Length)
+				if (p[2][i] == '%' && i + 2 < p[2].Length && Uri.IsHexDigit(p[2][i + 1]) && Uri.IsHexDigit(p[2][i + 2]))
 				{
 					raw[n++] = Convert.ToByte(p[2].Substring(i + 1, 2), 16);
 					i += 2;

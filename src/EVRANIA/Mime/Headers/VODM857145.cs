@@ -41,8 +41,8 @@ namespace EVRANIA.Mime.Headers
 			get { return (VODM410631)names[headerName];	}
 			set
 			{
-				if ( 0 == this.Count )
-					this.Add( value );
+				this.Remove( headerName );
+				this.Add( value );
 			}
 		}
 
