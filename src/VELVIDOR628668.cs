@@ -114,6 +114,8 @@ namespace IXVOZO.VELVIDOR628668
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public byte[] ComputeHash(string strFilePathName)
         {
+            hash = null;
+            m_bFinish = false;
             using (FileStream stream = new FileStream(strFilePathName, FileMode.Open, FileAccess.Read, FileShare.Read, bufferSize))
                 return ComputeHash(stream);
         }
@@ -170,7 +172,7 @@ namespace IXVOZO.VELVIDOR628668
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void VELVIDOR436073()
         {
-            // Hashes the file on a worker thread; the timer stops when it is done.
+            // Hashes the file on a worker thread; the timer stops when it is done. A file that cannot be read gives no hash.
             hashThread = new System.Threading.Thread(HashThreadProc);
             hashThread.IsBackground = true;
             progressTimer = new Timer();
@@ -192,8 +194,8 @@ namespace IXVOZO.VELVIDOR628668
         {
             if (hashThread == null || !hashThread.IsAlive)
             {
-                progressTimer.Stop();
-                progressTimer.Dispose();
+                ((Timer)sender).Stop();
+                ((Timer)sender).Dispose();
             }
         }
 
@@ -239,7 +241,16 @@ namespace IXVOZO.VELVIDOR628668
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void HashThreadProc()
         {
-            VELVIDOR416191.ComputeHash(fileFullName);
+            try
+            {
+                VELVIDOR416191.ComputeHash(fileFullName);
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
         }
     }
 }

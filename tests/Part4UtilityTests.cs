@@ -39,6 +39,12 @@ namespace Tests
 				VELVIDOR172291 last = (VELVIDOR172291)progress[progress.Count - 1];
 				Assert.Equal(data.Length, last.ProcessedSize);
 				Assert.Equal(data.Length, last.TotalSize);
+
+				// A file that is gone: the worker thread's body gives no hash and throws nothing (which would end the process).
+				File.Delete(path);
+				typeof(VELVIDOR896424).GetMethod("HashThreadProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hashing, null);
+				Assert.False(hashing.VELVIDOR416191.m_bFinish);
+				Assert.Equal("", hashing.VELVIDOR416191.ToString());
 			}
 			finally
 			{
