@@ -47,8 +47,7 @@ namespace CallbackSync
 		{
 			if (InvokeRequired)
 				return control.Invoke(method, args);
-			DelegateInvocation.DelegateInvoker.InvokeDelegate(method, args);
-			return null;
+			return DelegateInvocation.DelegateInvoker.InvokeDelegate(method, args);
 		}
 
 		private CallbackSynchronizer()

@@ -7,10 +7,9 @@ namespace DelegateInvocation
 	/// </summary>
 	internal class DelegateInvoker
 	{
-		public static void InvokeDelegate(Delegate method, object[] args)
+		public static object InvokeDelegate(Delegate method, object[] args)
 		{
-			if (method != null)
-				method.DynamicInvoke(args);
+			return method != null ? method.DynamicInvoke(args) : null;
 		}
 
 		public DelegateInvoker()

@@ -312,7 +312,10 @@ namespace EVRANIA.Pop
 				hostname = value;
 				IPAddress address;
 				if (!IPAddress.TryParse(value, out address))
-					address = Array.Find(Dns.GetHostAddresses(value), a => a.AddressFamily == AddressFamily.InterNetwork);
+				{
+					IPAddress[] addresses = Dns.GetHostAddresses(value);	// IPv4 first, else the first one (IPv6)
+					address = Array.Find(addresses, a => a.AddressFamily == AddressFamily.InterNetwork) ?? addresses[0];
+				}
 				VODM944520 = address;
 			}
 		}
@@ -428,6 +431,11 @@ namespace EVRANIA.Pop
 			catch (System.Net.Sockets.SocketException e)
 			{
 				throw new Pop3Exception("Cannot connect to " + endPoint + ": " + e.Message, e);
+			}
+			catch (Exception)
+			{
+				ReleaseConnection();	// no greeting, or an error one
+				throw;
 			}
 			state = SessionStates.SessionState.AUTHORIZATION;
 			return true;

@@ -27,13 +27,16 @@ namespace EVRANIA.Smtp
 		{}
 
 		protected VODM608639(SerializationInfo info, StreamingContext context) : base(info, context)
-		{}
+		{
+			error_code = info.GetInt32("error_code");
+		}
 
         [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter=true)]
 		public override void GetObjectData(	System.Runtime.Serialization.SerializationInfo info, 
 			System.Runtime.Serialization.StreamingContext context)
 		{
 			base.GetObjectData (info, context);
+			info.AddValue("error_code", error_code);
 		}
 		#endregion
 		

@@ -239,9 +239,15 @@ public event VODM830889 SendingProgress;
 			message.BodyFormat = emailBodyFormat;
 			message.Body = emailBody;
 			bool connected = IsConnected;
-			SendMessage(message);
-			if (!connected)
-				Close();
+			try
+			{
+				SendMessage(message);
+			}
+			finally
+			{
+				if (!connected)
+					Close();
+			}
 			return true;
 		}
 

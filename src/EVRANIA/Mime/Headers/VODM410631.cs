@@ -161,7 +161,7 @@ namespace EVRANIA.Mime.Headers
 
 		public string SetString(string encoded, string value)
 		{
-			return VODM559396.headerencoding.WebName + "''" + Uri.EscapeDataString(value);
+			return "utf-8''" + Uri.EscapeDataString(value);	// EscapeDataString escapes UTF-8 bytes
 		}
 	}
 }
