@@ -236,6 +236,8 @@ namespace Tests
 				Assert.Same(image, viewer.VODM540640.Image);
 				Assert.Equal(new Size(40, 30), viewer.VODM540640.Image.Size);
 				Assert.Equal(Point.Empty, viewer.VODM540640.Location);
+				viewer.VODM276282(Picture(100, 80));
+				Assert.Equal(40, image.Width);                          // the caller's image is left to the caller
 			}
 		}
 	}
@@ -426,6 +428,11 @@ namespace Tests
 				Part8ScrollBarTests.Mouse(grip, "MouseDown", 5, 5);
 				Part8ScrollBarTests.Mouse(grip, "MouseMove", 25, 5);
 				Assert.Equal(new Point(70, 50), panel.Location);
+
+				LorroVel.ControlDragHelper.Init(grip, panel, LorroVel.ControlDragHelper.Direction.Any);
+				form.Dispose();                                         // closed without Detech: the helper lets go of it
+				var states = (System.Collections.IDictionary)typeof(LorroVel.ControlDragHelper).GetField("states", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+				Assert.False(states.Contains(grip));
 			}
 		}
 
@@ -514,10 +521,13 @@ namespace Tests
 				typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.None, 0, x, y, 120) });
 				Assert.Equal(55, values[values.Count - 1]);
 				Assert.Equal(new Rectangle(28, 8, 55, 55), selections[selections.Count - 1]);   // grown about its centre
+				var caption = typeof(aWNBcj6gYv8cT7VX6TH.ImageSelectionControl).GetField("m_text", BindingFlags.Instance | BindingFlags.NonPublic);
+				Assert.Equal("55 x 55", caption.GetValue(control));     // the size drawn on the selection follows it
 
 				typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 2, x, y, 0) });
 				Assert.Equal(new Rectangle(0, 0, 100, 100), selections[selections.Count - 1]);
 				Assert.Equal(100, values[values.Count - 1]);
+				Assert.Equal("100 x 100", caption.GetValue(control));
 			}
 		}
 	}

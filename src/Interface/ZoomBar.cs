@@ -10,6 +10,7 @@ namespace PELNEVAN.VODM330713
     {
         private const float ZoomStep = 1.25F;             //每次缩放倍率
         private Image m_Image;                              //源图像
+        private Image m_Copy;                               //缩放后的图像副本...源图像归调用方, 只释放副本
         private float m_Zoom = 1F;                          //当前缩放
         private readonly Button m_ZoomOut;
         private readonly Button m_ZoomIn;
@@ -47,9 +48,10 @@ namespace PELNEVAN.VODM330713
             {
                 //缩放后的图像副本...查看器裁去缩放控制栏所占的部分
                 Size size = new Size(System.Math.Max(1, (int)(m_Image.Width * fZoom)), System.Math.Max(1, (int)(m_Image.Height * fZoom)));
-                Image old = viewer.VODM540640.Image;
-                viewer.VODM540640.Image = (size == m_Image.Size) ? m_Image : new Bitmap(m_Image, size);
-                if (old != null && old != m_Image)
+                Image old = m_Copy;
+                m_Copy = (size == m_Image.Size) ? null : new Bitmap(m_Image, size);
+                viewer.VODM540640.Image = m_Copy ?? m_Image;
+                if (old != null)
                 {
                     old.Dispose();
                 }

@@ -81,6 +81,7 @@ namespace aWNBcj6gYv8cT7VX6TH
             if (selection != m_selection)
             {
                 m_selection = selection;
+                m_text = selection.Width + " x " + selection.Height;
                 panel.Invalidate();
                 m_selectionChangedHandler?.Invoke(this, m_selection);
             }

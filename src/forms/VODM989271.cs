@@ -61,6 +61,12 @@ namespace LorroVel
 				Dragging = false;
 				control.Capture = false;
 			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			public void OnDisposed(object sender, System.EventArgs e)
+			{
+				Detech(control);
+			}
 		}
 
 		private static readonly global::System.Collections.Generic.Dictionary<Control, DragState> states = new global::System.Collections.Generic.Dictionary<Control, DragState>();
@@ -82,6 +88,7 @@ namespace LorroVel
 				control.MouseDown -= state.OnMouseDown;
 				control.MouseMove -= state.OnMouseMove;
 				control.MouseUp -= state.OnMouseUp;
+				control.Disposed -= state.OnDisposed;
 				states.Remove(control);
 			}
 			if (control.Tag is DragInfo)
@@ -120,6 +127,7 @@ namespace LorroVel
 			control.MouseDown += state.OnMouseDown;
 			control.MouseMove += state.OnMouseMove;
 			control.MouseUp += state.OnMouseUp;
+			control.Disposed += state.OnDisposed;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
