@@ -14,6 +14,7 @@ namespace PELNEVAN.VODM330713
         private ViewerCursor m_Cursor;        //自定义鼠标
         private ZoomBar m_ZoomBar;        //缩放控制栏
         private System.Drawing.Image m_Image;                              //图像数据
+        private bool m_IsOwnImage;                        //图像由本控件读取...换图时释放
         private bool m_IsMouseDown;                       //标志控制栏是否开始悬停
         private System.Drawing.Point m_MousePosition;        //记录鼠标位置
         private System.Drawing.Rectangle m_ZoomBarRect;     //缩放控制栏矩形区域
@@ -114,6 +115,7 @@ namespace PELNEVAN.VODM330713
         public void VODM770095(System.Drawing.Image value)
         {
             m_Image = value;
+            m_IsOwnImage = false;//调用方的图像
             VODM540640.Image = value;
             VODM540640.Location = new Point(0, 0);
             m_ZoomBar.VODM770095(value);//标准栏通知源指针
@@ -124,6 +126,9 @@ namespace PELNEVAN.VODM330713
         /// </summary>
         public void VODM276282(string strFullPathName)
         {
+            //前一个本控件读取的图像...换上新图像后释放
+            System.Drawing.Image old = m_IsOwnImage ? m_Image : null;
+
             //图像文件读取和绘制
             try
             {
@@ -137,6 +142,7 @@ namespace PELNEVAN.VODM330713
                 MessageBox.Show(ex.Message);
                 m_Image = PELNEVAN.Resource.VODM156500;//目标文件无效显示指示
             }
+            m_IsOwnImage = true;
 
             //充填图像源
             if (m_Image != null)
@@ -153,6 +159,7 @@ namespace PELNEVAN.VODM330713
             VODM540640.SetBounds(0, 0, m_Image.Width, m_Image.Height);
             //标准栏通知源指针
             m_ZoomBar.VODM770095(m_Image);
+            old?.Dispose();
         }
 
         /// <summary>

@@ -192,6 +192,10 @@ namespace PELNEVAN.VODM960380
             set
             {
                 m_Maximum = value;
+                if (m_Value > value)
+                {
+                    SetValueInternal(value);
+                }
                 Invalidate();
             }
         }
@@ -784,6 +788,7 @@ namespace PELNEVAN.VODM960380
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             path.AddRectangle(new Rectangle(0, 0, Width, Height));
             Region = new Region(path);
+            path.Dispose();
 
             PELNEVAN.Config.VODM524861 skin = PELNEVAN.Config.VODM350447._VODM147786;//m_Skin
             if (m_Orientation == VODM112132.Vertical)
