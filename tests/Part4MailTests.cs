@@ -13,17 +13,17 @@ namespace Tests
 {
 	public class Part4MailTests
 	{
-		static VODM868350 SmtpClient(Part4Server server)
+		static SmtpMailClient SmtpClient(Part4Server server)
 		{
-			VODM868350 smtp = new VODM868350();
+			SmtpMailClient smtp = new SmtpMailClient();
 			smtp.Hostname = "127.0.0.1";
 			smtp.Port = server.Port;
 			return smtp;
 		}
 
-		static VODM224939 Mail(string to, string subject, string body)
+		static MimeMessage Mail(string to, string subject, string body)
 		{
-			VODM224939 message = new VODM224939();
+			MimeMessage message = new MimeMessage();
 			message.From.Add("Sender <sender@example.org>");
 			message.To.Add(to);
 			message.Subject = subject;
@@ -40,9 +40,9 @@ namespace Tests
 		public void SendMessageOverSmtp()
 		{
 			using (Part4Server server = Part4Server.Smtp())
-			using (VODM868350 smtp = SmtpClient(server))
+			using (SmtpMailClient smtp = SmtpClient(server))
 			{
-				VODM224939 message = Mail("Ann <ann@example.org>", "Report", ".starts with a dot\r\nsecond line\r\n");
+				MimeMessage message = Mail("Ann <ann@example.org>", "Report", ".starts with a dot\r\nsecond line\r\n");
 				message.Cc.Add("cc@example.org");
 				message.Bcc.Add("hidden@example.org, ann@example.org");
 				ArrayList events = new ArrayList();
@@ -64,7 +64,7 @@ namespace Tests
 				Assert.Equal("sender@example.org\nann@example.org\ncc@example.org\nhidden@example.org", Sent(server, 1, ".rcpt"));
 				string text = Sent(server, 1, ".eml");
 				Assert.DoesNotContain("hidden@", text);
-				VODM224939 received = VODM224939.Parse(text);
+				MimeMessage received = MimeMessage.Parse(text);
 				Assert.Equal("Report", received.Subject);
 				Assert.Equal(".starts with a dot\r\nsecond line", received.Body);	// the server keeps no CRLF before "CRLF.CRLF"
 				Assert.Equal("cc@example.org", received.Cc[0].Address);
@@ -75,14 +75,14 @@ namespace Tests
 		public void SendMessagesSendsEachInOneSession()
 		{
 			using (Part4Server server = Part4Server.Smtp())
-			using (VODM868350 smtp = SmtpClient(server))
+			using (SmtpMailClient smtp = SmtpClient(server))
 			{
-				VODM325316 messages = new VODM325316();
+				MessageCollection messages = new MessageCollection();
 				messages.Add(Mail("one@example.org", "One", "1"));
 				messages.Add(Mail("two@example.org", "Two", "2"));
 				Assert.Empty(smtp.SendMessages(messages));
-				Assert.Equal("One", VODM224939.Parse(Sent(server, 1, ".eml")).Subject);
-				Assert.Equal("Two", VODM224939.Parse(Sent(server, 2, ".eml")).Subject);
+				Assert.Equal("One", MimeMessage.Parse(Sent(server, 1, ".eml")).Subject);
+				Assert.Equal("Two", MimeMessage.Parse(Sent(server, 2, ".eml")).Subject);
 			}
 		}
 
@@ -90,15 +90,15 @@ namespace Tests
 		public void QuickSendFallsBackToHeloAndQuits()
 		{
 			using (Part4Server server = Part4Server.Smtp("helo"))
-			using (VODM868350 smtp = SmtpClient(server))
+			using (SmtpMailClient smtp = SmtpClient(server))
 			{
-				Assert.True(smtp.QuickSend("to@example.org", "from@example.org", "Hi", "<b>bold</b>", VODM294576.Html));
+				Assert.True(smtp.QuickSend("to@example.org", "from@example.org", "Hi", "<b>bold</b>", MessageBodyFormat.Html));
 				Assert.False(smtp.IsConnected);
 				Assert.Empty(smtp.Commands);
 				Assert.False(smtp.Support8BitMime);
-				VODM224939 received = VODM224939.Parse(Sent(server, 1, ".eml"));
+				MimeMessage received = MimeMessage.Parse(Sent(server, 1, ".eml"));
 				Assert.Equal("<b>bold</b>", received.Body);
-				Assert.Equal(VODM294576.Html, received.BodyFormat);
+				Assert.Equal(MessageBodyFormat.Html, received.BodyFormat);
 			}
 		}
 
@@ -106,9 +106,9 @@ namespace Tests
 		public void RejectedRecipientRaisesServerCodeAndSessionGoesOn()
 		{
 			using (Part4Server server = Part4Server.Smtp())
-			using (VODM868350 smtp = SmtpClient(server))
+			using (SmtpMailClient smtp = SmtpClient(server))
 			{
-				VODM608639 error = Assert.Throws<VODM608639>(() => smtp.SendMessage(Mail("reject@example.org", "No", "x")));
+				SmtpException error = Assert.Throws<SmtpException>(() => smtp.SendMessage(Mail("reject@example.org", "No", "x")));
 				Assert.Equal(550, error.ErrorCode);
 				Assert.True(smtp.IsConnected);
 
@@ -118,17 +118,17 @@ namespace Tests
 				Assert.True(called.WaitOne(10000));
 				smtp.EndSendMessage(ar);
 				Assert.Same(state, seen);
-				Assert.Equal("Yes", VODM224939.Parse(Sent(server, 1, ".eml")).Subject);
-				Assert.Throws<VODM608639>(() => smtp.SendMessage(new VODM224939()));	// no sender, no recipient
+				Assert.Equal("Yes", MimeMessage.Parse(Sent(server, 1, ".eml")).Subject);
+				Assert.Throws<SmtpException>(() => smtp.SendMessage(new MimeMessage()));	// no sender, no recipient
 			}
 		}
 
 		[Fact]
 		public void SmtpConnectToClosedPortFails()
 		{
-			VODM868350 smtp = new VODM868350();
+			SmtpMailClient smtp = new SmtpMailClient();
 			smtp.EndPoint = new IPEndPoint(IPAddress.Loopback, Part4Server.FreePort());
-			Assert.Throws<VODM608639>(() => smtp.Connect());
+			Assert.Throws<SmtpException>(() => smtp.Connect());
 		}
 
 		const string First = "From: a@example.org\r\nTo: user@example.org\r\nSubject: First\r\n\r\nBody one\r\n";
@@ -138,9 +138,9 @@ namespace Tests
 			+ "Content-Type: application/octet-stream; name=\"a.bin\"\r\nContent-Transfer-Encoding: base64\r\n"
 			+ "Content-Disposition: attachment; filename=\"a.bin\"\r\n\r\nAAEC\r\n--XX--\r\n";
 
-		static VODM480274 Pop3Client(Part4Server server)
+		static Pop3MailClient Pop3Client(Part4Server server)
 		{
-			VODM480274 pop = new VODM480274();
+			Pop3MailClient pop = new Pop3MailClient();
 			pop.Hostname = "127.0.0.1";
 			pop.Port = server.Port;
 			return pop;
@@ -150,7 +150,7 @@ namespace Tests
 		public void ReceiveMailOverPop3()
 		{
 			using (Part4Server server = Part4Server.Pop3(First, Second))
-			using (VODM480274 pop = Pop3Client(server))
+			using (Pop3MailClient pop = Pop3Client(server))
 			{
 				ArrayList events = new ArrayList();
 				pop.LoggedIn += (s, e) => events.Add("login");
@@ -166,12 +166,12 @@ namespace Tests
 				Assert.Equal(2, ids.Count);
 				Assert.NotEqual(ids[0], ids[1]);
 
-				VODM325316 headers = pop.GetMessagesHeader();
+				MessageCollection headers = pop.GetMessagesHeader();
 				Assert.Equal("First", headers[0].Subject);
 				Assert.Equal("Zweite Nachricht ä", headers[1].Subject);
 				Assert.Equal("", headers[0].Body);
 
-				VODM224939 second = pop.GetMessage(2);
+				MimeMessage second = pop.GetMessage(2);
 				Assert.Equal("Grüße\r\n.", second.Body);	// the CRLF before "--XX" is the delimiter's
 				Assert.Equal(new byte[] { 0, 1, 2 }, second.Attachments[0].Content);
 				Assert.Equal("b@example.org", second.From[0].Address);
@@ -198,7 +198,7 @@ namespace Tests
 		public void Pop3AsyncCallsCallBackAndRethrowErrors()
 		{
 			using (Part4Server server = Part4Server.Pop3(First))
-			using (VODM480274 pop = Pop3Client(server))
+			using (Pop3MailClient pop = Pop3Client(server))
 			{
 				Assert.True(pop.EndConnect(pop.BeginConnect(null, null)));
 				pop.Mailbox = "user";
@@ -224,7 +224,7 @@ namespace Tests
 		[Fact]
 		public void Pop3RefusesCommandsWithoutConnection()
 		{
-			VODM480274 pop = new VODM480274();
+			Pop3MailClient pop = new Pop3MailClient();
 			Assert.Throws<Pop3Exception>(() => pop.Login("user", "secret"));
 			Assert.Throws<Pop3Exception>(() => pop.Connect());	// no server set
 		}

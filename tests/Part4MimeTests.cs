@@ -14,12 +14,12 @@ namespace Tests
 		[Fact]
 		public void MessageWrittenAsRfc822TextIsParsedBack()
 		{
-			VODM224939 message = new VODM224939();
+			MimeMessage message = new MimeMessage();
 			message.From.Add("\"Anna Müller\" <anna@example.org>");
 			message.To.Add("bob@example.org, \"Carl, Jr.\" <carl@example.org>");
 			message.Subject = "Grüße aus Köln";
 			message.Body = "Zeile eins\r\n.Zeile mit Punkt und Umlaut ä\r\n";
-			message.Attachments.AddNew(new MemoryStream(new byte[] { 0, 1, 2, 250 }), VODM350538.Application, "octet-stream", "data.bin", "base64");
+			message.Attachments.AddNew(new MemoryStream(new byte[] { 0, 1, 2, 250 }), MimeMediaType.Application, "octet-stream", "data.bin", "base64");
 
 			string text = message.ToString();
 			Assert.DoesNotContain("Grüße", text);	// headers and body are written 7-bit clean
@@ -28,7 +28,7 @@ namespace Tests
 			Assert.Matches(@"\r\nFrom: =\?utf-8\?B\?[^ ]+\?= <anna@example\.org>\r\n", text);	// only the name is encoded
 			Assert.Contains("\r\nTo: <bob@example.org>, \"Carl, Jr.\" <carl@example.org>\r\n", text);
 
-			VODM224939 back = VODM224939.Parse(text);
+			MimeMessage back = MimeMessage.Parse(text);
 			Assert.Equal("Grüße aus Köln", back.Subject);
 			Assert.Equal("Anna Müller", back.From[0].DisplayName);
 			Assert.Equal(new[] { "bob@example.org", "carl@example.org" }, new[] { back.To[0].Address, back.To[1].Address });
@@ -41,13 +41,13 @@ namespace Tests
 
 			back.Body = "Neuer Text";	// a received multipart: the text part takes the new body
 			Assert.Equal("Neuer Text", back.Body);
-			Assert.Equal("Neuer Text", VODM224939.Parse(back.ToString()).Body);
+			Assert.Equal("Neuer Text", MimeMessage.Parse(back.ToString()).Body);
 		}
 
 		[Fact]
 		public void ReceivedAddressHeadersSplitBeforeDecodingAndSkipEmptyGroups()
 		{
-			VODM224939 received = VODM224939.Parse("From: =?utf-8?Q?M=C3=BCller=2C_Hans?= <hans@example.de>\r\nTo: undisclosed-recipients:;\r\nCc: a@example.org, \"B, C\" <b@example.org>\r\nSubject: x\r\n\r\nbody\r\n");
+			MimeMessage received = MimeMessage.Parse("From: =?utf-8?Q?M=C3=BCller=2C_Hans?= <hans@example.de>\r\nTo: undisclosed-recipients:;\r\nCc: a@example.org, \"B, C\" <b@example.org>\r\nSubject: x\r\n\r\nbody\r\n");
 			Assert.Equal("Müller, Hans", received.From[0].DisplayName);
 			Assert.Equal("hans@example.de", received.From[0].Address);
 			Assert.Empty(received.To);
@@ -57,45 +57,45 @@ namespace Tests
 		[Fact]
 		public void HeaderKindsParseAndWrite()
 		{
-			VODM857145 headers = new VODM857145();
+			HeaderCollection headers = new HeaderCollection();
 			headers.SetHeaders("Content-Type: text/html;\r\n charset=\"iso-8859-1\"; name*=utf-8''%C3%A4.txt\r\nDate: Tue, 1 Jul 2003 10:52:37 +0200 (CEST)\r\nMIME-Version: 1.0 (generated)\r\nX-Note: =?iso-8859-1?Q?caf=E9_au?= =?utf-8?B?bGFpdA==?=\r\n\r\nbody");
 			Assert.Equal(4, headers.Count);
 
-			VODM680137 type = (VODM680137)headers["content-type"];
-			Assert.Equal(VODM350538.Text, type.MediaType);
+			ContentTypeHeader type = (ContentTypeHeader)headers["content-type"];
+			Assert.Equal(MimeMediaType.Text, type.MediaType);
 			Assert.Equal("html", type.SubType);
 			Assert.Equal("iso-8859-1", type.Charset);
 			Assert.Equal("ä.txt", type.Parameters["name"]);
 			Assert.Equal("Content-Type: text/html; charset=\"iso-8859-1\"; name=\"=?utf-8?B?w6QudHh0?=\"", type.ToString());
 
-			VODM337407 date = (VODM337407)headers["Date"];
+			DateHeader date = (DateHeader)headers["Date"];
 			Assert.Equal(new DateTime(2003, 7, 1, 8, 52, 37, DateTimeKind.Utc), date.Date.ToUniversalTime());
-			Assert.Equal(date.Date, ((VODM337407)VODM410631.Create(date.ToString())).Date);
+			Assert.Equal(date.Date, ((DateHeader)MimeHeader.Create(date.ToString())).Date);
 
-			VODM877412 version = (VODM877412)headers["MIME-Version"];
+			MimeVersionHeader version = (MimeVersionHeader)headers["MIME-Version"];
 			Assert.Equal("MIME-Version: 1.0", version.ToString());
 			Assert.Equal("café aulait", headers["X-Note"].Value);	// blank between encoded words dropped
-			Assert.Null(VODM410631.Create(" folded continuation"));
+			Assert.Null(MimeHeader.Create(" folded continuation"));
 
-			headers["X-Note"] = new VODM410631("X-Note", "replaced");
+			headers["X-Note"] = new MimeHeader("X-Note", "replaced");
 			Assert.Equal("replaced", headers["X-Note"].Value);
 			Assert.Equal(4, headers.Count);
-			Assert.Equal("50%ZZ ä.txt", VODM410631.Create("Content-Type: text/plain; name*=utf-8''50%ZZ%20%C3%A4.txt").Parameters["name"]);
-			Assert.Equal("x-unknown''a.txt", VODM410631.Create("Content-Type: text/plain; name*=x-unknown''a.txt").Parameters["name"]);
+			Assert.Equal("50%ZZ ä.txt", MimeHeader.Create("Content-Type: text/plain; name*=utf-8''50%ZZ%20%C3%A4.txt").Parameters["name"]);
+			Assert.Equal("x-unknown''a.txt", MimeHeader.Create("Content-Type: text/plain; name*=x-unknown''a.txt").Parameters["name"]);
 		}
 
 		[Fact]
 		public void Rfc822TextUtilities()
 		{
 			string data = "\"a (not a comment)\" b (one) c (two (nested))";
-			Assert.Equal("one two (nested)", VODM945323.ExtractComments(ref data));
+			Assert.Equal("one two (nested)", Rfc822Utility.ExtractComments(ref data));
 			Assert.Equal("\"a (not a comment)\" b  c ", data);
-			Assert.Equal("\"x y\"", VODM945323.Quote("x y"));
-			Assert.Equal("x y", VODM945323.Unquote(" \"x y\" "));
+			Assert.Equal("\"x y\"", Rfc822Utility.Quote("x y"));
+			Assert.Equal("x y", Rfc822Utility.Unquote(" \"x y\" "));
 
 			int index = 0;
 			byte[] raw = Encoding.ASCII.GetBytes("Subject: a\r\n  b\r\n\r\nbody");
-			VODM857145 headers = VODM945323.ReadHeaders(raw, ref index);
+			HeaderCollection headers = Rfc822Utility.ReadHeaders(raw, ref index);
 			Assert.Equal("a b", headers["Subject"].Value);
 			Assert.Equal("body", Encoding.ASCII.GetString(raw, index, raw.Length - index));
 		}
@@ -103,7 +103,7 @@ namespace Tests
 		[Fact]
 		public void TransferEncodingsRoundTrip()
 		{
-			VODM453699 qp = VODM435710.GetInstance().GetEncoder("Quoted-Printable");
+			ContentEncoder qp = EncoderRegistry.GetInstance().GetEncoder("Quoted-Printable");
 			byte[] text = Encoding.UTF8.GetBytes(new string('a', 80) + "=ü \r\nend ");
 			string encoded = qp.Encode(text);
 			Assert.Contains("=\r\n", encoded);	// soft break before 76 characters
@@ -111,20 +111,20 @@ namespace Tests
 			Assert.EndsWith("end=20", encoded);
 			Assert.Equal(text, qp.Decode(encoded));
 
-			VODM453699 b64 = VODM435710.GetInstance().GetEncoder("base64");
+			ContentEncoder b64 = EncoderRegistry.GetInstance().GetEncoder("base64");
 			byte[] data = new byte[100];
 			new Random(1).NextBytes(data);
 			Assert.Equal(data, b64.Decode(b64.Encode(data)));
 			Assert.All(b64.Encode(data).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries), l => Assert.True(l.Length <= 76));
 
-			VODM435710.GetInstance().Unregister("base64");
+			EncoderRegistry.GetInstance().Unregister("base64");
 			try
 			{
-				Assert.Null(VODM435710.GetInstance().GetEncoder("base64"));
+				Assert.Null(EncoderRegistry.GetInstance().GetEncoder("base64"));
 			}
 			finally
 			{
-				VODM435710.GetInstance().Register(b64);
+				EncoderRegistry.GetInstance().Register(b64);
 			}
 			Assert.Equal("=?utf-8?Q?a_=C3=A4?=", EncodedWords.Encode("a ä", new UTF8Encoding(false), "Q"));
 		}

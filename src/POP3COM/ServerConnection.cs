@@ -8,7 +8,7 @@ namespace ServerConnections
 	/// The TCP connection of the POP3 client: single-line replies (+OK / -ERR) and
 	/// multi-line replies ended by a line holding a single dot (RFC 1939 3).
 	/// </summary>
-	internal class ServerConnection : VxKDVKD6FlXJixqreyS.jLxybbDDJPOtIaRM7jO
+	internal class ServerConnection : MailSockets.MailServerSocket
 	{
 		public override string Receive()
 		{
@@ -32,7 +32,7 @@ namespace ServerConnections
 				byte[] bytes = raw.GetBytes(line + "\r\n");
 				data.Write(bytes, 0, bytes.Length);
 				if (total > 0)
-					OnProgress(new VODM220606(data.Length, total));
+					OnProgress(new TransferProgressEventArgs(data.Length, total));
 			}
 			return data.ToArray();
 		}

@@ -76,7 +76,7 @@ namespace EVRANIA.Mime.Decoding
 			System.Text.Encoding enc;
 			try
 			{
-				enc = p[0].Length > 0 ? System.Text.Encoding.GetEncoding(p[0]) : VODM559396.headerencoding;
+				enc = p[0].Length > 0 ? System.Text.Encoding.GetEncoding(p[0]) : MimeDefaults.headerencoding;
 			}
 			catch (ArgumentException)
 			{
