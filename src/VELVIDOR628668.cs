@@ -6,7 +6,7 @@ using VELVIDOR410142 = IXVOZO.VELVIDOR882675;
 
 namespace IXVOZO.VELVIDOR628668
 {
-    public class VELVIDOR172291 : EventArgs
+    public class FileHashingProgressEventArgs : EventArgs
     {
         public long totalBytesRead;
         public long size;
@@ -30,16 +30,16 @@ namespace IXVOZO.VELVIDOR628668
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VELVIDOR172291(long totalBytesRead, long size)
+        public FileHashingProgressEventArgs(long totalBytesRead, long size)
         {
             this.totalBytesRead = totalBytesRead;
             this.size = size;
         }
     }
 
-    public class VELVIDOR315181
+    public class FileHasher
     {
-        public delegate void FileHashingProgressHandler(object sender, IXVOZO.VELVIDOR628668.VELVIDOR172291 e);
+        public delegate void FileHashingProgressHandler(object sender, IXVOZO.VELVIDOR628668.FileHashingProgressEventArgs e);
 
         public bool m_bFinish;
         private DateTime lastProgressTime;
@@ -64,7 +64,7 @@ namespace IXVOZO.VELVIDOR628668
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VELVIDOR315181(HashAlgorithm hashAlgorithm)
+        public FileHasher(HashAlgorithm hashAlgorithm)
         {
             this.hashAlgorithm = hashAlgorithm;
             bufferSize = 65536;
@@ -91,14 +91,14 @@ namespace IXVOZO.VELVIDOR628668
                 if (fileHashingProgress != null && (DateTime.Now - lastProgressTime).TotalMilliseconds >= 100)
                 {
                     lastProgressTime = DateTime.Now;
-                    fileHashingProgress(this, new VELVIDOR172291(totalBytesRead, size));
+                    fileHashingProgress(this, new FileHashingProgressEventArgs(totalBytesRead, size));
                 }
             }
             hashAlgorithm.TransformFinalBlock(buffer, 0, 0);
             hash = hashAlgorithm.Hash;
             m_bFinish = true;
             if (fileHashingProgress != null)
-                fileHashingProgress(this, new VELVIDOR172291(totalBytesRead, size));
+                fileHashingProgress(this, new FileHashingProgressEventArgs(totalBytesRead, size));
             return hash;
         }
 
@@ -163,7 +163,7 @@ namespace IXVOZO.VELVIDOR628668
         public static int VELVIDOR008032 = 5;
         public static int VELVIDOR052617 = 0;
 
-        public VELVIDOR315181 VELVIDOR416191;
+        public FileHasher VELVIDOR416191;
         private string fileFullName;
         private Timer progressTimer;
         private System.Threading.Thread hashThread;
@@ -202,7 +202,7 @@ namespace IXVOZO.VELVIDOR628668
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VELVIDOR896424()
         {
-            VELVIDOR416191 = new VELVIDOR315181(MD5.Create());
+            VELVIDOR416191 = new FileHasher(MD5.Create());
             VELVIDOR416191.FileHashingProgress += OnFileHashingProgress;
         }
 
@@ -213,7 +213,7 @@ namespace IXVOZO.VELVIDOR628668
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void OnFileHashingProgress(object sender, IXVOZO.VELVIDOR628668.VELVIDOR172291 e)
+        public void OnFileHashingProgress(object sender, IXVOZO.VELVIDOR628668.FileHashingProgressEventArgs e)
         {
             OnHashStatusChanged(e);
         }
@@ -232,7 +232,7 @@ namespace IXVOZO.VELVIDOR628668
             }
         }
 
-        protected virtual void OnHashStatusChanged(IXVOZO.VELVIDOR628668.VELVIDOR172291 e)
+        protected virtual void OnHashStatusChanged(IXVOZO.VELVIDOR628668.FileHashingProgressEventArgs e)
         {
             if (hashStatusChanged != null)
                 hashStatusChanged(this, e);

@@ -22,13 +22,13 @@ namespace IXVOZO.VELVIDOR367423
         private static extern int SendMessageString(IntPtr hWnd, int msg, IntPtr wParam, string lParam);
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage")]
-        private static extern long SendMessageCopyData(int hWnd, int msg, int wParam, ref IXVOZO.FENNOZA.VELVIDOR255057 lParam);
+        private static extern long SendMessageCopyData(int hWnd, int msg, int wParam, ref IXVOZO.FENNOZA.COPYDATASTRUCT lParam);
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
         public static extern IntPtr SendMessage(IntPtr hwnd, int msg, IntPtr wparam, IntPtr lparam);
 
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        public static extern IntPtr SendMessage(IntPtr hwnd, int msg, IntPtr wparam, ref IXVOZO.FENNOZA.VELVIDOR255057 lparam);
+        public static extern IntPtr SendMessage(IntPtr hwnd, int msg, IntPtr wparam, ref IXVOZO.FENNOZA.COPYDATASTRUCT lparam);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VELVIDOR590985()
@@ -36,10 +36,10 @@ namespace IXVOZO.VELVIDOR367423
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void SendCopyData(IXVOZO.FENNOZA.VELVIDOR039673 wrs, int nMsgId)
+        public void SendCopyData(IXVOZO.FENNOZA.CopyDataMessage wrs, int nMsgId)
         {
             // WM_COPYDATA to the target window: dwData is the message id, lpData the text (UTF-16, ended by 0).
-            IXVOZO.FENNOZA.VELVIDOR255057 cds = new IXVOZO.FENNOZA.VELVIDOR255057();
+            IXVOZO.FENNOZA.COPYDATASTRUCT cds = new IXVOZO.FENNOZA.COPYDATASTRUCT();
             cds.dwData = (IntPtr)nMsgId;
             cds.cbData = (wrs.strData.Length + 1) * 2;
             cds.lpData = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(wrs.strData);
@@ -71,12 +71,12 @@ namespace IXVOZO.VELVIDOR367423
             // Called from the receiving window's WndProc.
             if (m.Msg == WM_COPYDATA)
             {
-                IXVOZO.FENNOZA.VELVIDOR255057 cds = (IXVOZO.FENNOZA.VELVIDOR255057)m.GetLParam(typeof(IXVOZO.FENNOZA.VELVIDOR255057));
+                IXVOZO.FENNOZA.COPYDATASTRUCT cds = (IXVOZO.FENNOZA.COPYDATASTRUCT)m.GetLParam(typeof(IXVOZO.FENNOZA.COPYDATASTRUCT));
                 string data = System.Runtime.InteropServices.Marshal.PtrToStringUni(cds.lpData);
-                OnReceiveCopyData(new IXVOZO.FENNOZA.VELVIDOR206494((int)cds.dwData, (int)m.WParam, new IXVOZO.FENNOZA.VELVIDOR039673(data)));
+                OnReceiveCopyData(new IXVOZO.FENNOZA.WindowMessageEventArgs((int)cds.dwData, (int)m.WParam, new IXVOZO.FENNOZA.CopyDataMessage(data)));
             }
             else if (m.Msg >= WM_USER)
-                OnRecvCmdMsg(new IXVOZO.FENNOZA.VELVIDOR206494(m.Msg, (int)m.WParam, null));
+                OnRecvCmdMsg(new IXVOZO.FENNOZA.WindowMessageEventArgs(m.Msg, (int)m.WParam, null));
         }
 
         public event VELVIDOR590985.VELVIDOR798550 VELVIDOR325041
@@ -94,7 +94,7 @@ namespace IXVOZO.VELVIDOR367423
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnReceiveCopyData(IXVOZO.FENNOZA.VELVIDOR206494 e)
+        protected virtual void OnReceiveCopyData(IXVOZO.FENNOZA.WindowMessageEventArgs e)
         {
             if (receiveCopyData != null)
                 receiveCopyData(this, e);
@@ -115,7 +115,7 @@ namespace IXVOZO.VELVIDOR367423
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected virtual void OnRecvCmdMsg(IXVOZO.FENNOZA.VELVIDOR206494 e)
+        protected virtual void OnRecvCmdMsg(IXVOZO.FENNOZA.WindowMessageEventArgs e)
         {
             if (recvCmdMsg != null)
                 recvCmdMsg(this, e);

@@ -26,9 +26,9 @@ namespace Stubs
             return ((Message)args[0]).Result;
         }
 
-        public static IntPtr SendMessage(IntPtr hwnd, int msg, IntPtr wparam, ref IXVOZO.FENNOZA.VELVIDOR255057 lparam)
+        public static IntPtr SendMessage(IntPtr hwnd, int msg, IntPtr wparam, ref IXVOZO.FENNOZA.COPYDATASTRUCT lparam)
         {
-            IntPtr data = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(IXVOZO.FENNOZA.VELVIDOR255057)));
+            IntPtr data = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(IXVOZO.FENNOZA.COPYDATASTRUCT)));
             try
             {
                 Marshal.StructureToPtr(lparam, data, false);

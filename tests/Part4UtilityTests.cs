@@ -36,7 +36,7 @@ namespace Tests
 				Assert.True(hashing.VELVIDOR416191.m_bFinish);
 				Assert.Equal(BitConverter.ToString(MD5.Create().ComputeHash(data)).Replace("-", ""), hashing.VELVIDOR416191.ToString());
 				Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, thread);
-				VELVIDOR172291 last = (VELVIDOR172291)progress[progress.Count - 1];
+				FileHashingProgressEventArgs last = (FileHashingProgressEventArgs)progress[progress.Count - 1];
 				Assert.Equal(data.Length, last.ProcessedSize);
 				Assert.Equal(data.Length, last.TotalSize);
 
@@ -67,7 +67,7 @@ namespace Tests
 		[Fact]
 		public void CancelledHashingGivesNoHash()
 		{
-			VELVIDOR315181 hasher = new VELVIDOR315181(SHA1.Create());
+			FileHasher hasher = new FileHasher(SHA1.Create());
 			hasher.BufferSize = 1024;
 			hasher.FileHashingProgress += (s, e) => hasher.Cancel();
 			Assert.Null(hasher.ComputeHash(new SlowStream()));
@@ -95,13 +95,13 @@ namespace Tests
 				target.Text = "Part 4 receiver";
 				target.Show();
 				Application.DoEvents();
-				VELVIDOR206494 copied = null, command = null;
+				WindowMessageEventArgs copied = null, command = null;
 				target.Messages.VELVIDOR325041 += (s, e) => copied = e;
 				target.Messages.VELVIDOR207888 += (s, e) => command = e;
 
 				VELVIDOR590985 sender = new VELVIDOR590985();
 				sender.m_hTargetWnd = target.Handle;
-				sender.SendCopyData(new VELVIDOR039673("open C:\\Help\\Book.chm – ä"), 7);
+				sender.SendCopyData(new CopyDataMessage("open C:\\Help\\Book.chm – ä"), 7);
 				sender.SendTargetMsg(0x0401, 5);
 
 				Assert.Equal(7, copied.nMsgId);

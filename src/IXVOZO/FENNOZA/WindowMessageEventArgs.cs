@@ -5,13 +5,13 @@ namespace IXVOZO.FENNOZA
     /// <summary>
     /// A window message received from another window: its id, its wParam and, for WM_COPYDATA, the data.
     /// </summary>
-    public class VELVIDOR206494 : EventArgs
+    public class WindowMessageEventArgs : EventArgs
     {
         public int nMsgId;
         public int nWpara;
-        public VELVIDOR039673 wrs;
+        public CopyDataMessage wrs;
 
-        public VELVIDOR206494(int nMsgId, int nWpara, VELVIDOR039673 wrs)
+        public WindowMessageEventArgs(int nMsgId, int nWpara, CopyDataMessage wrs)
         {
             this.nMsgId = nMsgId;
             this.nWpara = nWpara;

@@ -6,11 +6,11 @@ namespace IXVOZO.FENNOZA
     /// The text one instance of the program sends another with WM_COPYDATA.
     /// </summary>
     [Serializable]
-    public class VELVIDOR039673
+    public class CopyDataMessage
     {
         public string strData;
 
-        public VELVIDOR039673(string strData)
+        public CopyDataMessage(string strData)
         {
             this.strData = strData;
         }

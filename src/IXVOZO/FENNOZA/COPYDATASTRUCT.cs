@@ -7,7 +7,7 @@ namespace IXVOZO.FENNOZA
     /// COPYDATASTRUCT, the data of a WM_COPYDATA message.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
-    public struct VELVIDOR255057
+    public struct COPYDATASTRUCT
     {
         public IntPtr dwData;
         public int cbData;
