@@ -28,7 +28,7 @@ namespace Tests
 				Form.ClientSize = new Size(400, 300);
 				Manager = new VODM440381(Form);
 				Content = new VODM153846(Manager, new TextBox { Multiline = true }, "Notes");
-				Content.VODM798270 = uniqueName;
+				Content.UniqueName = uniqueName;
 				Form.Show();
 				Registered = VODM481890.VODM557872(VODM366663.Register, null, Content, Window, Point.Empty);
 				Application.DoEvents();
@@ -78,12 +78,12 @@ namespace Tests
 			var content = new VODM153846(null, new Label(), "Notes");
 			var events = new List<string>();
 			content.VODM279853 += (c, prop, oldValue, newValue) => events.Add("changing " + prop + " " + oldValue + ">" + newValue);
-			content.VODM866567 += (c, prop, oldValue, newValue) => events.Add("changed " + prop + " " + oldValue + ">" + newValue);
+			content.PropertyChanged += (c, prop, oldValue, newValue) => events.Add("changed " + prop + " " + oldValue + ">" + newValue);
 
 			content.VODM143460 = "Tasks";
-			content.VODM447785 = new Point(1, 2);
-			content.VODM597669 = new Size(3, 4);
-			content.VODM803876 = new Size(5, 6);
+			content.DisplayLocation = new Point(1, 2);
+			content.FloatingSize = new Size(3, 4);
+			content.DisplaySize = new Size(5, 6);
 
 			Assert.Equal(new[]
 			{
@@ -134,22 +134,22 @@ namespace Tests
 		public void LoadFromXmlReadsTheSavedLayoutAndRestores()
 		{
 			var content = new VODM153846(null);
-			content.VODM612602(Encoding.UTF8.GetBytes(Layout(true)));
+			content.LoadFromBuffer(Encoding.UTF8.GetBytes(Layout(true)));
 
-			Assert.True(content.VODM324012);
+			Assert.True(content.AllowClose);
 			Assert.False(content.VODM788876);
-			Assert.Equal(new Size(200, 120), content.VODM803876);
+			Assert.Equal(new Size(200, 120), content.DisplaySize);
 			Assert.Equal(3, content.VODM080376);
 			Assert.IsType<CDnmRestoreContentState>(content.VODM448925.Child);
 			Assert.NotNull(content.VODM388786);
-			Assert.Equal(new Size(80, 60), content.VODM387490);
+			Assert.Equal(new Size(80, 60), content.SavedSize);
 			Assert.Equal("Notes", content.VODM143460);
-			Assert.Equal("Project notes", content.VODM399387);
+			Assert.Equal("Project notes", content.FullTitle);
 			Assert.False(content.VODM921019);
-			Assert.Equal("bar", content.VODM805118.Text);
-			Assert.Equal("h", content.VODM739131.Text);
-			Assert.Equal(2, content.VODM506957);
-			Assert.Equal("notes-2", content.VODM798270);
+			Assert.Equal("bar", content.CaptionBar.Text);
+			Assert.Equal("h", content.HideButton.Text);
+			Assert.Equal(2, content.Order);
+			Assert.Equal("notes-2", content.UniqueName);
 		}
 
 		[Fact]
@@ -159,10 +159,10 @@ namespace Tests
 			try
 			{
 				var content = new VODM153846(null);
-				content.VODM612602(Encoding.UTF8.GetBytes(Layout(true)));
-				Assert.Null(content.VODM566583);
-				Assert.Equal(2, content.VODM506957);
-				Assert.Equal("notes-2", content.VODM798270);
+				content.LoadFromBuffer(Encoding.UTF8.GetBytes(Layout(true)));
+				Assert.Null(content.CloseButton);
+				Assert.Equal(2, content.Order);
+				Assert.Equal("notes-2", content.UniqueName);
 			}
 			finally
 			{
@@ -200,8 +200,8 @@ namespace Tests
 		{
 			using (var host = new Host("notes"))
 			{
-				host.Content.VODM447785 = new Point(30, 40);
-				host.Content.VODM597669 = new Size(300, 200);
+				host.Content.DisplayLocation = new Point(30, 40);
+				host.Content.FloatingSize = new Size(300, 200);
 				var floating = new CDnmRestoreContentFloatingAffinity(null, CDnmDockingState.eCDMFloating, host.Content, new VODM103392 { "notes" }, new VODM103392 { "log" });
 				var zone = new CDnmRestoreZoneAffinity(floating, host.Content, new VODM103392 { "x" }, null, new VODM103392 { "y" });
 				string xml = Save(zone);
@@ -229,7 +229,7 @@ namespace Tests
 				Assert.True(host.Content.VODM837650);
 
 				var twin = new VODM153846(host.Manager, new Label(), "Notes again");
-				twin.VODM798270 = "notes";
+				twin.UniqueName = "notes";
 				var e = Assert.Throws<Exception>(() => VODM481890.VODM557872(VODM366663.Register, null, twin, new VODM511261(), Point.Empty));
 				Assert.Equal("A content with this UniqueName has already been added to this DockManager", e.Message);
 

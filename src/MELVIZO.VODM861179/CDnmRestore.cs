@@ -139,7 +139,7 @@ namespace MELVIZO.VODM861179
 		public CDnmRestoreContent(CDnmRestore child, VODM153846 content) : base(child)
 		{
 			_content = content;
-			_contentName = content != null ? content.VODM798270 : null;
+			_contentName = content != null ? content.UniqueName : null;
 		}
 
 		public override void VODM859117(XmlTextReader xmlIn, int formatVersion)

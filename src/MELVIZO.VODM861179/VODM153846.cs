@@ -73,7 +73,7 @@ namespace MELVIZO.VODM861179
 		
 		public delegate void PropChangeHandler(VODM153846 content, VODM897170 prop, object oldValue, object newValue);
 		public event PropChangeHandler VODM279853;
-		public event PropChangeHandler VODM866567;
+		public event PropChangeHandler PropertyChanged;
 
 		// Constructors
 		public VODM153846(VODM440381 manager)
@@ -108,8 +108,8 @@ namespace MELVIZO.VODM861179
 
 		public void VODM680467()
 		{
-			if (VODM866567 != null)
-				VODM866567(this, VODM897170.CaptionBar, null, _captionBar);
+			if (PropertyChanged != null)
+				PropertyChanged(this, VODM897170.CaptionBar, null, _captionBar);
 
 		}
 		internal void NotifyCaptionBarChanging()
@@ -128,23 +128,23 @@ namespace MELVIZO.VODM861179
 			_icon = icon;
 		}
 
-		public void VODM612602(byte[] buffer)
+		public void LoadFromBuffer(byte[] buffer)
 		{
 			MemoryStream stream;
 			stream = new MemoryStream(buffer);
-			VODM236570(stream);
+			LoadFromStream(stream);
 			stream.Close();
 		}
 
-		public void VODM100902(string filename)
+		public void LoadFromFile(string filename)
 		{
 			FileStream stream;
 			stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
-			try { VODM236570(stream); }
+			try { LoadFromStream(stream); }
 			finally { stream.Close(); }
 		}
 
-		public void VODM236570(Stream stream)
+		public void LoadFromStream(Stream stream)
 		{
 			XmlTextReader xmlIn;
 
@@ -243,13 +243,13 @@ namespace MELVIZO.VODM861179
 			string uniqueName = xmlIn.NodeType == XmlNodeType.Element && xmlIn.Name == VODM0f4uTe1S7UA1JA(395886741) ? xmlIn.ReadElementString() : null;
 
 			if (applyUniqueName)
-				this.VODM798270 = uniqueName;
+				this.UniqueName = uniqueName;
 		}
 
 		protected virtual void OnPropertyChanged(VODM897170 prop, object oldValue, object newValue)
 		{
-			if (VODM866567 != null)
-				VODM866567(this, prop, oldValue, newValue);
+			if (PropertyChanged != null)
+				PropertyChanged(this, prop, oldValue, newValue);
 		}
 
 		protected virtual void OnPropertyChanging(VODM897170 prop, object oldValue, object newValue)
@@ -276,32 +276,32 @@ namespace MELVIZO.VODM861179
 				OnPropertyChanged(VODM897170.DisplaySize, old, value); 
 			}
 		}
-		public Size VODM803876 { get { return _size; } set { object old = _size; OnPropertyChanging(VODM897170.DisplaySize, old, value); _size = value; OnPropertyChanged(VODM897170.DisplaySize, old, value); } }
-		public bool VODM324012 { get { return _allowClose; } set { _allowClose = value; } }
+		public Size DisplaySize { get { return _size; } set { object old = _size; OnPropertyChanging(VODM897170.DisplaySize, old, value); _size = value; OnPropertyChanged(VODM897170.DisplaySize, old, value); } }
+		public bool AllowClose { get { return _allowClose; } set { _allowClose = value; } }
 		public bool VODM788876 { get { return _allowHide; } set { _allowHide = value; } }
-		public bool VODM855726 { get { return _allowFloat; } set { _allowFloat = value; } }
+		public bool AllowFloat { get { return _allowFloat; } set { _allowFloat = value; } }
 		public Control VODM609209 { get { return _control; } set { object old = _control; OnPropertyChanging(VODM897170.Control, old, value); _control = value; OnPropertyChanged(VODM897170.Control, old, value); } }
 		public CDnmRestore VODM177116 { get { return _autoHideRestore; } set { _autoHideRestore = value; } }
-		public Point VODM447785 { get { return _location; } set { object old = _location; OnPropertyChanging(VODM897170.DisplayLocation, old, value); _location = value; OnPropertyChanged(VODM897170.DisplayLocation, old, value); } }
-		public Size VODM597669 { get { return _floatingSize; } set { object old = _floatingSize; OnPropertyChanging(VODM897170.FloatingSize, old, value); _floatingSize = value; OnPropertyChanged(VODM897170.FloatingSize, old, value); } }
+		public Point DisplayLocation { get { return _location; } set { object old = _location; OnPropertyChanging(VODM897170.DisplayLocation, old, value); _location = value; OnPropertyChanged(VODM897170.DisplayLocation, old, value); } }
+		public Size FloatingSize { get { return _floatingSize; } set { object old = _floatingSize; OnPropertyChanging(VODM897170.FloatingSize, old, value); _floatingSize = value; OnPropertyChanged(VODM897170.FloatingSize, old, value); } }
 		internal bool Docked { get { return _docked; } set { _docked = value; } }
 		public VODM440381 VODM440381 { get { return _manager; } set { _manager = value; } }
 		public CDnmRestore VODM550508 { get { return _dockingRestore; } set { _dockingRestore = value; } }
 		public CDnmRestore VODM388786 { get { return _floatingRestore; } set { _floatingRestore = value; } }
-		public Size VODM387490 { get { return _savedSize; } set { _savedSize = value; } }
-		public string VODM798270 { get { return _uniqueName; } set { _uniqueName = value; } }
+		public Size SavedSize { get { return _savedSize; } set { _savedSize = value; } }
+		public string UniqueName { get { return _uniqueName; } set { _uniqueName = value; } }
 		public bool VODM837650 { get { return _visible; } set { _visible = value; } }
 		public Icon VODM848257 { get { return _icon; } set { object old = _icon; OnPropertyChanging(VODM897170.Icon, old, value); _icon = value; OnPropertyChanged(VODM897170.Icon, old, value); } }
 		public int VODM080376 { get { return _imageIndex; } set { object old = _imageIndex; OnPropertyChanging(VODM897170.ImageIndex, old, value); _imageIndex = value; OnPropertyChanged(VODM897170.ImageIndex, old, value); } }
 		public ImageList VODM367796 { get { return _imageList; } set { object old = _imageList; OnPropertyChanging(VODM897170.ImageList, old, value); _imageList = value; OnPropertyChanged(VODM897170.ImageList, old, value); } }
-		public MELVIZO.VODM642833.VODM874094 VODM805118 { get { return _captionBar; } set { object old = _captionBar; OnPropertyChanging(VODM897170.CaptionBar, old, value); _captionBar = value; OnPropertyChanged(VODM897170.CaptionBar, old, value); } }
-		public MELVIZO.VODM642833.VODM736969 VODM566583 { get { return _closeButton; } set { object old = _closeButton; OnPropertyChanging(VODM897170.CloseButton, old, value); _closeButton = value; OnPropertyChanged(VODM897170.CloseButton, old, value); } }
-		public MELVIZO.VODM642833.VODM736969 VODM739131 { get { return _hideButton; } set { object old = _hideButton; OnPropertyChanging(VODM897170.HideButton, old, value); _hideButton = value; OnPropertyChanged(VODM897170.HideButton, old, value); } }
-		public int VODM506957 { get { return _order; } }
+		public MELVIZO.VODM642833.VODM874094 CaptionBar { get { return _captionBar; } set { object old = _captionBar; OnPropertyChanging(VODM897170.CaptionBar, old, value); _captionBar = value; OnPropertyChanged(VODM897170.CaptionBar, old, value); } }
+		public MELVIZO.VODM642833.VODM736969 CloseButton { get { return _closeButton; } set { object old = _closeButton; OnPropertyChanging(VODM897170.CloseButton, old, value); _closeButton = value; OnPropertyChanged(VODM897170.CloseButton, old, value); } }
+		public MELVIZO.VODM642833.VODM736969 HideButton { get { return _hideButton; } set { object old = _hideButton; OnPropertyChanging(VODM897170.HideButton, old, value); _hideButton = value; OnPropertyChanged(VODM897170.HideButton, old, value); } }
+		public int Order { get { return _order; } }
 		public VODM511261 VODM360842 { get { return _colorScheme; } set { object old = _colorScheme; OnPropertyChanging(VODM897170.Office2003BackColor, old, value); _colorScheme = value; OnPropertyChanged(VODM897170.Office2003BackColor, old, value); } }
 		public object VODM821275 { get { return _tag; } set { object old = _tag; OnPropertyChanging(VODM897170.Title, old, value); _tag = value; OnPropertyChanged(VODM897170.Title, old, value); } }
 		public string VODM143460 { get { return _title; } set { object old = _title; OnPropertyChanging(VODM897170.Title, old, value); _title = value; OnPropertyChanged(VODM897170.Title, old, value); } }
-		public string VODM399387 { get { return _fullTitle; } set { object old = _fullTitle; OnPropertyChanging(VODM897170.FullTitle, old, value); _fullTitle = value; OnPropertyChanged(VODM897170.FullTitle, old, value); } }
+		public string FullTitle { get { return _fullTitle; } set { object old = _fullTitle; OnPropertyChanging(VODM897170.FullTitle, old, value); _fullTitle = value; OnPropertyChanged(VODM897170.FullTitle, old, value); } }
 		public bool VODM921019 { get { return _enabled; } }
 	}
 }

@@ -28,7 +28,7 @@ namespace MELVIZO.VODM861179
 		{
 			_contents.Add(c);
 			VODM966703(_contents.Count - 1, c);
-			c.VODM866567 += OnContentChanged;
+			c.PropertyChanged += OnContentChanged;
 			Show(c);
 		}
 

@@ -22,7 +22,7 @@ namespace MELVIZO.VODM861179
 		/// <summary>Unique name of the content (its own, unless one is set here).</summary>
 		public string VODM_j2pSlDCfB
 		{
-			get { return _uniqueName ?? (VODM_VDoChZacL57npd != null ? VODM_VDoChZacL57npd.VODM798270 : null); }
+			get { return _uniqueName ?? (VODM_VDoChZacL57npd != null ? VODM_VDoChZacL57npd.UniqueName : null); }
 			set { _uniqueName = value; }
 		}
 

@@ -85,8 +85,8 @@ namespace MELVIZO
                 _associateAffinity = associates;
                 if (content != null)
                 {
-                    _location = content.VODM447785;
-                    _size = content.VODM597669;
+                    _location = content.DisplayLocation;
+                    _size = content.FloatingSize;
                 }
             }
             //====================================================================
