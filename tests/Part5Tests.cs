@@ -81,14 +81,14 @@ namespace Tests
 			log.VODM662245();
 			Assert.Empty(log.VODM137310());
 
-			var queue = new DALDEVIA.VODM234241();
+			var queue = new DALDEVIA.RecordQueue();
 			queue.VODM904155(a);
 			queue.VODM904155(b);
-			var head = queue.VODM853304();
+			var head = queue.Dequeue();
 			Assert.NotSame(a, head);
 			Assert.Equal(1, head.VODM605077);
-			Assert.Equal(2, queue.VODM853304().VODM605077);
-			Assert.Null(queue.VODM853304());
+			Assert.Equal(2, queue.Dequeue().VODM605077);
+			Assert.Null(queue.Dequeue());
 
 			var list = new DALDEVIA.VODM320849<string>();
 			list.VODM904155("x");
@@ -111,7 +111,7 @@ namespace Tests
 			Assert.Equal(42, DALDEVIA.VODM318736.VODM490900.VODM207042(0));
 			Assert.Throws<IndexOutOfRangeException>(() => DALDEVIA.VODM318736.VODM490900.VODM207042((int)DALDEVIA.VODM666388.VODM902245.VODM897753));
 
-			var pair = new DALDEVIA.VODM689058("path", "a|b");
+			var pair = new DALDEVIA.NameValuePair("path", "a|b");
 			string name = null, value = null;
 			pair.Parse(pair.ToString(), ref name, ref value);
 			Assert.Equal("path", name);
@@ -130,9 +130,9 @@ namespace Tests
 			try
 			{
 				DALDEVIA.VODM318736.VODM966332 = new System.Globalization.CultureInfo("zh-CN");
-				Assert.Equal(new[] { "标题" }, CloseDialogs(() => DALDEVIA.VODM318736.VODM208522("msg", "Caption", "消息", "标题")));
+				Assert.Equal(new[] { "标题" }, CloseDialogs(() => DALDEVIA.VODM318736.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
 				DALDEVIA.VODM318736.VODM966332 = new System.Globalization.CultureInfo("en-US");
-				Assert.Equal(new[] { "Caption" }, CloseDialogs(() => DALDEVIA.VODM318736.VODM208522("msg", "Caption", "消息", "标题")));
+				Assert.Equal(new[] { "Caption" }, CloseDialogs(() => DALDEVIA.VODM318736.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
 			}
 			finally
 			{
@@ -187,7 +187,7 @@ namespace Tests
 		[Fact]
 		public void SearchNavigatorListsRankedHitsAndActivatesOnDoubleClick()
 		{
-			var nav = new ELBERIX.VODM677654.VODM027857();
+			var nav = new ELBERIX.VODM677654.SearchNavigator();
 			using (var f = Host(nav))
 			{
 				var table = new DataTable();
@@ -198,7 +198,7 @@ namespace Tests
 				table.Rows.Add("Printing", "print.htm", 0, "print a topic");
 				table.Rows.Add("Search", "search.htm", 0, "print, print and print again");
 				table.Rows.Add("About", "about.htm", 0, "version");
-				nav.VODM447177(table);
+				nav.ShowHits(table);
 				var lv = Get<ListView>(nav, "lvTopics");
 				Assert.Equal(3, lv.Items.Count);
 
@@ -208,12 +208,12 @@ namespace Tests
 				Assert.Equal(new[] { "Search|search.htm|3", "Printing|print.htm|2" }, lv.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
 
 				Get<CheckBox>(nav, "chkTitleOnly").Checked = true;
-				nav.VODM865630("print");
+				nav.RunSearch("print");
 				Assert.Equal("Printing", lv.Items.Cast<ListViewItem>().Single().Text);
 				Get<CheckBox>(nav, "chkTitle").Checked = true;
-				nav.VODM865630("Pr?nt*");
+				nav.RunSearch("Pr?nt*");
 				Assert.Single(lv.Items);
-				nav.VODM865630("");
+				nav.RunSearch("");
 				Assert.Equal(3, lv.Items.Count);
 
 				var raised = new List<string>();
@@ -223,7 +223,7 @@ namespace Tests
 				typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lv, new object[] { EventArgs.Empty });
 				Assert.Equal(new[] { "activated Printing print.htm", "complete" }, raised);
 
-				nav.VODM947598();
+				nav.ClearHits();
 				Assert.Empty(lv.Items);
 			}
 		}
@@ -254,7 +254,7 @@ namespace Tests
 		public void TopicNavigatorShowsContentsAndItsContextMenuActs()
 		{
 			string dir = TempDir();
-			var nav = new ELBERIX.VODM677654.VODM072482();
+			var nav = new ELBERIX.VODM677654.TopicNavigator();
 			using (var f = Host(nav))
 			{
 				nav.VODM454988(Toc(dir));

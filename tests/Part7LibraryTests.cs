@@ -23,7 +23,7 @@ namespace Tests
 			var library = new WELVATEC.VODM950253();
 			using (var form = Part7ViewTests.Host(library))
 			{
-				ELBERIX.VODM677654.VODM298058 topic = null;
+				ELBERIX.VODM677654.LinkEventArgs topic = null;
 				var hits = new List<string>();
 				int done = 0;
 				var marker = library.VODM147510;
@@ -31,11 +31,11 @@ namespace Tests
 				library.VODM914369 += (s, e) => hits.Add(e.Title + " " + e.Location + " " + marker.Visible);
 				library.VODM830105 += (s, e) => done++;
 
-				var sent = new ELBERIX.VODM677654.VODM298058("主题", "a.htm", false, new string[0]);
+				var sent = new ELBERIX.VODM677654.LinkEventArgs("主题", "a.htm", false, new string[0]);
 				Part7ViewTests.Call(library, "OnTreeEvent", library, sent);
 				Assert.Same(sent, topic);
 
-				var nav = library.VODM129625.Controls.OfType<ELBERIX.VODM677654.VODM027857>().Single();
+				var nav = library.VODM129625.Controls.OfType<ELBERIX.VODM677654.SearchNavigator>().Single();
 				Assert.Equal(DockStyle.Fill, nav.Dock);
 				var table = new DataTable();
 				table.Columns.Add("Title");
@@ -45,7 +45,7 @@ namespace Tests
 				table.Rows.Add("素材一", "a.htm", 0, "山水 花鸟");
 				table.Rows.Add("素材二", "b.htm", 0, "人物");
 				table.Rows.Add("素材三", "c.htm", 0, "山水");
-				nav.VODM447177(table);
+				nav.ShowHits(table);
 				// the user clicks the 搜索 tab, then the search box, types the word and presses Enter
 				var tabs = library.VODM923645;
 				Assert.True(library.VODM457494.Visible && !library.VODM129625.Visible && !library.VODM799337.Visible);

@@ -63,7 +63,7 @@ namespace DALDEVIA
         public static int VODM814628 { get; set; } = 0;
         public static int VODM798423 { get; set; } = 0;
 
-        public static DialogResult VODM208522(string strMsgEn, string strCaptionEn, string strMsgChs, string strCaptionChs, MessageBoxButtons mbbs = MessageBoxButtons.OK)
+        public static DialogResult ShowBilingualMessage(string strMsgEn, string strCaptionEn, string strMsgChs, string strCaptionChs, MessageBoxButtons mbbs = MessageBoxButtons.OK)
         {
             bool bChs = s_cultureInfo != null && s_cultureInfo.Name.StartsWith("zh", StringComparison.OrdinalIgnoreCase);
             return bChs ? MessageBox.Show(strMsgChs, strCaptionChs, mbbs) : MessageBox.Show(strMsgEn, strCaptionEn, mbbs);
@@ -283,7 +283,7 @@ namespace DALDEVIA
                                 VODM713601 = new string[82];
 
         // VODM579398
-        public static List<VODM689058> VODM034913 = new List<VODM689058>();
+        public static List<NameValuePair> VODM034913 = new List<NameValuePair>();
 
         // VODM215846
         public static object VODM211524 = null,

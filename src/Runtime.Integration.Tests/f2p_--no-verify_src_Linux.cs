@@ -40,7 +40,7 @@ namespace LorroVel
 			}
 			catch (Exception ex)
 			{
-				DALDEVIA.VODM318736.VODM208522("The help page could not be opened (" + ex.Message + "):\n" + strHelp, DALDEVIA.VODM318736.VODM672616, "无法打开帮助页:\n" + strHelp, DALDEVIA.VODM318736.VODM672616);
+				DALDEVIA.VODM318736.ShowBilingualMessage("The help page could not be opened (" + ex.Message + "):\n" + strHelp, DALDEVIA.VODM318736.VODM672616, "无法打开帮助页:\n" + strHelp, DALDEVIA.VODM318736.VODM672616);
 			}
 		}
 

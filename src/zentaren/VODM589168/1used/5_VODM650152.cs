@@ -16,9 +16,9 @@ namespace WELVATEC
         private System.ComponentModel.IContainer components = null;
         public VODM292764 VODM923645;
         public VODM432686 VODM457494;
-        public VODM072482 VODM663971;
+        public TopicNavigator VODM663971;
         public VODM432686 VODM129625;
-        public VODM027857 searchNavigator;
+        public SearchNavigator searchNavigator;
         public VODM067847 VODM089255;
         public VODM432686 VODM799337;
         public VODM360850 VODM147510;
@@ -51,8 +51,8 @@ namespace WELVATEC
             this.VODM457494 = new VODM432686();
             this.VODM129625 = new VODM432686();
             this.VODM799337 = new VODM432686();
-            this.VODM663971 = new VODM072482();
-            this.searchNavigator = new VODM027857();
+            this.VODM663971 = new TopicNavigator();
+            this.searchNavigator = new SearchNavigator();
             this.VODM089255 = new VODM067847();
             this.VODM147510 = new VODM360850();
             this.SuspendLayout();
@@ -163,7 +163,7 @@ namespace WELVATEC
             }
         }
         public event VODM571001 VODM924943;
-        protected virtual void VODM575028(VODM298058 e)
+        protected virtual void VODM575028(LinkEventArgs e)
         {
             if (VODM924943 != null)
             {
@@ -241,7 +241,7 @@ namespace WELVATEC
         /// <summary>
         /// 目录主题
         /// </summary>
-        private void OnTreeEvent(object a, VODM298058 b)
+        private void OnTreeEvent(object a, LinkEventArgs b)
         {
             VODM575028(b);
         }

@@ -12,7 +12,7 @@ namespace WELVATEC
     public delegate void VODM594835(object sender, VODM456951 e);
     public delegate void VODM882438(object sender, EventArgs e);
     public delegate void VODM968935(object sender, EventArgs e);
-    public delegate void VODM571001(object sender, ELBERIX.VODM677654.VODM298058 e);
+    public delegate void VODM571001(object sender, ELBERIX.VODM677654.LinkEventArgs e);
     public delegate void VODM862803(object sender, ELBERIX.VODM677654.VODM356761 e);
     public delegate void VODM009793(object sender, ELBERIX.VODM677654.VODM351342 e);
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DALDEVIA
 {
-    public class VODM234241
+    public class RecordQueue
     {
         // 结点数据表
         private List<FENNOZA.VODM039673> m_lstQueue = new List<FENNOZA.VODM039673>();
@@ -17,7 +17,7 @@ namespace DALDEVIA
         /// 从队列头部读取并删除
         /// </summary>
         /// <returns></returns>
-        public FENNOZA.VODM039673 VODM853304()
+        public FENNOZA.VODM039673 Dequeue()
         {
             FENNOZA.VODM039673 rs = null;
 

@@ -2,7 +2,7 @@ using System;
 
 namespace DALDEVIA
 {
-    public class VODM689058
+    public class NameValuePair
     {
         private string m_strName = null;
         public string VODM170560
@@ -18,7 +18,7 @@ namespace DALDEVIA
             set { this.m_strValue = value; }
         }
 
-        public VODM689058(string strName, string strValue)
+        public NameValuePair(string strName, string strValue)
             : base()
         {
             this.VODM170560 = strName;

@@ -10,7 +10,7 @@ namespace ELBERIX.VODM677654
     /// <summary>
     /// Class to create Search Results Navigator UI
     /// </summary>
-    public class VODM027857 : UserControl
+    public class SearchNavigator : UserControl
     {
         #region Customevents
         //-------------------------------------------
@@ -44,7 +44,7 @@ namespace ELBERIX.VODM677654
 
         #region Constructor
         //-------------------------------------------
-        public VODM027857()
+        public SearchNavigator()
         {
             InitializeComponent();
         }
@@ -177,7 +177,7 @@ namespace ELBERIX.VODM677654
 
         #region Public interface
         //-------------------------------------------
-        public void VODM947598()
+        public void ClearHits()
         {
             timer.Stop();
             lvTopics.Items.Clear();
@@ -186,7 +186,7 @@ namespace ELBERIX.VODM677654
             searchText = null;
             hitsTable = null;
         }
-        public void VODM447177(DataTable hits)
+        public void ShowHits(DataTable hits)
         {
             hitsTable = hits;
             lvTopics.BeginUpdate();
@@ -220,7 +220,7 @@ namespace ELBERIX.VODM677654
             base.Dispose(disposing);
         }
 
-        public void VODM865630(string searchText)
+        public void RunSearch(string searchText)
         {
             timer.Stop();
             this.searchText = searchText;
@@ -228,7 +228,7 @@ namespace ELBERIX.VODM677654
                 return;
             if (string.IsNullOrEmpty(searchText))
             {
-                VODM447177(hitsTable);
+                ShowHits(hitsTable);
                 return;
             }
             string pattern = System.Text.RegularExpressions.Regex.Escape(searchText);
@@ -248,7 +248,7 @@ namespace ELBERIX.VODM677654
             }
             hits.DefaultView.Sort = "Rank DESC";
             DataTable source = hitsTable;
-            VODM447177(hits.DefaultView.ToTable());
+            ShowHits(hits.DefaultView.ToTable());
             hitsTable = source;
         }
 
@@ -279,7 +279,7 @@ namespace ELBERIX.VODM677654
         {
             if (lvTopics.SelectedItems.Count == 0)
             {
-                VODM865630(txtSearch.Text);
+                RunSearch(txtSearch.Text);
                 FocusSearchBox();
                 return;
             }
@@ -291,7 +291,7 @@ namespace ELBERIX.VODM677654
             if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
-                VODM865630(txtSearch.Text);
+                RunSearch(txtSearch.Text);
             }
         }
 
@@ -323,7 +323,7 @@ namespace ELBERIX.VODM677654
         private void timer_Tick(object sender, System.EventArgs e)
         {
             if (DateTime.Now - lastSearchTime >= TimeSpan.FromMilliseconds(timer.Interval) && txtSearch.Text != searchText)
-                VODM865630(txtSearch.Text);
+                RunSearch(txtSearch.Text);
         }
 
         private void lvTopics_DoubleClick(object sender, System.EventArgs e)

@@ -2,14 +2,14 @@ using System;
 
 namespace ELBERIX.VODM677654
 {
-    public class VODM298058 : System.EventArgs
+    public class LinkEventArgs : System.EventArgs
     {
         private string title;
         private string url;
         private bool isSeeAlso;
         private string[] seeAlso;
 
-        public VODM298058(string title, string url, bool isSeeAlso, string[] seeAlso)
+        public LinkEventArgs(string title, string url, bool isSeeAlso, string[] seeAlso)
         {
             this.title = title;
             this.url = url;

@@ -10,7 +10,7 @@ using MELVIZO.VODM642833;
 
 namespace ELBERIX.VODM677654
 {
-    public partial class VODM072482 : System.Windows.Forms.UserControl
+    public partial class TopicNavigator : System.Windows.Forms.UserControl
     {
 
         #region Private member variables
@@ -67,9 +67,9 @@ namespace ELBERIX.VODM677654
         #region Constructor
 
         /// <summary>
-        /// Creates instance of VODM072482.
+        /// Creates instance of TopicNavigator.
         /// </summary>
-        public VODM072482()
+        public TopicNavigator()
         {
             InitializeComponent();
         }
@@ -78,7 +78,7 @@ namespace ELBERIX.VODM677654
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Resources.ResourceManager VODM443593 = new System.Resources.ResourceManager(typeof(VODM072482));
+            System.Resources.ResourceManager VODM443593 = new System.Resources.ResourceManager(typeof(TopicNavigator));
             this.ctxNavigator = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmiOpen = new System.Windows.Forms.ToolStripMenuItem();
             this.tsOpenSeparator = new System.Windows.Forms.ToolStripSeparator();

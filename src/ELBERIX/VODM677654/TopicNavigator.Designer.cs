@@ -4,7 +4,7 @@ using VODM545729;
 
 namespace ELBERIX.VODM677654
 {
-    partial class VODM072482
+    partial class TopicNavigator
     {
         // The table of contents view; its items are the entries, the context menu acts on them
         private ListView lvTopics;

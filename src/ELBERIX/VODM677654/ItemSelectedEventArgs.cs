@@ -5,14 +5,14 @@ namespace ELBERIX.VODM677654
     /// <summary>
     /// Arguments to the event indicating which item is selected
     /// </summary>
-    public class VODM752736 : EventArgs
+    public class ItemSelectedEventArgs : EventArgs
     {
         private VODM988796 item;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public VODM752736(VODM988796 item)
+        public ItemSelectedEventArgs(VODM988796 item)
         {
             this.item = item;
         }
