@@ -6,7 +6,7 @@ namespace BRALALIN
 {
     public partial class VODM911424
     {
-        public delegate void VODM390051(object sender, FENNOZA.VODM206494 e);
+        public delegate void VODM390051(object sender, FENNOZA.ThreeValueEventArgs e);
         public delegate void VODM694021(object sender, ref FENNOZA.VODM456951 e);
         public delegate void VODM143511(object sender, VODM824329.VODM550466.VODM581911 e);
         public delegate void VODM650990(object sender, EventArgs e);

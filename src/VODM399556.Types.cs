@@ -374,9 +374,9 @@ namespace BRALALIN
     /// </summary>
     public class VODM432686 : RichTextBox
     {
-        public event EventHandler<FENNOZA.VODM630248> SaveNote;
+        public event EventHandler<FENNOZA.TwoValueEventArgs> SaveNote;
 
-        public event EventHandler<FENNOZA.VODM630248> CutPictures;
+        public event EventHandler<FENNOZA.TwoValueEventArgs> CutPictures;
 
         public VODM432686()
         {
@@ -384,10 +384,10 @@ namespace BRALALIN
             ToolStripMenuItem save = new ToolStripMenuItem("保存笔记");
             save.Name = "saveNote";
             save.ShortcutKeys = Keys.Control | Keys.S;
-            save.Click += delegate { if (SaveNote != null) SaveNote(this, new FENNOZA.VODM630248(this, Text)); };
+            save.Click += delegate { if (SaveNote != null) SaveNote(this, new FENNOZA.TwoValueEventArgs(this, Text)); };
             ToolStripMenuItem cut = new ToolStripMenuItem("剪切图片");
             cut.Name = "cutPictures";
-            cut.Click += delegate { if (CutPictures != null) CutPictures(this, new FENNOZA.VODM630248(this, Text)); };
+            cut.Click += delegate { if (CutPictures != null) CutPictures(this, new FENNOZA.TwoValueEventArgs(this, Text)); };
             ContextMenuStrip.Items.AddRange(new ToolStripItem[] { save, cut });
         }
 

@@ -321,10 +321,10 @@ namespace BRALALIN
             rich1 = new VODM432686();
             rich0.Dock = DockStyle.Top;
             rich1.Dock = DockStyle.Top;
-            rich0.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
-            rich1.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
-            rich0.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM260022);
-            rich1.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM971930);
+            rich0.SaveNote += new EventHandler<FENNOZA.TwoValueEventArgs>(this.VODM504072);
+            rich1.SaveNote += new EventHandler<FENNOZA.TwoValueEventArgs>(this.VODM504072);
+            rich0.CutPictures += new EventHandler<FENNOZA.TwoValueEventArgs>(this.VODM260022);
+            rich1.CutPictures += new EventHandler<FENNOZA.TwoValueEventArgs>(this.VODM971930);
             base.Controls.Add(this.rich1);
             base.Controls.Add(this.rich0);
             VODM654984(VODM866632);
@@ -668,7 +668,7 @@ namespace BRALALIN
         #region ---事件定义---
 
         public event VODM911424.VODM390051 VODM349474;
-        protected virtual void OnAskForPreivew(FENNOZA.VODM206494 e)
+        protected virtual void OnAskForPreivew(FENNOZA.ThreeValueEventArgs e)
         {
             VODM390051 handler = SVODM449214.VODM596116<VODM390051>(ref VODM349474, e);
             if (handler != null) handler(this, e);
@@ -999,12 +999,12 @@ namespace BRALALIN
         /// </summary>
         /// <param name="a"></param>
         /// <param name="b"></param>
-        private void VODM260022(object a, FENNOZA.VODM630248 b)
+        private void VODM260022(object a, FENNOZA.TwoValueEventArgs b)
         {
             mrlTrim.VODM317332(this.rich0);
         }
 
-        private void VODM971930(object a, FENNOZA.VODM630248 b)
+        private void VODM971930(object a, FENNOZA.TwoValueEventArgs b)
         {
             mrlTrim.VODM317332(this.rich1);
         }
@@ -1082,7 +1082,7 @@ namespace BRALALIN
         }
         #endregion sp.缅怀
 
-        private void VODM504072(object sender, FENNOZA.VODM630248 b)
+        private void VODM504072(object sender, FENNOZA.TwoValueEventArgs b)
         {
             substance.Note0 = this.rich0.VODM027973();
             substance.Note1 = this.rich1.VODM027973();

@@ -1,10 +1,10 @@
 // Stand-in for user32.dll's SendMessage (Windows only, absent under Mono) as
-// PELNEVAN.VODM960380.VODM517943 calls it: WM_SETREDRAW (11) switches a window's
+// PELNEVAN.Scrolling.SkinScrollBar calls it: WM_SETREDRAW (11) switches a window's
 // redrawing off and on around a relayout. Mono's window system has no such switch:
 // the message is taken and the control repaints as usual.
 using System;
 
-namespace PELNEVAN.VODM960380
+namespace PELNEVAN.Scrolling
 {
 	internal static class User32
 	{

@@ -338,7 +338,7 @@ namespace Tests
 				var raised = new List<string>();
 				review.VODM914172 += (object s, ref FENNOZA.VODM456951 e) => { raised.Add("timer"); e.m_returnRes = true; };
 				review.VODM625590 += (s, e) => raised.Add("line " + e.m_returnRes);
-				review.VODM752712 += (object s, ref FENNOZA.VODM630248 e) => raised.Add("pics");
+				review.VODM752712 += (object s, ref FENNOZA.TwoValueEventArgs e) => raised.Add("pics");
 				review.VODM767254 += (s, e) => raised.Add("current");
 				review.VODM207135 += (s, e) => raised.Add("question");
 				review.VODM315235 += (s, e) => raised.Add("mode");

@@ -94,8 +94,8 @@ namespace Tests
 				Assert.Same(ctrl.TextView, panel.Controls.Cast<Control>().Single());
 				var raised = new System.Collections.Generic.List<string>();
 				shell.VODM622584 += (s, e) => raised.Add("selection");
-				shell.VODM020299 += (s, e) => raised.Add("page " + e.VODM242518);
-				shell.VODM679712 += (s, e) => raised.Add("attachment " + ((FENNOZA.VODM630248)e).VODM242518);
+				shell.VODM020299 += (s, e) => raised.Add("page " + e.Second);
+				shell.VODM679712 += (s, e) => raised.Add("attachment " + ((FENNOZA.TwoValueEventArgs)e).Second);
 
 				shell.VODM978043(dir, false);
 				Assert.Equal(new[] { "a.txt", "b.txt" }, ctrl.CurrentProblemManager.Files.Select(Path.GetFileName));

@@ -25,15 +25,15 @@ namespace Tests
 				control.VODM145375();
 				Assert.False(player.Playing);
 
-				var e = new FENNOZA.VODM635846(7, 3, null, null);
+				var e = new FENNOZA.FourValueEventArgs(7, 3, null, null);
 				control.RetriveLineTimePos(ref e);
 				Assert.EndsWith("time sync received line: 3,7", VODM572630.VODM841038.Entries.Last());
 
 				var raised = new List<string>();
 				control.VODM676953 += (s, a) => raised.Add("note");
-				control.VODM752712 += (object s, ref FENNOZA.VODM630248 a) => { raised.Add("pics"); ((List<string>)a.VODM784072).Add("p.png"); };
-				control.VODM816463 += (s, a) => raised.Add("reread " + a.VODM784072 + ">" + a.VODM242518);
-				control.VODM915045 += (s, a) => raised.Add("reread end " + a.VODM242518);
+				control.VODM752712 += (object s, ref FENNOZA.TwoValueEventArgs a) => { raised.Add("pics"); ((List<string>)a.First).Add("p.png"); };
+				control.VODM816463 += (s, a) => raised.Add("reread " + a.First + ">" + a.Second);
+				control.VODM915045 += (s, a) => raised.Add("reread end " + a.Second);
 				player.VODM432686 = new MELVIZO.VODM642833.VODM432686();
 				player.VODM509070();
 				Assert.Equal(1, player.VODM172092.size());

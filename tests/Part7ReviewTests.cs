@@ -95,7 +95,7 @@ namespace Tests
 				review.VODM930349();
 				Assert.Equal(30, player.VODM852780);
 
-				var e = new FENNOZA.VODM635846(null, null, null, null) { m_Pos = 3725 };
+				var e = new FENNOZA.FourValueEventArgs(null, null, null, null) { m_Pos = 3725 };
 				review.RetriveLineTimePos(ref e);
 				Assert.Equal("1:2:5", e.DisplayText);
 

@@ -57,7 +57,7 @@ namespace Tests
 				Assert.Equal("closed", raised.Last());
 
 				var before = tabs.SelectedTab;
-				view.VODM259315 += (s, e) => e.VODM418006 = true;
+				view.VODM259315 += (s, e) => e.Fourth = true;
 				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record B" }, null);
 				Assert.Equal(2, tabs.TabCount);
 				Assert.Same(before, tabs.SelectedTab);

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using PELNEVAN.VODM960380;
+using PELNEVAN.Scrolling;
 using Xunit;
 
 namespace Tests
@@ -27,14 +27,14 @@ namespace Tests
 		}
 
 		// a key down as the message loop hands it to the bar (WM_KEYDOWN), on to the form if the bar declines it
-		static void Key(VODM517943 bar, Keys key)
+		static void Key(SkinScrollBar bar, Keys key)
 		{
 			Message msg = Message.Create(bar.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
 			bar.PreProcessMessage(ref msg);
 			Application.DoEvents();
 		}
 
-		static ToolStripItem MenuItem(VODM517943 bar, string text)
+		static ToolStripItem MenuItem(SkinScrollBar bar, string text)
 		{
 			foreach (ToolStripItem item in bar.ContextMenuStrip.Items)
 				if (item.Text == text)
@@ -42,7 +42,7 @@ namespace Tests
 			return null;
 		}
 
-		static Form Show(VODM517943 bar, Size size)
+		static Form Show(SkinScrollBar bar, Size size)
 		{
 			var form = new Form { ClientSize = new Size(300, 300) };
 			bar.Bounds = new Rectangle(new Point(10, 10), size);
@@ -55,7 +55,7 @@ namespace Tests
 		[Fact]
 		public void ScrollBarMovesByArrowsTrackThumbAndMenu()
 		{
-			var bar = new VODM517943();
+			var bar = new SkinScrollBar();
 			using (Show(bar, new Size(17, 200)))
 			{
 				var scrolls = new List<ScrollEventType>();
@@ -100,7 +100,7 @@ namespace Tests
 		[Fact]
 		public void HorizontalBarMovesAlongX()
 		{
-			var bar = new VODM517943 { Orientation = VODM112132.Horizontal, Minimum = 20, Maximum = 70 };
+			var bar = new SkinScrollBar { Orientation = ScrollBarOrientation.Horizontal, Minimum = 20, Maximum = 70 };
 			using (Show(bar, new Size(200, 17)))
 			{
 				bar.Value = 20;
@@ -117,7 +117,7 @@ namespace Tests
 		[Fact]
 		public void ValueStaysWithinMinimumAndMaximum()
 		{
-			var bar = new VODM517943();
+			var bar = new SkinScrollBar();
 			using (Show(bar, new Size(17, 200)))
 			{
 				int changed = 0;
@@ -144,7 +144,7 @@ namespace Tests
 		[Fact]
 		public void ScrollKeysStayWithTheBarAtItsEndsOtherKeysGoToTheForm()
 		{
-			var bar = new VODM517943();
+			var bar = new SkinScrollBar();
 			using (Form form = Show(bar, new Size(17, 200)))
 			{
 				var box = new TextBox { Location = new Point(50, 10) };

@@ -13,7 +13,7 @@ namespace ALRAVEX
     /// <summary>
     /// 正在改变
     /// </summary>
-    public delegate void VODM967955(object sender, FENNOZA.VODM635846 e);
+    public delegate void VODM967955(object sender, FENNOZA.FourValueEventArgs e);
 
     /// <summary>
     /// 关闭

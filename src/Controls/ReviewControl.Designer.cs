@@ -38,7 +38,7 @@ namespace VODM659964
 			this.cpReviewContainer.CurQuestionChanged += delegate (object sender, VODM456951 e) { this.OnCurQuestionChanged(e); };
 			this.cpReviewContainer.BeforeReviewEachLine += delegate (object sender, VODM456951 e) { this.OnBeforeReviewEachLine(e); };
 			this.cpReviewContainer.ShowTrackClicked += delegate (object sender, VODM456951 e) { this.OnShowTrackClicked(e); };
-			this.cpReviewContainer.RetrievePics += delegate (object sender, ref VODM630248 e) { this.OnRetrivePics(ref e); };
+			this.cpReviewContainer.RetrievePics += delegate (object sender, ref TwoValueEventArgs e) { this.OnRetrivePics(ref e); };
 			this.cpReviewContainer.SetSideNote += delegate (object sender, VODM456951 e) { this.OnSetSideNote(e); };
 			this.cpReviewContainer.GetEnableLocalTimer += delegate (object sender, ref VODM456951 e) { this.OnGetEnableLocalTimer(ref e); };
 			this.cpReviewContainer.LrcLoadClicked += new VODM675013(this.cpReview_Container_LrcLoadClicked);

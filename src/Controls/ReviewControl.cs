@@ -238,7 +238,7 @@ namespace VODM659964
 			}
 		}
 
-		protected virtual void OnRetrivePics(ref FENNOZA.VODM630248 e)
+		protected virtual void OnRetrivePics(ref FENNOZA.TwoValueEventArgs e)
 		{
 			if (retrievePicsHandler != null)
 				retrievePicsHandler(this, ref e);

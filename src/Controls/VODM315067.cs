@@ -70,7 +70,7 @@ namespace VODM659964
                 GetEnableLocalTimer(this, ref e);
             if (BeforeReviewEachLine != null)
                 BeforeReviewEachLine(this, e);
-            VODM630248 pics = new VODM630248(questionIndex, null);
+            TwoValueEventArgs pics = new TwoValueEventArgs(questionIndex, null);
             if (RetrievePics != null)
                 RetrievePics(this, ref pics);
             if (CurQuestionChanged != null)

@@ -17,7 +17,7 @@ namespace VODM659964
     public delegate void VODM677571(object sender, EventArgs e);
     public delegate void VODM677201(object sender, EventArgs e);
     public delegate void VODM787556(object sender, LinkClickedEventArgs e);
-    public delegate void VODM803796(object sender, ref VODM630248 e);
+    public delegate void VODM803796(object sender, ref TwoValueEventArgs e);
     public delegate void VODM592582(object sender, ref VODM456951 e);
 
     /// <summary>

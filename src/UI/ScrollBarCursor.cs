@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace PELNEVAN.VODM960380
+namespace PELNEVAN.Scrolling
 {
     /// <summary>
     /// 滚动条鼠标样式管理...按钮上为手形, 其余为默认

@@ -1,6 +1,6 @@
 using System.Windows.Forms.Design;
 
-namespace PELNEVAN.VODM960380
+namespace PELNEVAN.Scrolling
 {
     /// <summary>
     /// 滚动条设计器...竖向只能改高度, 横向只能改宽度
@@ -11,13 +11,13 @@ namespace PELNEVAN.VODM960380
         {
             get
             {
-                VODM517943 bar = Control as VODM517943;
+                SkinScrollBar bar = Control as SkinScrollBar;
                 if (bar == null)
                 {
                     return base.SelectionRules;
                 }
                 SelectionRules rules = SelectionRules.Moveable | SelectionRules.Visible;
-                return rules | ((bar.Orientation == VODM112132.Vertical) ? (SelectionRules.TopSizeable | SelectionRules.BottomSizeable) : (SelectionRules.LeftSizeable | SelectionRules.RightSizeable));
+                return rules | ((bar.Orientation == ScrollBarOrientation.Vertical) ? (SelectionRules.TopSizeable | SelectionRules.BottomSizeable) : (SelectionRules.LeftSizeable | SelectionRules.RightSizeable));
             }
         }
     }

@@ -98,7 +98,7 @@ namespace VODM564159
 
         public event VODM967955 VODM259315;
 
-        protected virtual void VODM005613(ref FENNOZA.VODM635846 e)
+        protected virtual void VODM005613(ref FENNOZA.FourValueEventArgs e)
         {
             if (this.VODM259315 != null)
                 this.VODM259315(this, e);
@@ -121,7 +121,7 @@ namespace VODM564159
             VODM576328(e);
         }
 
-        void ChildChanging(object sender, VODM635846 e)
+        void ChildChanging(object sender, FourValueEventArgs e)
         {
             VODM005613(ref e);
         }

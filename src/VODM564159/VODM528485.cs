@@ -209,19 +209,19 @@ namespace VODM564159
             return true;
         }
 
-        public void VODM681287(FENNOZA.VODM630248 e)
+        public void VODM681287(FENNOZA.TwoValueEventArgs e)
         {
         }
 
-        public void VODM017936(FENNOZA.VODM206494 e)
+        public void VODM017936(FENNOZA.ThreeValueEventArgs e)
         {
         }
 
-        public void VODM974767(FENNOZA.VODM630248 e)
+        public void VODM974767(FENNOZA.TwoValueEventArgs e)
         {
         }
 
-        public void VODM597870(FENNOZA.VODM630248 e)
+        public void VODM597870(FENNOZA.TwoValueEventArgs e)
         {
         }
 
@@ -241,7 +241,7 @@ namespace VODM564159
         {
         }
 
-        public void VODM576330(ref FENNOZA.VODM630248 e)
+        public void VODM576330(ref FENNOZA.TwoValueEventArgs e)
         {
         }
 
@@ -309,9 +309,9 @@ namespace VODM564159
 
         void OnPageSelecting(object sender, TabControlCancelEventArgs e)
         {
-            FENNOZA.VODM635846 args = new FENNOZA.VODM635846(tabControl.SelectedTab, e.TabPage, e.TabPageIndex, false);
+            FENNOZA.FourValueEventArgs args = new FENNOZA.FourValueEventArgs(tabControl.SelectedTab, e.TabPage, e.TabPageIndex, false);
             ChildChanging(this, args);
-            e.Cancel = Equals(args.VODM418006, true);
+            e.Cancel = Equals(args.Fourth, true);
         }
 
         void OnMenuCloseClick(object sender, EventArgs e)
@@ -367,7 +367,7 @@ namespace VODM564159
             VODM576328(e);
         }
 
-        void ChildChanging(object sender, FENNOZA.VODM635846 e)
+        void ChildChanging(object sender, FENNOZA.FourValueEventArgs e)
         {
             VODM005613(ref e);
         }
@@ -392,7 +392,7 @@ namespace VODM564159
 
         public event VODM967955 VODM259315;
 
-        protected virtual void VODM005613(ref FENNOZA.VODM635846 e)
+        protected virtual void VODM005613(ref FENNOZA.FourValueEventArgs e)
         {
             if (this.VODM259315 != null)
                 this.VODM259315(this, e);

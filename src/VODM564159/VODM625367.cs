@@ -75,9 +75,9 @@ namespace BRALALIN
             SetState(DataState.VODM163218);
         }
 
-        public void VODM080252(FENNOZA.VODM206494 e)
+        public void VODM080252(FENNOZA.ThreeValueEventArgs e)
         {
-            VODM264943(Convert.ToString(e.VODM784072));
+            VODM264943(Convert.ToString(e.First));
         }
 
         public void VODM649519(string strName)
@@ -157,7 +157,7 @@ namespace BRALALIN
         {
         }
 
-        void ChildChanging(object sender, VODM635846 e)
+        void ChildChanging(object sender, FourValueEventArgs e)
         {
         }
 

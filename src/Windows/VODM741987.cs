@@ -64,7 +64,7 @@ namespace VODM525326
 
 		#region EventsEncapsulation
 
-		public delegate void VODM390051( FENNOZA.VODM206494 e );
+		public delegate void VODM390051( FENNOZA.ThreeValueEventArgs e );
 		VODM390051 m_askForPreview;
 		public event VODM390051 VODM349474
 		{
@@ -72,7 +72,7 @@ namespace VODM525326
 			remove { m_askForPreview -= value; }
 
 		}
-		protected virtual void OnAskForPreivew( FENNOZA.VODM206494 e )
+		protected virtual void OnAskForPreivew( FENNOZA.ThreeValueEventArgs e )
 		{
 			m_askForPreview( e );
 		}

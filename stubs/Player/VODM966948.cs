@@ -46,12 +46,12 @@ namespace VODM525326
                     VODM852780 += 1;
                     OnPositionChange();
                     if (JumpToPosition < JumpFromPosition && VODM852780 >= JumpFromPosition && VODM852780 - 1 < JumpFromPosition && SetRereadEndPosition != null)
-                        SetRereadEndPosition(this, new FENNOZA.VODM630248(JumpToPosition, JumpFromPosition));
+                        SetRereadEndPosition(this, new FENNOZA.TwoValueEventArgs(JumpToPosition, JumpFromPosition));
                 }
                 else
                 {
                     doStop();
-                    FENNOZA.VODM630248 e = new FENNOZA.VODM630248(VODM852780, null);
+                    FENNOZA.TwoValueEventArgs e = new FENNOZA.TwoValueEventArgs(VODM852780, null);
                     if (MoveNext != null)
                         MoveNext(this, ref e);
                 }
@@ -137,7 +137,7 @@ namespace VODM525326
             VODM852780 = JumpToPosition;
             OnPositionChange();
             if (JumpToPosition < JumpFromPosition && SetRereadPosition != null)
-                SetRereadPosition(this, new FENNOZA.VODM206494(JumpFromPosition, JumpToPosition, null));
+                SetRereadPosition(this, new FENNOZA.ThreeValueEventArgs(JumpFromPosition, JumpToPosition, null));
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace VODM525326
         public void VODM509070()
         {
             if (VODM172092.Count == 0 && RetrivePics != null)
-                RetrivePics(this, new FENNOZA.VODM630248(VODM172092, null));
+                RetrivePics(this, new FENNOZA.TwoValueEventArgs(VODM172092, null));
             if (VODM172092.Count > 0)
             {
                 CurrentIndex = (CurrentIndex + 1) % VODM172092.Count;

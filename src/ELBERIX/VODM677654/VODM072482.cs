@@ -610,14 +610,14 @@ namespace ELBERIX.VODM677654
         }
         //------------------------------------------------------------------------------
         public event VODM480390 VODM062196;
-        protected virtual void VODM333285(FENNOZA.VODM630248 e)
+        protected virtual void VODM333285(FENNOZA.TwoValueEventArgs e)
         {
             if (VODM062196 != null)
                 VODM062196(this, e);
         }
         //------------------------------------------------------------------------------
         public event VODM550166 VODM731693;
-        protected virtual void VODM920522(FENNOZA.VODM630248 e)
+        protected virtual void VODM920522(FENNOZA.TwoValueEventArgs e)
         {
             if (VODM731693 != null)
                 VODM731693(this, e);

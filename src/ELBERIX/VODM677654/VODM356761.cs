@@ -26,6 +26,6 @@ namespace ELBERIX.VODM677654
 
     public delegate void VODM734330(object sender, VODM356761 e);
     public delegate void VODM158132(object sender, VODM351342 e);
-    public delegate void VODM480390(object sender, FENNOZA.VODM630248 e);
-    public delegate void VODM550166(object sender, FENNOZA.VODM630248 e);
+    public delegate void VODM480390(object sender, FENNOZA.TwoValueEventArgs e);
+    public delegate void VODM550166(object sender, FENNOZA.TwoValueEventArgs e);
 }

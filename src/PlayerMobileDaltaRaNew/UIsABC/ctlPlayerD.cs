@@ -18,22 +18,22 @@ namespace VODM824329
         public delegate void VODM787556(object sender, System.Windows.Forms.LinkClickedEventArgs e);
         public event VODM787556 VODM516109;
 
-        public delegate void VODM803796(object sender, ref FENNOZA.VODM630248 e);
+        public delegate void VODM803796(object sender, ref FENNOZA.TwoValueEventArgs e);
         public event VODM803796 VODM752712;
 
-        public delegate void VODM390051(object sender, FENNOZA.VODM206494 e);
+        public delegate void VODM390051(object sender, FENNOZA.ThreeValueEventArgs e);
         public event VODM390051 VODM349474;
 
-        public delegate void VODM680795(object sender, FENNOZA.VODM630248 e);
+        public delegate void VODM680795(object sender, FENNOZA.TwoValueEventArgs e);
         public event VODM680795 VODM144054;
 
-        public delegate void VODM804805(object sender, FENNOZA.VODM206494 e);
+        public delegate void VODM804805(object sender, FENNOZA.ThreeValueEventArgs e);
         public event VODM804805 VODM816463;
 
-        public delegate void VODM958690(object sender, FENNOZA.VODM630248 e);
+        public delegate void VODM958690(object sender, FENNOZA.TwoValueEventArgs e);
         public event VODM958690 VODM242970;
 
-        public delegate void VODM573851(object sender, FENNOZA.VODM630248 e);
+        public delegate void VODM573851(object sender, FENNOZA.TwoValueEventArgs e);
         public event VODM573851 VODM915045;
 
         public delegate void VODM492671(object sender, FENNOZA.VODM456951 e);
@@ -82,7 +82,7 @@ namespace VODM824329
 
 #region RetrivePicsEvent
 
-        protected virtual void OnRetrivePics(ref FENNOZA.VODM630248 e)
+        protected virtual void OnRetrivePics(ref FENNOZA.TwoValueEventArgs e)
         {
             if ((VODM752712 != null))
             {
@@ -93,7 +93,7 @@ namespace VODM824329
 
 #region AskForPreviewEvent
 
-        protected virtual void OnAskForPreivew(FENNOZA.VODM206494 e)
+        protected virtual void OnAskForPreivew(FENNOZA.ThreeValueEventArgs e)
         {
             if ((VODM349474 != null))
             {
@@ -102,7 +102,7 @@ namespace VODM824329
         }
 #endregion
 
-        protected virtual void VODM457786(FENNOZA.VODM630248 e)
+        protected virtual void VODM457786(FENNOZA.TwoValueEventArgs e)
         {
             if ((VODM144054 != null))
             {
@@ -112,7 +112,7 @@ namespace VODM824329
 
 #region SetRereadPositionEvent
 
-        protected virtual void OnSetRereadPosition(FENNOZA.VODM206494 e)
+        protected virtual void OnSetRereadPosition(FENNOZA.ThreeValueEventArgs e)
         {
             if ((VODM816463 != null))
             {
@@ -123,7 +123,7 @@ namespace VODM824329
 
 #region SetRereadStartPositionEvent
 
-        protected virtual void OnSetRereadStartPosition(FENNOZA.VODM630248 e)
+        protected virtual void OnSetRereadStartPosition(FENNOZA.TwoValueEventArgs e)
         {
             if ((VODM242970 != null))
             {
@@ -134,7 +134,7 @@ namespace VODM824329
 
 #region SetRereadEndPositionEvent
 
-        protected virtual void OnSetRereadEndPosition(FENNOZA.VODM630248 e)
+        protected virtual void OnSetRereadEndPosition(FENNOZA.TwoValueEventArgs e)
         {
             if ((VODM915045 != null))
             {
@@ -200,9 +200,9 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void RetriveLineTimePos(ref FENNOZA.VODM635846 e)
+        public void RetriveLineTimePos(ref FENNOZA.FourValueEventArgs e)
         {
-            VODM572630.VODM841038.noteClient(VODM572630.VODM841038.VODM868067.VODM563531, tocFilePath, "Both", 0, "CTLPLAYER", "time sync received line: " + e.VODM291222[1] + "," + e.VODM291222[0]);
+            VODM572630.VODM841038.noteClient(VODM572630.VODM841038.VODM868067.VODM563531, tocFilePath, "Both", 0, "CTLPLAYER", "time sync received line: " + e.Values[1] + "," + e.Values[0]);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -241,27 +241,27 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnPlayerPicsRequested(object a, FENNOZA.VODM630248 b)
+        private void OnPlayerPicsRequested(object a, FENNOZA.TwoValueEventArgs b)
         {
             OnRetrivePics(ref b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnMoveDownRequested(object a, FENNOZA.VODM630248 b)
+        private void OnMoveDownRequested(object a, FENNOZA.TwoValueEventArgs b)
         {
             DALDEVIA.VODM158552.MoveDown();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnMoveDelayedRequested(object a, FENNOZA.VODM630248 b)
+        private void OnMoveDelayedRequested(object a, FENNOZA.TwoValueEventArgs b)
         {
             DALDEVIA.VODM158552.MoveDelayed(-0.30m);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnPreviewRequested(object a, FENNOZA.VODM206494 b)
+        private void OnPreviewRequested(object a, FENNOZA.ThreeValueEventArgs b)
         {
-            if (!((b.VODM937737 == FENNOZA.VODM206494.VODM450584.VODM304191) | (b.VODM937737 == FENNOZA.VODM206494.VODM450584.VODM342560)))
+            if (!((b.VODM937737 == FENNOZA.ThreeValueEventArgs.VODM450584.VODM304191) | (b.VODM937737 == FENNOZA.ThreeValueEventArgs.VODM450584.VODM342560)))
             {
                 DALDEVIA.VODM504559.VODM655968(this.document.newForm(b.strFullUrl));
             }
@@ -274,7 +274,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnMoveNextRequested(object a, ref FENNOZA.VODM630248 b)
+        private void OnMoveNextRequested(object a, ref FENNOZA.TwoValueEventArgs b)
         {
             DALDEVIA.VODM158552.MoveNextFromPermanentDict();
         }
@@ -286,7 +286,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnRereadPositionSet(object a, FENNOZA.VODM206494 b)
+        private void OnRereadPositionSet(object a, FENNOZA.ThreeValueEventArgs b)
         {
             OnSetRereadPosition(b);
         }
@@ -298,7 +298,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OnRereadEndSet(object a, FENNOZA.VODM630248 b)
+        private void OnRereadEndSet(object a, FENNOZA.TwoValueEventArgs b)
         {
             OnSetRereadEndPosition(b);
         }

@@ -8,7 +8,7 @@ namespace VODM180365
     {
         public delegate void VODM884524(object sender, FENNOZA.VODM456951 e);
 
-        public delegate void VODM515291(object sender, FENNOZA.VODM630248 e);
+        public delegate void VODM515291(object sender, FENNOZA.TwoValueEventArgs e);
 
         public delegate void VODM361650(object sender, EventArgs e);
 

@@ -263,20 +263,20 @@ namespace VODM180365
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void MediaView_NewSolutionPage(object sender, FENNOZA.VODM630248 e)
+        private void MediaView_NewSolutionPage(object sender, FENNOZA.TwoValueEventArgs e)
         {
             SaveListTimeStamp = System.DateTime.Now;
             SolutionPageEH?.Invoke(this, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void MediaView_ReplaceAttachment(object sender, FENNOZA.VODM630248 e)
+        private void MediaView_ReplaceAttachment(object sender, FENNOZA.TwoValueEventArgs e)
         {
             SaveListTimeStamp = System.DateTime.Now;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void MediaView_AttachmentChanged(object sender, FENNOZA.VODM630248 e)
+        private void MediaView_AttachmentChanged(object sender, FENNOZA.TwoValueEventArgs e)
         {
             SaveListTimeStamp = System.DateTime.Now;
             AttachmentChangedEH?.Invoke(this, e);
@@ -357,7 +357,7 @@ namespace VODM180365
         /// 触发题解页事件
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM113731(FENNOZA.VODM630248 e)
+        protected virtual void VODM113731(FENNOZA.TwoValueEventArgs e)
         {
             SolutionPageEH?.Invoke(this, e);
         }

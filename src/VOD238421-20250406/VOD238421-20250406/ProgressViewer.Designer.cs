@@ -4,7 +4,7 @@ namespace VODM238421
     {
         public delegate void VODM710694(object sender, FENNOZA.VODM456951 e);
 
-        public delegate void VODM761647(object sender, FENNOZA.VODM630248 e);
+        public delegate void VODM761647(object sender, FENNOZA.TwoValueEventArgs e);
 
         public delegate void AttachmentChangedEventHandler(object sender, FENNOZA.VODM456951 e);
 

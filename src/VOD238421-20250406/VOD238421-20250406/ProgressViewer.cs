@@ -307,7 +307,7 @@ namespace VODM238421
             remove { m_NewSolutionPage -= value; }
         }
 
-        protected virtual void OnNewSolutionPage(FENNOZA.VODM630248 e)
+        protected virtual void OnNewSolutionPage(FENNOZA.TwoValueEventArgs e)
         {
             m_NewSolutionPage?.Invoke(this, e);
         }

@@ -22,8 +22,8 @@ namespace VODM922277
             MediaView = new PictureBox();
             MediaView.SizeMode = PictureBoxSizeMode.Zoom;
             TheCurrentMediaView = TextView;
-            TextView.TextChanged += delegate { if (NewSolutionPage != null) NewSolutionPage(this, new FENNOZA.VODM630248(TextView, TextView.Text)); };
-            MediaView.LoadCompleted += delegate { if (AttachmentChanged != null) AttachmentChanged(this, new FENNOZA.VODM630248(MediaView, MediaView.ImageLocation)); };
+            TextView.TextChanged += delegate { if (NewSolutionPage != null) NewSolutionPage(this, new FENNOZA.TwoValueEventArgs(TextView, TextView.Text)); };
+            MediaView.LoadCompleted += delegate { if (AttachmentChanged != null) AttachmentChanged(this, new FENNOZA.TwoValueEventArgs(MediaView, MediaView.ImageLocation)); };
         }
 
         public event VODM180365.VODM780309.VODM884524 ProgressSelectionChanged;
@@ -46,7 +46,7 @@ namespace VODM922277
                 Control old = currentView;
                 currentView = value;
                 if (old != value && ReplaceAttachment != null)
-                    ReplaceAttachment(this, new FENNOZA.VODM630248(old, value));
+                    ReplaceAttachment(this, new FENNOZA.TwoValueEventArgs(old, value));
             }
         }
 

@@ -200,7 +200,7 @@ namespace VODM525326
 
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void RetriveLineTimePos(ref FENNOZA.VODM635846 e)
+        public void RetriveLineTimePos(ref FENNOZA.FourValueEventArgs e)
 		{
 			if (m_reviewNotes.VODM217922())
 			{
@@ -454,7 +454,7 @@ namespace VODM525326
         #region DataInteract Events
 
         private void handout_RetrivePics(object a, 
-            ref VODM630248 b)
+            ref TwoValueEventArgs b)
 		{
 			OnRetrivePics(ref b);
 		}
@@ -465,7 +465,7 @@ namespace VODM525326
 			OnLinkClicked(b);
 		}
 
-		private void handout_NoteTitleChanged(object a,				VODM630248 b)
+		private void handout_NoteTitleChanged(object a,				TwoValueEventArgs b)
 		{
 			OnNoteTitleChanged(b);
 		}
@@ -502,7 +502,7 @@ namespace VODM525326
 
 		#region parent adapters
 
-		private void parent_AskForPreview(object a, FENNOZA.VODM206494 b)
+		private void parent_AskForPreview(object a, FENNOZA.ThreeValueEventArgs b)
 		{
 			OnAskForPreivew(b);
 		}
@@ -512,7 +512,7 @@ namespace VODM525326
 		#region Search control Events
 
 
-        private void search_SetRereadPosition(object a, FENNOZA.VODM206494 b)
+        private void search_SetRereadPosition(object a, FENNOZA.ThreeValueEventArgs b)
 		{
 			OnSetRereadPosition(b);
 		}
@@ -526,7 +526,7 @@ namespace VODM525326
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void handout_SetRereadEndPosition(object a, FENNOZA.VODM630248 b)
+        private void handout_SetRereadEndPosition(object a, FENNOZA.TwoValueEventArgs b)
 		{
 			OnSetRereadEndPosition(b);
 		}
@@ -541,7 +541,7 @@ namespace VODM525326
 		/// <param name="b">event args</param>
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void handout_CancelReread(object a, FENNOZA.VODM630248 b)
+        private void handout_CancelReread(object a, FENNOZA.TwoValueEventArgs b)
 		{
 			VODM457786(b);
 		}
@@ -569,7 +569,7 @@ namespace VODM525326
 		/// <param name="b"></param>
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void handout_OnCreateMark(object a, FENNOZA.VODM630248 b)
+        private void handout_OnCreateMark(object a, FENNOZA.TwoValueEventArgs b)
 		{
 			VODM268785.VODM709113("CoursePlayer.handout_OnCreateMark");
 		}
@@ -613,7 +613,7 @@ namespace VODM525326
 
 		public event VODM803796 VODM752712;
 
-		protected virtual void OnRetrivePics(ref FENNOZA.VODM630248 e)
+		protected virtual void OnRetrivePics(ref FENNOZA.TwoValueEventArgs e)
 		{
 			VODM803796 handler = VODM752712;
 			if (handler != null)
@@ -624,7 +624,7 @@ namespace VODM525326
 
 		public event VODM016624 VODM389135;
 
-		protected virtual void OnNoteTitleChanged(FENNOZA.VODM630248 e)
+		protected virtual void OnNoteTitleChanged(FENNOZA.TwoValueEventArgs e)
 		{
 			VODM016624 handler = VODM389135;
 			if (handler != null)
@@ -635,7 +635,7 @@ namespace VODM525326
 
 		public event VODM390051 VODM349474;
 
-		protected virtual void OnAskForPreivew(FENNOZA.VODM206494 e)
+		protected virtual void OnAskForPreivew(FENNOZA.ThreeValueEventArgs e)
 		{
 			VODM390051 handler = VODM349474;
 			if (handler != null)
@@ -679,7 +679,7 @@ namespace VODM525326
 
 		public event VODM804805 VODM816463;
 
-		protected virtual void OnSetRereadPosition(FENNOZA.VODM206494 e)
+		protected virtual void OnSetRereadPosition(FENNOZA.ThreeValueEventArgs e)
 		{
 			VODM804805 handler = VODM816463;
 			if (handler != null)
@@ -690,7 +690,7 @@ namespace VODM525326
 
 		public event VODM958690 VODM242970;
 
-		protected virtual void OnSetRereadStartPosition(FENNOZA.VODM630248 e)
+		protected virtual void OnSetRereadStartPosition(FENNOZA.TwoValueEventArgs e)
 		{
 			VODM958690 handler = VODM242970;
 			if (handler != null)
@@ -701,7 +701,7 @@ namespace VODM525326
 
 		public event VODM573851 VODM915045;
 
-		protected virtual void OnSetRereadEndPosition(FENNOZA.VODM630248 e)
+		protected virtual void OnSetRereadEndPosition(FENNOZA.TwoValueEventArgs e)
 		{
 			VODM573851 handler = VODM915045;
 			if (handler != null)
@@ -723,7 +723,7 @@ namespace VODM525326
 
 		public event VODM680795 VODM144054;
 
-		protected virtual void VODM457786(FENNOZA.VODM630248 e)
+		protected virtual void VODM457786(FENNOZA.TwoValueEventArgs e)
 		{
 			VODM680795 handler = VODM144054;
 			if (handler != null)

@@ -287,16 +287,16 @@ namespace VODM525326
 		public static bool VODM984011;
 	}
 
-	public delegate void VODM390051(object sender, FENNOZA.VODM206494 e);
+	public delegate void VODM390051(object sender, FENNOZA.ThreeValueEventArgs e);
 	public delegate void VODM787556(object sender, LinkClickedEventArgs e);
-	public delegate void VODM803796(object sender, ref FENNOZA.VODM630248 e);
-	public delegate void VODM804805(object sender, FENNOZA.VODM206494 e);
-	public delegate void VODM958690(object sender, FENNOZA.VODM630248 e);
-	public delegate void VODM573851(object sender, FENNOZA.VODM630248 e);
+	public delegate void VODM803796(object sender, ref FENNOZA.TwoValueEventArgs e);
+	public delegate void VODM804805(object sender, FENNOZA.ThreeValueEventArgs e);
+	public delegate void VODM958690(object sender, FENNOZA.TwoValueEventArgs e);
+	public delegate void VODM573851(object sender, FENNOZA.TwoValueEventArgs e);
 	public delegate void VODM492671(object sender, FENNOZA.VODM456951 e);
 	public delegate void VODM412432(object sender, FENNOZA.VODM456951 e);
 	public delegate void VODM378249(object sender, FENNOZA.VODM456951 e);
-	public delegate void VODM016624(object sender, FENNOZA.VODM630248 e);
+	public delegate void VODM016624(object sender, FENNOZA.TwoValueEventArgs e);
 	public delegate void VODM203112(object sender, VODM619818.VODM247385 e);
 	public delegate void VODM767927(object sender, VODM619818.VODM247385 e);
 	public delegate void VODM592582(object sender, ref FENNOZA.VODM456951 e);

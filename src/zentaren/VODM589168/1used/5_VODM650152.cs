@@ -189,7 +189,7 @@ namespace WELVATEC
             }
         }
         public event VODM480390 VODM062196;
-        protected virtual void VODM333285(VODM630248 e)
+        protected virtual void VODM333285(TwoValueEventArgs e)
         {
             if (VODM062196 != null)
             {
@@ -198,7 +198,7 @@ namespace WELVATEC
         }
 
         public event VODM550166 VODM731693;
-        protected virtual void VODM920522(VODM630248 e)
+        protected virtual void VODM920522(TwoValueEventArgs e)
         {
             if (VODM731693 != null)
             {
@@ -215,7 +215,7 @@ namespace WELVATEC
         }
         #endregion
 
-        private void OnItemCommand(object a, VODM630248 b)
+        private void OnItemCommand(object a, TwoValueEventArgs b)
         {
             VODM333285(b);
         }
@@ -233,7 +233,7 @@ namespace WELVATEC
             VODM147132(b);
         }
 
-        private void OnItemCommand2(object a, VODM630248 b)
+        private void OnItemCommand2(object a, TwoValueEventArgs b)
         {
             VODM920522(b);
         }

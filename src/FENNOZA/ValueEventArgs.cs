@@ -2,53 +2,53 @@ using System;
 
 namespace FENNOZA
 {
-    public class VODM630248 : EventArgs
+    public class TwoValueEventArgs : EventArgs
     {
         private object firstValue;
         private object secondValue;
 
-        public VODM630248(object first, object second)
+        public TwoValueEventArgs(object first, object second)
         {
-            VODM784072 = first;
-            VODM242518 = second;
+            First = first;
+            Second = second;
         }
 
-        public object VODM784072
+        public object First
         {
             get;
             set;
         }
-        public object VODM242518
+        public object Second
         {
             get;
             set;
         }
     }
 
-    public class VODM206494 : EventArgs
+    public class ThreeValueEventArgs : EventArgs
     {
         private object firstValue;
         private object secondValue;
         private object thirdValue;
 
-        public VODM206494(object first, object second, object third)
+        public ThreeValueEventArgs(object first, object second, object third)
         {
-            VODM784072 = first;
-            VODM242518 = second;
-            VODM907253 = third;
+            First = first;
+            Second = second;
+            Third = third;
         }
 
-        public object VODM784072
+        public object First
         {
             get;
             set;
         }
-        public object VODM242518
+        public object Second
         {
             get;
             set;
         }
-        public object VODM907253
+        public object Third
         {
             get;
             set;
@@ -65,7 +65,7 @@ namespace FENNOZA
     }
     /// <summary >
     ///VODM066778/// </summary>
-    public class VODM635846 : EventArgs
+    public class FourValueEventArgs : EventArgs
     {
         private object firstValue;
         private object secondValue;
@@ -73,30 +73,30 @@ namespace FENNOZA
 
         private object thirdValue;
 
-        public VODM635846(object first, object second, object third, object fourth)
+        public FourValueEventArgs(object first, object second, object third, object fourth)
         {
-            VODM784072 = first;
-            VODM242518 = second;
-            VODM907253 = third;
-            VODM418006 = fourth;
+            First = first;
+            Second = second;
+            Third = third;
+            Fourth = fourth;
         }
 
-        public object VODM784072
+        public object First
         {
             get;
             set;
         }
-        public object VODM242518
+        public object Second
         {
             get;
             set;
         }
-        public object VODM907253
+        public object Third
         {
             get;
             set;
         }
-        public object VODM418006
+        public object Fourth
         {
             get;
             set;
@@ -104,9 +104,9 @@ namespace FENNOZA
 
         public double m_Pos;
         public string DisplayText;
-        public object[] VODM291222
+        public object[] Values
         {
-            get { return new object[] { VODM784072, VODM242518, VODM907253, VODM418006 }; }
+            get { return new object[] { First, Second, Third, Fourth }; }
         }
     }
 }

@@ -1,9 +1,9 @@
-namespace PELNEVAN.VODM960380
+namespace PELNEVAN.Scrolling
 {
     /// <summary>
     /// 滚动条方向
     /// </summary>
-    public enum VODM112132
+    public enum ScrollBarOrientation
     {
         Vertical,
         Horizontal

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-namespace PELNEVAN.VODM960380
+namespace PELNEVAN.Scrolling
 {
     /// <summary>
     /// 自定义ScrollBar控件...为了解决自带的ScrollBar不能按要求定制的难题
@@ -12,14 +12,14 @@ namespace PELNEVAN.VODM960380
     [DefaultEvent("")]
     [DefaultProperty("")]
     [Designer(typeof(ScrollBarDesigner))]
-    public class VODM517943 : System.Windows.Forms.Control
+    public class SkinScrollBar : System.Windows.Forms.Control
     {
         //控件属性
         private const int WM_SETREDRAW = 11;                        //停止/恢复重绘消息
         private bool m_IsMouseDown = false;                         //鼠标是否按下
         private bool m_IsThumbDown = false;                         //是否在拖动滑块
         private Point m_MenuPoint;                                  //右键菜单打开的位置
-        private VODM112132 m_Orientation = VODM112132.Vertical;////控件方向
+        private ScrollBarOrientation m_Orientation = ScrollBarOrientation.Vertical;////控件方向
         private System.Windows.Forms.ScrollOrientation m_ScrollOrientation = ScrollOrientation.VerticalScroll;////控件方向
         private Rectangle m_BlockRect = new(0, 0, 0, 0);     //阻挡矩形
         private Rectangle m_UpRect = new(0, 0, 0, 0);     //向上/左按钮矩形
@@ -71,7 +71,7 @@ namespace PELNEVAN.VODM960380
         /// <summary>
         /// 自定义ScrollBar控件...为了解决自带的ScrollBar不能按要求定制的难题
         /// </summary>
-        public VODM517943()
+        public SkinScrollBar()
         {
             //必须设置为自绘制
             SetStyle(System.Windows.Forms.ControlStyles.AllPaintingInWmPaint, true);
@@ -89,7 +89,7 @@ namespace PELNEVAN.VODM960380
 
             PELNEVAN.Config.VODM524861 skin = PELNEVAN.Config.VODM350447._VODM147786;//m_Skin
 
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 m_UpRect = new Rectangle(0, 0, Width, skin.VODM988046.VODM496300);
                 m_DownRect = new Rectangle(0, Height - skin.VODM548522.VODM496300, Width, skin.VODM548522.VODM496300);
@@ -143,8 +143,8 @@ namespace PELNEVAN.VODM960380
         /// </summary>
         [Category("")]
         [Description("")]
-        [DefaultValue(VODM112132.Vertical)]
-        public VODM112132 Orientation
+        [DefaultValue(ScrollBarOrientation.Vertical)]
+        public ScrollBarOrientation Orientation
         {
             get
             {
@@ -153,7 +153,7 @@ namespace PELNEVAN.VODM960380
             set
             {
                 m_Orientation = value;
-                m_ScrollOrientation = (value == VODM112132.Vertical) ? ScrollOrientation.VerticalScroll : ScrollOrientation.HorizontalScroll;
+                m_ScrollOrientation = (value == ScrollBarOrientation.Vertical) ? ScrollOrientation.VerticalScroll : ScrollOrientation.HorizontalScroll;
                 SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.None);
             }
         }
@@ -440,7 +440,7 @@ namespace PELNEVAN.VODM960380
                 e.Graphics.FillRectangle(new SolidBrush(BackColor), new Rectangle(0, 0, Width, Height));
 
                 PELNEVAN.Config.VODM524861 skin = PELNEVAN.Config.VODM350447._VODM147786;//m_Skin
-                int nLength = (m_Orientation == VODM112132.Vertical) ? Height : Width;
+                int nLength = (m_Orientation == ScrollBarOrientation.Vertical) ? Height : Width;
                 if (nLength <= skin.VODM988046.VODM496300 * 2)
                 {
                     //阻挡矩形
@@ -500,7 +500,7 @@ namespace PELNEVAN.VODM960380
                             colorBlend.Colors[3] = skin.VODM458650.VODM188626;              //i_n
                             colorBlend.Colors[4] = skin.VODM458650.VODM069125;              //i_o
                         }
-                        if (m_Orientation == VODM112132.Vertical)
+                        if (m_Orientation == ScrollBarOrientation.Vertical)
                         {
                             colorBlend.Positions[0] = 0F;
                             colorBlend.Positions[1] = skin.VODM458650.VODM496300 / 2F / m_ThumbRect.Height;
@@ -519,7 +519,7 @@ namespace PELNEVAN.VODM960380
                             bSlider = new LinearGradientBrush(new Rectangle(m_ThumbRect.Left, m_ThumbRect.Top, m_ThumbRect.Width, m_ThumbRect.Height), skin.VODM458650.VODM145096, skin.VODM458650.VODM565312, LinearGradientMode.Vertical);
                         }
                         bSlider.InterpolationColors = colorBlend;
-                        if (m_Orientation == VODM112132.Vertical)
+                        if (m_Orientation == ScrollBarOrientation.Vertical)
                         {
                             e.Graphics.FillRectangle(new SolidBrush(skin.VODM458650.VODM069125), new Rectangle(m_ThumbRect.Left, m_ThumbRect.Top, m_ThumbRect.Width, skin.VODM458650.VODM496300));
                             e.Graphics.FillRectangle(new SolidBrush(skin.VODM458650.VODM069125), new Rectangle(m_ThumbRect.Left, m_ThumbRect.Bottom - skin.VODM458650.VODM496300, m_ThumbRect.Width, skin.VODM458650.VODM496300));
@@ -585,7 +585,7 @@ namespace PELNEVAN.VODM960380
             {
                 m_BlockRect = m_ThumbRect;
                 m_IsThumbDown = true;
-                m_MouseOffset = (m_Orientation == VODM112132.Vertical) ? (e.Y - m_ThumbRect.Top) : (e.X - m_ThumbRect.Left);
+                m_MouseOffset = (m_Orientation == ScrollBarOrientation.Vertical) ? (e.Y - m_ThumbRect.Top) : (e.X - m_ThumbRect.Left);
                 Capture = true;
                 return;
             }
@@ -593,7 +593,7 @@ namespace PELNEVAN.VODM960380
             //按下的位置坐标
             int nX = 0;
             int nY = 0;
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 nX = e.X;
                 nY = e.Y;
@@ -607,7 +607,7 @@ namespace PELNEVAN.VODM960380
             }
 
             int oldValue = m_Value;
-            bool isAfterThumb = (m_Orientation == VODM112132.Vertical) ? (nY > m_ThumbRect.Bottom) : (nX > m_ThumbRect.Right);
+            bool isAfterThumb = (m_Orientation == ScrollBarOrientation.Vertical) ? (nY > m_ThumbRect.Bottom) : (nX > m_ThumbRect.Right);
             int newValue = isAfterThumb ? (oldValue + m_LargeChange) : (oldValue - m_LargeChange);
             if (newValue > oldValue)
             {
@@ -745,7 +745,7 @@ namespace PELNEVAN.VODM960380
             {
                 int nX = 0;
                 int nY = 0;
-                if (m_Orientation == VODM112132.Vertical)
+                if (m_Orientation == ScrollBarOrientation.Vertical)
                 {
                     nX = p.X;
                     nY = p.Y - m_MouseOffset;
@@ -756,7 +756,7 @@ namespace PELNEVAN.VODM960380
                     nY = p.Y;
                 }
 
-                if (m_Orientation == VODM112132.Vertical)
+                if (m_Orientation == ScrollBarOrientation.Vertical)
                 {
                     SetRepeatSpeed(false);
                     m_ThumbRect.Y = Math.Max(m_TrackRect.Top, Math.Min(nY, m_TrackRect.Bottom - m_ThumbRect.Height));
@@ -791,7 +791,7 @@ namespace PELNEVAN.VODM960380
             path.Dispose();
 
             PELNEVAN.Config.VODM524861 skin = PELNEVAN.Config.VODM350447._VODM147786;//m_Skin
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 m_UpRect = new Rectangle(0, 0, Width, skin.VODM988046.VODM496300);
                 m_DownRect = new Rectangle(0, Height - skin.VODM548522.VODM496300, Width, skin.VODM548522.VODM496300);
@@ -947,7 +947,7 @@ namespace PELNEVAN.VODM960380
         /// </summary>
         private void ScrollTo(Point p)
         {
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 m_ThumbRect.Y = Math.Max(m_TrackRect.Top, Math.Min(p.Y - m_ThumbRect.Height / 2, m_TrackRect.Bottom - m_ThumbRect.Height));
             }
@@ -989,7 +989,7 @@ namespace PELNEVAN.VODM960380
         {
             double nRetVal = 0;
             int nMax = m_Maximum - m_ViewSize;
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 nRetVal = m_Minimum + (m_ThumbRect.Top - m_UpRect.Height) / (float)(m_TrackRect.Height - m_ThumbRect.Height) * (nMax - m_Minimum);
             }
@@ -1009,7 +1009,7 @@ namespace PELNEVAN.VODM960380
             int nMax = m_Maximum - m_ViewSize;
             int nValue = m_Value;
             int nRetVal = 0;
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 nRetVal = (nValue <= nMin) ? (0) : (nValue >= nMax) ? (m_TrackRect.Height - m_ThumbRect.Height) : ((int)Math.Round((nValue - nMin) / (float)(nMax - nMin) * (m_TrackRect.Height - m_ThumbRect.Height)));
             }
@@ -1028,7 +1028,7 @@ namespace PELNEVAN.VODM960380
             //滚动条移动至下一个合适的位置
             int nPosition = GetThumbPosition();
             PELNEVAN.Config.VODM524861 skin = PELNEVAN.Config.VODM350447._VODM147786;//m_Skin
-            if (m_Orientation == VODM112132.Vertical)
+            if (m_Orientation == ScrollBarOrientation.Vertical)
             {
                 m_ThumbRect = new Rectangle(0, nPosition + skin.VODM988046.VODM496300, m_ThumbRect.Width, m_ThumbRect.Height);
             }
@@ -1157,8 +1157,8 @@ namespace PELNEVAN.VODM960380
             if (m_IsMouseDown && !m_IsThumbDown)
             {
                 Point p = PointToClient(MousePosition);
-                bool isAfterThumb = (m_Orientation == VODM112132.Vertical) ? (p.Y > m_ThumbRect.Bottom) : (p.X > m_ThumbRect.Right);
-                bool isBeforeThumb = (m_Orientation == VODM112132.Vertical) ? (p.Y < m_ThumbRect.Top) : (p.X < m_ThumbRect.Left);
+                bool isAfterThumb = (m_Orientation == ScrollBarOrientation.Vertical) ? (p.Y > m_ThumbRect.Bottom) : (p.X > m_ThumbRect.Right);
+                bool isBeforeThumb = (m_Orientation == ScrollBarOrientation.Vertical) ? (p.Y < m_ThumbRect.Top) : (p.X < m_ThumbRect.Left);
                 if (m_IsMouseOverUp)
                 {
                     OnScroll(new ScrollEventArgs(ScrollEventType.SmallDecrement, m_Value, m_Value - m_SmallChange, m_ScrollOrientation));
