@@ -56,7 +56,7 @@ namespace Tests
 		public void TabPageCollectionFindsPagesByTitleAndIndex()
 		{
 			VODM432686 log = new VODM432686 { VODM143460 = "Log" }, notes = new VODM432686 { VODM143460 = "Notes" };
-			var pages = new VODM355463();
+			var pages = new TabPageCollection();
 			pages.AddRange(new[] { log, notes });
 			Assert.Equal(notes, pages["Notes"]);
 			Assert.Null(pages["Missing"]);

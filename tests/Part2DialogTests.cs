@@ -19,10 +19,10 @@ namespace Tests
 				dialog.Show();
 				Application.DoEvents();
 				var grid = (PropertyGrid)dialog.Controls["W7KDreUdf2"];
-				var tree = Assert.IsType<VODM402224>(grid.SelectedObject);
+				var tree = Assert.IsType<TreeControl>(grid.SelectedObject);
 				Assert.Equal(2, tree.VODM582737);
-				Assert.Equal("Child", tree.VODM415301[0].Nodes[0].Text);
-				Assert.NotSame(items[0], tree.VODM415301[0]);
+				Assert.Equal("Child", tree.Nodes[0].Nodes[0].Text);
+				Assert.NotSame(items[0], tree.Nodes[0]);
 
 				var change = (Button)dialog.Controls["VODM_xDMa8vYJxTHgEx"];
 				Assert.Equal("VODM_qHMMLLMmjeZsE5s1fVH", change.Text);

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
 	// The tree control with its protected mouse, key and drag entry points reachable, as a user's input would call them.
-	class Part2Tree : VODM402224
+	class Part2Tree : TreeControl
 	{
 		public void ClickAt(Point p, int clicks = 1) { var e = new MouseEventArgs(MouseButtons.Left, clicks, p.X, p.Y, 0); OnMouseDown(e); OnMouseUp(e); }
 		// Left-button down, up, double-click, up as the window system sends them: the control's own message handling raises its click events.
@@ -35,15 +35,15 @@ namespace Tests
 	{
 		readonly Form form = new Form { ClientSize = new Size(240, 200) };
 		readonly Part2Tree tree = new Part2Tree { Dock = DockStyle.Fill };
-		readonly VODM702604 a = new VODM702604("Alpha"), a1 = new VODM702604("Alpha one"), a2 = new VODM702604("Alpha two"), b = new VODM702604("Beta");
+		readonly TreeControlNode a = new TreeControlNode("Alpha"), a1 = new TreeControlNode("Alpha one"), a2 = new TreeControlNode("Alpha two"), b = new TreeControlNode("Beta");
 
 		public Part2TreeTests()
 		{
 			a.Nodes.Add(a1);
 			a.Nodes.Add(a2);
-			a1.Nodes.Add(new VODM702604("Deep"));
-			tree.VODM415301.Add(a);
-			tree.VODM415301.Add(b);
+			a1.Nodes.Add(new TreeControlNode("Deep"));
+			tree.Nodes.Add(a);
+			tree.Nodes.Add(b);
 			form.Controls.Add(tree);
 			form.Show();
 			Application.DoEvents();
@@ -52,15 +52,15 @@ namespace Tests
 		public void Dispose() { form.Dispose(); }
 
 		static Point Mid(Rectangle r) { return new Point(r.X + 4, r.Y + r.Height / 2); }
-		static Point Box(VODM702604 n) { return new Point(n.Bounds.X - 15 / 2, n.Bounds.Y + n.Bounds.Height / 2); }
-		VODM702604 NodeAt(Point client) { return tree.VODM813701(tree.PointToScreen(client)).VODM650932; }
+		static Point Box(TreeControlNode n) { return new Point(n.Bounds.X - 15 / 2, n.Bounds.Y + n.Bounds.Height / 2); }
+		TreeControlNode NodeAt(Point client) { return tree.HitTest(tree.PointToScreen(client)).Node; }
 
 		[Fact]
 		public void TreeExpandsSelectsNavigatesEditsAndPaints()
 		{
 			string log = "";
-			tree.VODM546217 += (s, e) => log += "expand " + e.VODM650932.Text + ";";
-			tree.VODM472971 += (s, e) => log += "select " + e.VODM650932.Text + ";";
+			tree.VODM546217 += (s, e) => log += "expand " + e.Node.Text + ";";
+			tree.AfterSelect += (s, e) => log += "select " + e.Node.Text + ";";
 			tree.VODM637455 += (s, e) => log += "edited " + e.Label + ";";
 
 			Assert.Equal(b, NodeAt(Mid(b.Bounds)));
@@ -103,8 +103,8 @@ namespace Tests
 		public void DoubleClickExpandsANodeWithChildrenAndLeavesALeafAlone()
 		{
 			string log = "";
-			tree.VODM002829 += (s, e) => log += "before " + e.VODM650932.Text + ";";
-			tree.VODM546217 += (s, e) => log += "expand " + e.VODM650932.Text + ";";
+			tree.VODM002829 += (s, e) => log += "before " + e.Node.Text + ";";
+			tree.VODM546217 += (s, e) => log += "expand " + e.Node.Text + ";";
 			tree.DoubleClickAt(Mid(b.Bounds));
 			Assert.False(b.IsExpanded);
 			tree.DoubleClickAt(Mid(a.Bounds));
@@ -118,18 +118,18 @@ namespace Tests
 			string log = "";
 			tree.VODM668586 += (s, n, e) => log += "enter " + n.Text + ";";
 			tree.VODM001047 += (s, n, e) => log += "over " + n.Text + ";";
-			tree.VODM175603 += (s, e) => log += "leave " + e.VODM650932.Text + ";";
-			tree.VODM906364 += (s, n, e) => { log += "drop " + ((VODM702604)e.Data.GetData(typeof(VODM702604))).Text + " on " + n.Text + ";"; n.Nodes.Add((VODM702604)e.Data.GetData(typeof(VODM702604))); };
+			tree.VODM175603 += (s, e) => log += "leave " + e.Node.Text + ";";
+			tree.VODM906364 += (s, n, e) => { log += "drop " + ((TreeControlNode)e.Data.GetData(typeof(TreeControlNode))).Text + " on " + n.Text + ";"; n.Nodes.Add((TreeControlNode)e.Data.GetData(typeof(TreeControlNode))); };
 			var data = new DataObject(a);
 			tree.DragOverAt(data, Mid(a.Bounds));
 			tree.DragOverAt(data, Mid(b.Bounds));
 			var drop = tree.DropAt(data, Mid(b.Bounds));
 			Assert.Equal("enter Alpha;over Alpha;leave Alpha;enter Beta;over Beta;drop Alpha on Beta;", log);
 			Assert.Equal(b, a.Parent);
-			Assert.Single(tree.VODM415301);
+			Assert.Single(tree.Nodes);
 
 			for (int i = 0; i < 40; i++)
-				tree.VODM415301.Add("Node " + i);
+				tree.Nodes.Add("Node " + i);
 			Application.DoEvents();
 			int top = b.Bounds.Top;
 			tree.Wheel(-120);
@@ -143,8 +143,8 @@ namespace Tests
 		[Fact]
 		public void CancelledBeforeEventsAndEditsLeaveTheTreeAsItWas()
 		{
-			tree.VODM002829 += (s, e) => e.VODM029330 = e.VODM650932 == b;
-			tree.VODM882022 += (s, e) => e.VODM029330 = e.VODM650932 == b;
+			tree.VODM002829 += (s, e) => e.VODM029330 = e.Node == b;
+			tree.VODM882022 += (s, e) => e.VODM029330 = e.Node == b;
 			tree.VODM637455 += (s, e) => e.CancelEdit = e.Label == "";
 			b.Nodes.Add("Child");
 			b.Expand();
@@ -187,10 +187,10 @@ namespace Tests
 		public void InsertingAChildItsParentHoldsMovesIt()
 		{
 			a.Nodes.Insert(2, a1);
-			Assert.Equal(new[] { a2, a1 }, a.Nodes.Cast<VODM702604>());
+			Assert.Equal(new[] { a2, a1 }, a.Nodes.Cast<TreeControlNode>());
 			a.Nodes.Insert(0, a1);
 			a1.Remove();
-			Assert.Equal(new[] { a2 }, a.Nodes.Cast<VODM702604>());
+			Assert.Equal(new[] { a2 }, a.Nodes.Cast<TreeControlNode>());
 		}
 
 		[Fact]
@@ -203,10 +203,10 @@ namespace Tests
 			tree.Controls.Add(inner);
 			Application.DoEvents();
 			Rectangle r = shown.Bounds;
-			VODM346428 hit = tree.VODM813701(inner.PointToScreen(new Point(r.X + 2, r.Y + r.Height / 2)));
-			Assert.Equal(b, hit.VODM650932);
+			TreeHitTestInfo hit = tree.HitTest(inner.PointToScreen(new Point(r.X + 2, r.Y + r.Height / 2)));
+			Assert.Equal(b, hit.Node);
 			Assert.Equal(TreeViewHitTestLocations.Label, hit.VODM887146);
-			Assert.Null(tree.VODM813701(inner.PointToScreen(new Point(r.X + 2, r.Bottom + 40))).VODM650932);
+			Assert.Null(tree.HitTest(inner.PointToScreen(new Point(r.X + 2, r.Bottom + 40))).Node);
 		}
 
 		static void SendKeysTo(TextBox box, Keys key)

@@ -11,7 +11,7 @@ namespace Tests
 		{
 			using (var form = new Form { ClientSize = new System.Drawing.Size(664, 410) })
 			{
-				var wizard = new VODM024492 { Dock = DockStyle.Fill };
+				var wizard = new WizardControl { Dock = DockStyle.Fill };
 				form.Controls.Add(wizard);
 				VODM997942 one = new VODM997942 { Text = "One" }, two = new VODM997942 { Text = "Two" };
 				wizard.VODM585097.Controls.Add(one);

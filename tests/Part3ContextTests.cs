@@ -52,7 +52,7 @@ namespace Tests
 		[Fact]
 		public void SelectionCollectionListsTheSelectedNodes()
 		{
-			VODM702604 one = new VODM702604("one"), two = new VODM702604("two");
+			TreeControlNode one = new TreeControlNode("one"), two = new TreeControlNode("two");
 			var selected = new Hashtable { { one, true } };
 			var selection = new SelectionCollection(selected);
 			Assert.Single(selection);

@@ -271,7 +271,7 @@ namespace Tests
 				string xml = project.VODM605529(Path.Combine(folder, "Guide.w2c"));
 				VODM138043 reopened = new VODM138043(new TreeView(), browser);
 				Assert.Equal(Path.Combine(folder, "Guide.xml"), reopened.VODM255554(xml));
-				Assert.Equal("Install", reopened.VODM762217()[0].VODM415301[0].VODM170560);
+				Assert.Equal("Install", reopened.VODM762217()[0].Nodes[0].VODM170560);
 				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
 				reopened.VODM769720(Path.Combine(folder, "Guide.xml"));
 				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);

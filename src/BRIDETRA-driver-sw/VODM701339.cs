@@ -15,7 +15,7 @@ namespace MELVIZO.VODM521086
     {
         private string text;
         private VODM844960 titleMode;
-        public VODM024492 WizardControlField;
+        public WizardControl WizardControlField;
         private VODM997942 currentPage;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM701339()
@@ -38,7 +38,7 @@ namespace MELVIZO.VODM521086
         private void Initialize()
         {
             // The wizard control fills the form; its events come to the form's handlers
-            this.WizardControlField = new VODM024492();
+            this.WizardControlField = new WizardControl();
             this.WizardControlField.Dock = DockStyle.Fill;
             this.WizardControlField.VODM758250 += this.VODM183769;
             this.WizardControlField.VODM124230 += this.VODM024692;
@@ -117,12 +117,12 @@ namespace MELVIZO.VODM521086
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM425003(VODM997942 wp, VODM024492 wc)
+        protected virtual void VODM425003(VODM997942 wp, WizardControl wc)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM147694(VODM997942 wp, VODM024492 wc)
+        protected virtual void VODM147694(VODM997942 wp, WizardControl wc)
         {
             this.currentPage = wp;
             this.HandleChanged(this, EventArgs.Empty);
@@ -207,7 +207,7 @@ namespace MELVIZO.VODM521086
             }
         }
 
-        public VODM024492 WizardControlProperty
+        public WizardControl WizardControlProperty
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

@@ -17,7 +17,7 @@ namespace VODM564159
     {
         private ALRAVEX.VODM327784 currentRecord;
         private ALRAVEX.VODM174728 currentItem;
-        private MELVIZO.VODM642833.VODM702604 helper;
+        private MELVIZO.VODM642833.TreeControlNode helper;
 
         /// <summary>
         /// 运行

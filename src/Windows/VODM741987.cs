@@ -39,10 +39,10 @@ namespace VODM525326
 		ALRAVEX.VODM327784 m_folder;
 		ALRAVEX.VODM480423 m_note;
 
-		MELVIZO.VODM642833.VODM702604 m_item1;
-		MELVIZO.VODM642833.VODM702604 m_item2;
-		MELVIZO.VODM642833.VODM702604 m_item3;
-		MELVIZO.VODM642833.VODM702604 m_item4;
+		MELVIZO.VODM642833.TreeControlNode m_item1;
+		MELVIZO.VODM642833.TreeControlNode m_item2;
+		MELVIZO.VODM642833.TreeControlNode m_item3;
+		MELVIZO.VODM642833.TreeControlNode m_item4;
 
 
 		DateTime m_createdTime;
@@ -369,7 +369,7 @@ namespace VODM525326
 			return invalidAddresses.Count == 0;
 		}
 
-		private bool IsItemValid( MELVIZO.VODM642833.VODM702604 item )
+		private bool IsItemValid( MELVIZO.VODM642833.TreeControlNode item )
 		{
 			return true;
 		}
@@ -502,7 +502,7 @@ namespace VODM525326
 		{
 		}
 
-		private void OnItemEvent( MELVIZO.VODM642833.VODM402224 source, MELVIZO.VODM642833.VODM987218 args )
+		private void OnItemEvent( MELVIZO.VODM642833.TreeControl source, MELVIZO.VODM642833.VODM987218 args )
 		{
 		}
 

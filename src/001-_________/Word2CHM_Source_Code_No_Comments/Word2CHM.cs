@@ -73,7 +73,7 @@ namespace VODM545729.Word2CHM
         }
         [XmlArrayItem("", typeof(VODM679817)), XmlArray]
         [Browsable(false)]
-        public VODM167158 VODM415301
+        public VODM167158 Nodes
         {
             get { return nodeItems; }
             set { nodeItems = value; }
@@ -224,13 +224,13 @@ namespace VODM545729.Word2CHM
                 VODM679817 node = new VODM679817();
                 node.VODM170560 = para.Text.Trim();
                 node.VODM120984 = FormatItem(textList.Count, "");
-                node.VODM415301 = new VODM167158();
+                node.Nodes = new VODM167158();
                 while (levels.Count >= para.Level)
                 {
                     levels.RemoveAt(levels.Count - 1);
                 }
                 node.VODM115839 = levels.Count > 0 ? levels[levels.Count - 1] : null;
-                (node.VODM115839 == null ? nodeItems : node.VODM115839.VODM415301).Add(node);
+                (node.VODM115839 == null ? nodeItems : node.VODM115839.Nodes).Add(node);
                 levels.Add(node);
                 stringItems.Add(node.VODM120984);
                 textList.Add("");
@@ -258,7 +258,7 @@ namespace VODM545729.Word2CHM
                 {
                     node.VODM521976 = old.VODM521976;
                 }
-                CopyNodes(node.VODM415301, oldParentNodes);
+                CopyNodes(node.Nodes, oldParentNodes);
             }
         }
         private VODM679817 FindNode(VODM167158 hhchnode, string k3Index)
@@ -269,7 +269,7 @@ namespace VODM545729.Word2CHM
                 {
                     return node;
                 }
-                VODM679817 found = FindNode(node.VODM415301, k3Index);
+                VODM679817 found = FindNode(node.Nodes, k3Index);
                 if (found != null)
                 {
                     return found;
@@ -299,11 +299,11 @@ namespace VODM545729.Word2CHM
             foreach (VODM679817 node in l)
             {
                 AppendItem(root, node.VODM170560, node.VODM120984);
-                if (node.VODM415301 != null && node.VODM415301.Count > 0)
+                if (node.Nodes != null && node.Nodes.Count > 0)
                 {
                     XmlElement ul = root.OwnerDocument.CreateElement("UL");
                     root.AppendChild(ul);
-                    AppendNodes(ul, node.VODM415301);
+                    AppendNodes(ul, node.Nodes);
                 }
             }
         }
@@ -313,9 +313,9 @@ namespace VODM545729.Word2CHM
             foreach (VODM679817 node in l)
             {
                 AppendItem(parentNode, node.VODM170560, node.VODM120984);
-                if (node.VODM415301 != null)
+                if (node.Nodes != null)
                 {
-                    WriteNodes(node.VODM415301, parentNode);
+                    WriteNodes(node.Nodes, parentNode);
                 }
             }
         }
@@ -333,13 +333,13 @@ namespace VODM545729.Word2CHM
                 {
                     pn.Nodes.Add(tn);
                 }
-                if (node.VODM415301 != null)
+                if (node.Nodes != null)
                 {
-                    foreach (VODM679817 child in node.VODM415301)
+                    foreach (VODM679817 child in node.Nodes)
                     {
                         child.VODM115839 = node;
                     }
-                    FillTreeNodes(node.VODM415301, tn);
+                    FillTreeNodes(node.Nodes, tn);
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace MELVIZO.VODM642833 {
 		private VODM815823             tabLayout;
 		private VODM913158[]   menuItems;
 		private ContextMenu  contextMenu;
-		private VODM355463   pages = new VODM355463();
+		private TabPageCollection   pages = new TabPageCollection();
 
 		public VODM511434()
 		{
@@ -108,7 +108,7 @@ namespace MELVIZO.VODM642833 {
 			}
 		}
 
-		public VODM355463 TabPages 
+		public TabPageCollection TabPages 
 		{
 			get
 			{

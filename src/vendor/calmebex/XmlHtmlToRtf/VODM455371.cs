@@ -639,7 +639,7 @@ private VODM679817 parent;
             }
         }
         [XmlArray, XmlArrayItem(typeof(VODM679817)), Browsable(false)]
-        public VODM167158 VODM415301
+        public VODM167158 Nodes
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

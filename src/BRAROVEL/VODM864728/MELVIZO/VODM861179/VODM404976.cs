@@ -35,7 +35,7 @@ namespace MELVIZO.VODM861179
         private static int borderWidth = 3;
         private bool ownFocus;
         private FENNOZA.VODM092455 style;
-        private VODM355463 workspace;
+        private TabPageCollection workspace;
         private int stubMaximumLengthInt;
         private VODM155510 slideTab;
         private TabStubIndexHandler closeClickedHandler;
@@ -335,7 +335,7 @@ namespace MELVIZO.VODM861179
 			}
 		}
 
-        public VODM355463 VODM699734
+        public TabPageCollection VODM699734
         {
             get
             {

@@ -775,17 +775,17 @@ namespace MELVIZO.VODM642833 {
             return selected.Keys;
         }
 
-        public bool Contains(VODM702604 value) {
+        public bool Contains(TreeControlNode value) {
             return this.Contains((object)value);
         }
         
-        public int IndexOf(VODM702604 value) {
+        public int IndexOf(TreeControlNode value) {
             return this.IndexOf((object)value);
         }
         
-        public new VODM702604 this[int index] {
+        public new TreeControlNode this[int index] {
             get {
-                return ((VODM702604)(((object)(this.List[index]))));
+                return ((TreeControlNode)(((object)(this.List[index]))));
             }
         }
     }

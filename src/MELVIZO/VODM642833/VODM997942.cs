@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace MELVIZO.VODM642833
 {
 	/// <summary>
-	/// A page of the wizard control VODM024492. The wizard's own navigator page holds the
+	/// A page of the wizard control WizardControl. The wizard's own navigator page holds the
 	/// Finish / Next / Back / Cancel buttons and lays them out in its button panel.
 	/// </summary>
 	public class VODM997942 : Panel

@@ -9,19 +9,19 @@ namespace MELVIZO.VODM642833
     // The tree control's construction, node layout, hit testing, drawing, keyboard
     // navigation, scrolling and label editing; the other parts of the class hold its
     // fields, events, designer properties and the Control overrides that call these.
-    public partial class VODM402224 : Control
+    public partial class TreeControl : Control
     {
         /// <summary>A node event of the tree control that names the tree itself.</summary>
-        public delegate void VODM431729(VODM402224 sender, VODM987218 e);
+        public delegate void VODM431729(TreeControl sender, VODM987218 e);
 
         private static ImageList kiUii8tenI;
 
-        public VODM402224()
+        public TreeControl()
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
             isInitializing = true;
-            VODM415301 = new VODM133781(this);
+            Nodes = new VODM133781(this);
             nodeIndexFinder = (nodes, name) => nodes.IndexOfKey(name);
             visibleNodes = new ArrayList();
             indent = DefaultIndentWidth;
@@ -62,7 +62,7 @@ namespace MELVIZO.VODM642833
         }
 
         /// <summary>A tree for a property dialog: it shows <paramref name="original"/>'s nodes once VODM677359 loads them.</summary>
-        public VODM402224(VODM133781 original, Form owner) : this()
+        public TreeControl(VODM133781 original, Form owner) : this()
         {
             nodeComparer = original;
         }
@@ -70,10 +70,10 @@ namespace MELVIZO.VODM642833
         /// <summary>Loads copies of the original nodes given to the constructor.</summary>
         public void VODM677359()
         {
-            VODM415301.Clear();
+            Nodes.Clear();
             if (nodeComparer != null)
-                foreach (VODM702604 node in nodeComparer)
-                    VODM415301.Add(CopyNode(node));
+                foreach (TreeControlNode node in nodeComparer)
+                    Nodes.Add(CopyNode(node));
         }
 
         protected override void Dispose(bool disposing)
@@ -88,14 +88,14 @@ namespace MELVIZO.VODM642833
             base.Dispose(disposing);
         }
 
-        private static VODM702604 CopyNode(VODM702604 node)
+        private static TreeControlNode CopyNode(TreeControlNode node)
         {
-            VODM702604 copy = new VODM702604(node.Text);
+            TreeControlNode copy = new TreeControlNode(node.Text);
             copy.Name = node.Name;
             copy.Tag = node.Tag;
             copy.ImageIndex = node.ImageIndex;
             copy.Checked = node.Checked;
-            foreach (VODM702604 child in node.Nodes)
+            foreach (TreeControlNode child in node.Nodes)
                 copy.Nodes.Add(CopyNode(child));
             if (node.IsExpanded)
                 copy.Expand();
@@ -114,12 +114,12 @@ namespace MELVIZO.VODM642833
             LayoutNodes();
         }
 
-        private int Depth(VODM702604 node)
+        private int Depth(TreeControlNode node)
         {
             return node.Level + (showRootLines ? 1 : 0);
         }
 
-        private int ImageWidth(VODM702604 node)
+        private int ImageWidth(TreeControlNode node)
         {
             return imageList != null && node.ImageIndex >= 0 && node.ImageIndex < imageList.Images.Count ? imageList.ImageSize.Width + 2 : 0;
         }
@@ -137,14 +137,14 @@ namespace MELVIZO.VODM642833
             needsLayout = false;
             if (selectedNode != null && selectedNode.TreeView != this)
                 selectedNode = null;
-            for (VODM702604 p = selectedNode == null ? null : selectedNode.Parent; p != null; p = p.Parent)
+            for (TreeControlNode p = selectedNode == null ? null : selectedNode.Parent; p != null; p = p.Parent)
                 if (!p.IsExpanded)
                     selectedNode = p;
             VODM444299 = selectedNode;
             if (hotNode != null && hotNode.TreeView != this)
                 hotNode = null;
             visibleNodes.Clear();
-            AddVisible(VODM415301);
+            AddVisible(Nodes);
             itemHeight = Math.Max(Font.Height + 3, 16) + nodeSpacing;
             int inset = borderStyle == ButtonBorderStyle.None ? 0 : borderWidth;
             clientArea = Rectangle.Inflate(ClientRectangle, -inset, -inset);
@@ -166,16 +166,16 @@ namespace MELVIZO.VODM642833
                 verticalScrollBar.Value = scrollY;
             for (int i = 0; i < visibleNodes.Count; i++)
             {
-                VODM702604 node = (VODM702604)visibleNodes[i];
+                TreeControlNode node = (TreeControlNode)visibleNodes[i];
                 int x = clientArea.Left + leftMargin + Depth(node) * indent + ImageWidth(node) - scrollX;
                 int width = TextRenderer.MeasureText(node.Text, Font).Width + 4;
                 node.Bounds = new Rectangle(x, clientArea.Top + i * itemHeight - scrollY, width, itemHeight);
             }
         }
 
-        private void AddVisible(VODM630278 nodes)
+        private void AddVisible(TreeControlNodeCollection nodes)
         {
-            foreach (VODM702604 node in nodes)
+            foreach (TreeControlNode node in nodes)
             {
                 visibleNodes.Add(node);
                 if (node.IsExpanded)
@@ -184,7 +184,7 @@ namespace MELVIZO.VODM642833
         }
 
         /// <summary>The node at a client point and the part of its row the point is on.</summary>
-        private VODM702604 NodeAt(Point p, out TreeViewHitTestLocations where)
+        private TreeControlNode NodeAt(Point p, out TreeViewHitTestLocations where)
         {
             where = TreeViewHitTestLocations.None;
             if (!clientArea.Contains(p) || itemHeight <= 0)
@@ -193,7 +193,7 @@ namespace MELVIZO.VODM642833
             int row = (content.Y - clientArea.Top) / itemHeight;
             if (row < 0 || row >= visibleNodes.Count)
                 return null;
-            VODM702604 node = (VODM702604)visibleNodes[row];
+            TreeControlNode node = (TreeControlNode)visibleNodes[row];
             int box = node.Bounds.Left - ImageWidth(node) - indent / 2;
             if (showPlusMinus && node.Nodes.Count > 0 && Depth(node) > 0 && Math.Abs(p.X - box) <= expandBoxSize.Width / 2 + 2)
                 where = TreeViewHitTestLocations.PlusMinus;
@@ -209,7 +209,7 @@ namespace MELVIZO.VODM642833
         }
 
         /// <summary>Selects a node if the before-select event lets it, then raises the after-select event.</summary>
-        private void SelectNode(VODM702604 node)
+        private void SelectNode(TreeControlNode node)
         {
             if (node == selectedNode || (node != null && !VODM519452(node)))
                 return;
@@ -218,15 +218,15 @@ namespace MELVIZO.VODM642833
             if (node != null)
             {
                 EnsureVisible(node);
-                VODM771689(node);
+                OnAfterSelect(node);
             }
             Invalidate();
         }
 
         /// <summary>Expands the node's parents and scrolls the node into view.</summary>
-        private void EnsureVisible(VODM702604 node)
+        private void EnsureVisible(TreeControlNode node)
         {
-            for (VODM702604 p = node.Parent; p != null; p = p.Parent)
+            for (TreeControlNode p = node.Parent; p != null; p = p.Parent)
                 p.Expand();
             LayoutNodes();
             int row = visibleNodes.IndexOf(node);
@@ -267,7 +267,7 @@ namespace MELVIZO.VODM642833
                 return;
             int row = selectedNode == null ? -1 : visibleNodes.IndexOf(selectedNode);
             int page = Math.Max(1, clientArea.Height / Math.Max(itemHeight, 1));
-            VODM702604 node = selectedNode;
+            TreeControlNode node = selectedNode;
             switch (e.KeyCode)
             {
                 case Keys.Up: row = Math.Max(row - 1, 0); break;
@@ -295,12 +295,12 @@ namespace MELVIZO.VODM642833
                 default:
                     return;
             }
-            SelectNode((VODM702604)visibleNodes[Math.Max(row, 0)]);
+            SelectNode((TreeControlNode)visibleNodes[Math.Max(row, 0)]);
             e.Handled = true;
         }
 
         /// <summary>Opens the label editor on a node if label editing is on and the before-edit event lets it.</summary>
-        private void BeginEdit(VODM702604 node)
+        private void BeginEdit(TreeControlNode node)
         {
             editTimer.Stop();
             if (node == null || !labelEdit || isEditing || node.TreeView != this)
@@ -336,7 +336,7 @@ namespace MELVIZO.VODM642833
             isEditing = false;
             editCancelled = cancel;
             TextBox box = editTextBox;
-            VODM702604 node = editNode;
+            TreeControlNode node = editNode;
             string label = box.Text;
             box.KeyDown -= OnEditKeyDown;
             box.LostFocus -= OnEditLostFocus;
@@ -352,7 +352,7 @@ namespace MELVIZO.VODM642833
             Invalidate();
         }
 
-        private void DrawNode(Graphics g, VODM702604 node, Pen line, Pen box)
+        private void DrawNode(Graphics g, TreeControlNode node, Pen line, Pen box)
         {
             Rectangle b = node.Bounds;
             int depth = Depth(node);
@@ -360,13 +360,13 @@ namespace MELVIZO.VODM642833
             int boxX = b.Left - ImageWidth(node) - indent / 2;
             if (showLines && lineStyle != VODM931442.None && depth > 0)
             {
-                VODM630278 siblings = node._owner;
+                TreeControlNodeCollection siblings = node._owner;
                 bool last = node.Index == siblings.Count - 1;
                 bool firstRoot = node.Parent == null && node.Index == 0;
                 g.DrawLine(line, boxX, midY, boxX + indent / 2, midY);
                 g.DrawLine(line, boxX, firstRoot ? midY : b.Top, boxX, last ? midY : b.Bottom);
                 int x = boxX;
-                for (VODM702604 p = node.Parent; p != null && Depth(p) > 0; p = p.Parent)
+                for (TreeControlNode p = node.Parent; p != null && Depth(p) > 0; p = p.Parent)
                 {
                     x -= indent;
                     if (p.Index < p._owner.Count - 1)

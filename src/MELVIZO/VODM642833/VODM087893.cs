@@ -39,7 +39,7 @@ namespace MELVIZO.VODM642833
 		private ToolStripSeparator separator2;
 		private ToolStripSeparator separator4;
 		private ToolStripSeparator separator1;
-		private VODM402224 _item;
+		private TreeControl _item;
 
 
 
@@ -52,7 +52,7 @@ namespace MELVIZO.VODM642833
 		{
 			InitializeComponent();
 
-			_item = new VODM402224(original, this);
+			_item = new TreeControl(original, this);
 			_item.VODM677359();
 			propertyGrid.SelectedObject = _item;
 			CenterToParent();
@@ -316,7 +316,7 @@ namespace MELVIZO.VODM642833
 			this.PerformLayout();
 		}
 		#endregion
-		bool HasMatchingCase(VODM702604 pad)
+		bool HasMatchingCase(TreeControlNode pad)
 		{
 			char letter1 = pad.ConvertToString()[0];
 			char letter2 = pad.RotateIndex(2).ConvertToString()[0];

@@ -6,14 +6,14 @@ using Microsoft.Win32;
 
 namespace MELVIZO.VODM642833
 {
-    public partial class VODM402224 : System.Windows.Forms.Control
+    public partial class TreeControl : System.Windows.Forms.Control
     {
         internal void UpdateMultiSelect(bool a) { }
         internal void UpdateAllowEmphasis(bool a) { }
 
-        internal void SetNode(VODM702604 a) { SelectNode(a); }
+        internal void SetNode(TreeControlNode a) { SelectNode(a); }
 
-        internal void OnNodeChanged(VODM702604 a, object b, object c) { if (isInitializing) return; LayoutNodes(); Invalidate(); }
+        internal void OnNodeChanged(TreeControlNode a, object b, object c) { if (isInitializing) return; LayoutNodes(); Invalidate(); }
 
         public System.Drawing.Point VODM900763(System.Drawing.Point point)
         {
@@ -26,55 +26,55 @@ namespace MELVIZO.VODM642833
             return rect;
         }
 
-        internal void AttachNode(VODM702604 a) { }
+        internal void AttachNode(TreeControlNode a) { }
 
         internal System.Drawing.Point TranslatePoint(System.Drawing.Point a) { return VODM900763(a); }
         internal System.Drawing.Rectangle TranslateRectangle(System.Drawing.Rectangle a) { return VODM504125(a); }
 
-        internal void ApplyNode(VODM702604 a, bool b) { }
+        internal void ApplyNode(TreeControlNode a, bool b) { }
 
-        public virtual void VODM455708(VODM702604 n) { onVODM025721?.Invoke(this, new VODM700457(n)); }
-        public virtual void VODM508182(VODM702604 n) { onVODM883221?.Invoke(this, new VODM700457(n, TreeViewAction.Collapse)); }
-        public virtual void VODM618995(VODM702604 n) { onVODM546217?.Invoke(this, new VODM700457(n, TreeViewAction.Expand)); }
-        public virtual void VODM810049(VODM702604 n) { }
-        public virtual bool VODM920841(VODM702604 n, ref string label)
+        public virtual void VODM455708(TreeControlNode n) { onVODM025721?.Invoke(this, new TreeControlNodeEventArgs(n)); }
+        public virtual void VODM508182(TreeControlNode n) { onVODM883221?.Invoke(this, new TreeControlNodeEventArgs(n, TreeViewAction.Collapse)); }
+        public virtual void VODM618995(TreeControlNode n) { onVODM546217?.Invoke(this, new TreeControlNodeEventArgs(n, TreeViewAction.Expand)); }
+        public virtual void VODM810049(TreeControlNode n) { }
+        public virtual bool VODM920841(TreeControlNode n, ref string label)
         {
             LabelEditEventArgs e = new LabelEditEventArgs(n.Index, label);
             onVODM637455?.Invoke(this, e);
             return !e.CancelEdit;
         }
-        public virtual void VODM771689(VODM702604 n) { onVODM472971?.Invoke(this, new VODM700457(n)); }
+        public virtual void OnAfterSelect(TreeControlNode n) { onAfterSelect?.Invoke(this, new TreeControlNodeEventArgs(n)); }
         public virtual void VODM456594() { }
         protected virtual void VODM548329() { }
         protected virtual void VODM713935() { }
         private void OnMenuItemClick(object a, System.EventArgs b) { }
 
-        public virtual bool VODM092572(VODM702604 n)
+        public virtual bool VODM092572(TreeControlNode n)
         {
             VODM980505 e = new VODM980505(n);
             onVODM612058?.Invoke(this, e);
             return !e.VODM029330;
         }
-        public virtual bool VODM199414(VODM702604 n)
+        public virtual bool VODM199414(TreeControlNode n)
         {
             VODM980505 e = new VODM980505(n);
             onVODM979405?.Invoke(this, e);
             return !e.VODM029330;
         }
-        public virtual void VODM727095(VODM702604 n) { }
-        public virtual bool VODM244661(VODM702604 n)
+        public virtual void VODM727095(TreeControlNode n) { }
+        public virtual bool VODM244661(TreeControlNode n)
         {
             VODM980505 e = new VODM980505(n);
             onVODM002829?.Invoke(this, e);
             return !e.VODM029330;
         }
-        public virtual bool VODM441618(VODM702604 n, ref string label)
+        public virtual bool VODM441618(TreeControlNode n, ref string label)
         {
             LabelEditEventArgs e = new LabelEditEventArgs(n.Index, label);
             onVODM518215?.Invoke(this, e);
             return !e.CancelEdit;
         }
-        public virtual bool VODM519452(VODM702604 n)
+        public virtual bool VODM519452(TreeControlNode n)
         {
             VODM980505 e = new VODM980505(n);
             onVODM882022?.Invoke(this, e);
@@ -122,7 +122,7 @@ namespace MELVIZO.VODM642833
             base.OnDoubleClick(e);
             editTimer.Stop();
             TreeViewHitTestLocations where;
-            VODM702604 node = NodeAt(mouseDownPoint, out where);
+            TreeControlNode node = NodeAt(mouseDownPoint, out where);
             if (node != null && node == selectedNode && where != TreeViewHitTestLocations.PlusMinus)
                 node.Toggle();
         }
@@ -138,7 +138,7 @@ namespace MELVIZO.VODM642833
             expandTimer.Stop();
             VODM535044(drgevent);
             TreeViewHitTestLocations where;
-            VODM702604 node = NodeAt(PointToClient(new Point(drgevent.X, drgevent.Y)), out where);
+            TreeControlNode node = NodeAt(PointToClient(new Point(drgevent.X, drgevent.Y)), out where);
             if (node != null)
                 VODM684747(node, drgevent);
             dragOverNode = null;
@@ -147,7 +147,7 @@ namespace MELVIZO.VODM642833
 
         protected override void OnDragEnter(System.Windows.Forms.DragEventArgs drgevent)
         {
-            if (dropEnabled && drgevent.Data != null && drgevent.Data.GetDataPresent(typeof(VODM702604)))
+            if (dropEnabled && drgevent.Data != null && drgevent.Data.GetDataPresent(typeof(TreeControlNode)))
                 drgevent.Effect = drgevent.AllowedEffect & DragDropEffects.Move;
             base.OnDragEnter(drgevent);
             VODM124537(drgevent);
@@ -181,13 +181,13 @@ namespace MELVIZO.VODM642833
 
         protected override void OnDragOver(System.Windows.Forms.DragEventArgs drgevent)
         {
-            if (dropEnabled && drgevent.Data != null && drgevent.Data.GetDataPresent(typeof(VODM702604)))
+            if (dropEnabled && drgevent.Data != null && drgevent.Data.GetDataPresent(typeof(TreeControlNode)))
                 drgevent.Effect = drgevent.AllowedEffect & DragDropEffects.Move;
             base.OnDragOver(drgevent);
             VODM882842(drgevent);
             lastMousePoint = PointToClient(new Point(drgevent.X, drgevent.Y));
             TreeViewHitTestLocations where;
-            VODM702604 node = NodeAt(lastMousePoint, out where);
+            TreeControlNode node = NodeAt(lastMousePoint, out where);
             if (node != dragOverNode)
             {
                 if (dragOverNode != null)
@@ -228,10 +228,10 @@ namespace MELVIZO.VODM642833
         protected virtual void VODM527110() { }
         protected virtual void VODM304445() { }
         
-        public virtual void VODM684747(VODM702604 n, System.Windows.Forms.DragEventArgs e) { VODM906364?.Invoke(this, n, e); }
-        public virtual void VODM163212(VODM702604 n, System.Windows.Forms.DragEventArgs e) { VODM668586?.Invoke(this, n, e); }
-        public virtual void VODM036140(VODM702604 n) { VODM175603?.Invoke(this, new VODM700457(n)); }
-        public virtual void VODM425948(VODM702604 n, System.Windows.Forms.DragEventArgs e) { VODM001047?.Invoke(this, n, e); }
+        public virtual void VODM684747(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { VODM906364?.Invoke(this, n, e); }
+        public virtual void VODM163212(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { VODM668586?.Invoke(this, n, e); }
+        public virtual void VODM036140(TreeControlNode n) { VODM175603?.Invoke(this, new TreeControlNodeEventArgs(n)); }
+        public virtual void VODM425948(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { VODM001047?.Invoke(this, n, e); }
         protected virtual void VODM348210() { }
         protected virtual void VODM257753() { }
         protected virtual void VODM950130() { }
@@ -331,7 +331,7 @@ namespace MELVIZO.VODM642833
             Size drag = SystemInformation.DragSize;
             dragBox = new Rectangle(e.X - drag.Width / 2, e.Y - drag.Height / 2, drag.Width, drag.Height);
             TreeViewHitTestLocations where;
-            VODM702604 node = NodeAt(e.Location, out where);
+            TreeControlNode node = NodeAt(e.Location, out where);
             if (node == null)
                 return;
             if (where == TreeViewHitTestLocations.PlusMinus)
@@ -370,7 +370,7 @@ namespace MELVIZO.VODM642833
                 return;
             }
             TreeViewHitTestLocations where;
-            VODM702604 node = NodeAt(e.Location, out where);
+            TreeControlNode node = NodeAt(e.Location, out where);
             if (node != hotNode)
             {
                 hotNode = node;
@@ -384,10 +384,10 @@ namespace MELVIZO.VODM642833
         protected override void OnMouseWheel(System.Windows.Forms.MouseEventArgs e) { base.OnMouseWheel(e); ScrollTo(scrollY - e.Delta / 120 * scrollStep * itemHeight); }
 
         public virtual void VODM490057(VODM082056 e) { }
-        public virtual void VODM661880(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
-        public virtual void VODM884809(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
-        public virtual void VODM210038(VODM702604 n) { }
-        public virtual void VODM487077(VODM702604 n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM661880(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM884809(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { }
+        public virtual void VODM210038(TreeControlNode n) { }
+        public virtual void VODM487077(TreeControlNode n, System.Windows.Forms.DragEventArgs e) { }
         protected virtual void VODM525576() { }
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
@@ -401,7 +401,7 @@ namespace MELVIZO.VODM642833
             {
                 line.DashStyle = lineStyle == VODM931442.Dotted ? DashStyle.Dot : lineStyle == VODM931442.Dashed ? DashStyle.Dash : DashStyle.Solid;
                 g.SetClip(clientArea);
-                foreach (VODM702604 node in visibleNodes)
+                foreach (TreeControlNode node in visibleNodes)
                     if (node.Bounds.Bottom > clientArea.Top && node.Bounds.Top < clientArea.Bottom)
                         DrawNode(g, node, line, box);
                 g.ResetClip();

@@ -5,7 +5,7 @@ using MELVIZO.GARTEDEX;
 
 namespace MELVIZO.VODM642833
 {
-	public class VODM355463 : MELVIZO.GARTEDEX.VODM156488
+	public class TabPageCollection : MELVIZO.GARTEDEX.VODM156488
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM432686 Add(VODM432686 value)
@@ -66,13 +66,13 @@ namespace MELVIZO.VODM642833
 			}
 		}
 
-		static VODM355463()
+		static TabPageCollection()
 		{
 			T7thBFRicBYFelPOwRk.u8KAikGkDr2();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public VODM355463()
+		public TabPageCollection()
 		{
 		}
 	}

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 namespace MELVIZO.VODM642833 {
-    // Settings types of the tree control VODM402224 (its designer properties and state fields).
+    // Settings types of the tree control TreeControl (its designer properties and state fields).
 
     /// <summary>Header / footer settings.</summary>
     public enum VODM138694 { VODM916847, Text, Image }
@@ -58,12 +58,12 @@ namespace MELVIZO.VODM642833 {
     /// <summary>Tree state.</summary>
     public enum VODM881470 { None }
 
-    /// <summary>Event data of VODM402224.VODM490057.</summary>
+    /// <summary>Event data of TreeControl.VODM490057.</summary>
     public class VODM082056 : EventArgs { }
 
     /// <summary>
     /// The tree view without scroll bars (TreeViewWithoutScroll) that the tree control can hit-test
-    /// through: its nodes' Tags hold the VODM702604 nodes they show.
+    /// through: its nodes' Tags hold the TreeControlNode nodes they show.
     /// </summary>
     public class VODM312495 : TreeView {
         public VODM312495() {

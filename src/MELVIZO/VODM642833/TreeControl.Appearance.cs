@@ -7,7 +7,7 @@ using static System.Math;
 
 namespace MELVIZO.VODM642833
 {
-	public partial class VODM402224: Control
+	public partial class TreeControl: Control
 	{
 		#region properties
 
@@ -120,7 +120,7 @@ namespace MELVIZO.VODM642833
 		[Category("")]
 		[Description("")]
 		public Color VODM033549 { get; set; } = SystemColors.HighlightText;
-		internal VODM702604 CachedNode {
+		internal TreeControlNode CachedNode {
 			get { return null; }
 		}
 
@@ -190,7 +190,7 @@ namespace MELVIZO.VODM642833
 		[Category("")]
 		[Description("")]
 		public bool VODM851049 { get; set; } = true;
-		internal VODM702604 EditingNode {
+		internal TreeControlNode EditingNode {
 			get { return null; }
 		}
 
@@ -237,7 +237,7 @@ namespace MELVIZO.VODM642833
 		[Editor("", typeof(UITypeEditor))]
 		[Category("")]
 		[Description("")]
-		public VODM133781 VODM415301 {
+		public VODM133781 Nodes {
 			get;
 			private set;
 		}
@@ -266,7 +266,7 @@ namespace MELVIZO.VODM642833
 
 		[Browsable(false)]
 		public int VODM582737 {
-			get { return this.VODM415301.Count; }
+			get { return this.Nodes.Count; }
 		}
 
 		[DefaultValue(typeof(FontStyle), "")]
@@ -285,7 +285,7 @@ namespace MELVIZO.VODM642833
 		public int VODM633144 { get; set; } = -1;
 
 		[Browsable(false)]
-		public VODM702604 VODM553289 {
+		public TreeControlNode VODM553289 {
 			get;
 			set;
 		}
@@ -316,7 +316,7 @@ namespace MELVIZO.VODM642833
 		[Description("")]
 		public TextRenderingHint VODM384821 { get; set; } = TextRenderingHint.SystemDefault;
 
-		public VODM702604 VODM444299 {
+		public TreeControlNode VODM444299 {
 			get;
 			private set;
 		}

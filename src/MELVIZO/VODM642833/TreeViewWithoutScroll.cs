@@ -2,11 +2,11 @@ using System;
 using System.Windows.Forms;
 
 namespace MELVIZO.VODM642833 {
-    public class VODM346428 {
+    public class TreeHitTestInfo {
         private TreeViewHitTestLocations _hitLocation;
-        private VODM702604 _hitNode;
+        private TreeControlNode _hitNode;
 
-        public VODM346428(VODM702604 hitNode, TreeViewHitTestLocations hitLocation) {
+        public TreeHitTestInfo(TreeControlNode hitNode, TreeViewHitTestLocations hitLocation) {
             _hitNode = hitNode;
             _hitLocation = hitLocation;
         }
@@ -15,40 +15,40 @@ namespace MELVIZO.VODM642833 {
             get { return _hitLocation; }
         }
 
-        public VODM702604 VODM650932 {
+        public TreeControlNode Node {
             get { return _hitNode; }
         }
     }
 
-    public class VODM700457 : EventArgs {
-        private VODM702604 _node;
+    public class TreeControlNodeEventArgs : EventArgs {
+        private TreeControlNode _node;
         private TreeViewAction _action;
-        public VODM700457(VODM702604 node) {
+        public TreeControlNodeEventArgs(TreeControlNode node) {
             _node = node;
             _action = TreeViewAction.Unknown;
         }
-        public VODM700457(VODM702604 node, TreeViewAction action) {
+        public TreeControlNodeEventArgs(TreeControlNode node, TreeViewAction action) {
             _node = node;
             _action = action;
         }
         public TreeViewAction VODM202890 {
             get { return _action; }
         }
-        public VODM702604 VODM650932 {
+        public TreeControlNode Node {
             get { return _node; }
         }
     }
 
     public class VODM980505 : EventArgs {
-        private VODM702604 _node;
+        private TreeControlNode _node;
         private string _label;
         private bool _cancelEdit;
 
-        public VODM980505(VODM702604 node) {
+        public VODM980505(TreeControlNode node) {
             _node = node;
             _label = null;
         }
-        public VODM980505(VODM702604 node, string label) {
+        public VODM980505(TreeControlNode node, string label) {
             _node = node;
             _label = label;
         }
@@ -59,7 +59,7 @@ namespace MELVIZO.VODM642833 {
         public string VODM673538 {
             get { return _label; }
         }
-        public VODM702604 VODM650932 {
+        public TreeControlNode Node {
             get { return _node; }
         }
     }

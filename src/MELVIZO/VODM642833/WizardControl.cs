@@ -12,8 +12,8 @@ namespace MELVIZO.VODM642833
 {
     [Designer(typeof(VODM706080))]
     [DefaultProperty("")]
-    [ToolboxBitmap(typeof(VODM024492))]
-    public partial class VODM024492 : UserControl
+    [ToolboxBitmap(typeof(WizardControl))]
+    public partial class WizardControl : UserControl
     {
         #region Members
 
@@ -123,7 +123,7 @@ namespace MELVIZO.VODM642833
         /// <summary>
         /// Constructor
         /// </summary>
-        public VODM024492() : base()
+        public WizardControl() : base()
         {
 
             // For windows forms designer support
@@ -143,8 +143,8 @@ namespace MELVIZO.VODM642833
 
         private void InitializeComponent()
         {
-            // VODM024492
-            this.Name = "VODM024492";
+            // WizardControl
+            this.Name = "WizardControl";
             this.Size = new System.Drawing.Size(664, 410);
 
         }        
@@ -988,9 +988,9 @@ namespace MELVIZO.VODM642833
 
         #region Initialize Static
 
-        static VODM024492()
+        static WizardControl()
         {
-            VODM024492.defaultImage =
+            WizardControl.defaultImage =
                 MELVIZO.GARTEDEX.VODM910467.VODM945441(
                 IXVOZO.VODM632099.VODM595197.VODM061749(
                 IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexVS364));

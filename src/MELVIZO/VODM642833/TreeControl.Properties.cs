@@ -11,14 +11,14 @@ using sudGnjR4vVC50YZvnmj;
 
 namespace MELVIZO.VODM642833
 {
-	public partial class VODM402224 : Control
+	public partial class TreeControl : Control
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static VODM402224()
+		static TreeControl()
 		{
 			T7thBFRicBYFelPOwRk.u8KAikGkDr2();
 			SCtaeqRlb3E58S0PYSo.xBOBibMzpFDmP();
-			VODM402224.kiUii8tenI = MELVIZO.GARTEDEX.VODM910467.VODM122708(IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Indicators_NOMARK), new Size(13, 13), 114);
+			TreeControl.kiUii8tenI = MELVIZO.GARTEDEX.VODM910467.VODM122708(IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_Indicators_NOMARK), new Size(13, 13), 114);
 		}
 
 		[DefaultValue(false)]
@@ -106,17 +106,17 @@ namespace MELVIZO.VODM642833
 			}
 		}
 
-		public event VODM402224.VODM431729 VODM094740
+		public event TreeControl.VODM431729 VODM094740
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
-				nodeSearchMode = (VODM402224.VODM431729)Delegate.Combine(nodeSearchMode, value);
+				nodeSearchMode = (TreeControl.VODM431729)Delegate.Combine(nodeSearchMode, value);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				nodeSearchMode = (VODM402224.VODM431729)Delegate.Remove(nodeSearchMode, value);
+				nodeSearchMode = (TreeControl.VODM431729)Delegate.Remove(nodeSearchMode, value);
 			}
 		}
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace MELVIZO.VODM642833
 {
 	/// <summary>
-	/// A titled panel of the wizard control VODM024492: a title bar, a content panel and
+	/// A titled panel of the wizard control WizardControl: a title bar, a content panel and
 	/// an optional sub panel (task list) at its foot.
 	/// </summary>
 	public class VODM804898 : Panel

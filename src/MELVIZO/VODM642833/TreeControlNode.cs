@@ -3,25 +3,25 @@ using System.Drawing;
 
 namespace MELVIZO.VODM642833 {
     /// <summary>
-    /// A node of the tree control VODM402224: a text, child nodes, a parent and its expanded state.
+    /// A node of the tree control TreeControl: a text, child nodes, a parent and its expanded state.
     /// </summary>
-    public class VODM702604 {
+    public class TreeControlNode {
         private string _text = "";
         private bool _expanded;
-        private VODM630278 _nodes;
-        internal VODM630278 _owner;
+        private TreeControlNodeCollection _nodes;
+        internal TreeControlNodeCollection _owner;
 
-        public VODM702604() {
-            _nodes = new VODM630278(this);
+        public TreeControlNode() {
+            _nodes = new TreeControlNodeCollection(this);
         }
 
-        public VODM702604(string text) : this() {
+        public TreeControlNode(string text) : this() {
             _text = text ?? "";
         }
 
         public string Text {
             get { return _text; }
-            set { _text = value ?? ""; VODM402224 tree = TreeView; if (tree != null) tree.OnNodeChanged(this, null, null); }
+            set { _text = value ?? ""; TreeControl tree = TreeView; if (tree != null) tree.OnNodeChanged(this, null, null); }
         }
 
         public string Name { get; set; }
@@ -29,15 +29,15 @@ namespace MELVIZO.VODM642833 {
         public int ImageIndex { get; set; } = -1;
         public bool Checked { get; set; }
 
-        public VODM630278 Nodes {
+        public TreeControlNodeCollection Nodes {
             get { return _nodes; }
         }
 
-        public VODM702604 Parent {
+        public TreeControlNode Parent {
             get { return _owner == null ? null : _owner.VODM366437; }
         }
 
-        public VODM402224 TreeView {
+        public TreeControl TreeView {
             get { return _owner == null ? null : _owner.VODM957051; }
         }
 
@@ -58,7 +58,7 @@ namespace MELVIZO.VODM642833 {
 
         public void Expand() {
             if (_expanded || _nodes.Count == 0) return;
-            VODM402224 tree = TreeView;
+            TreeControl tree = TreeView;
             if (tree != null && !tree.VODM244661(this)) return;
             _expanded = true;
             if (tree != null) { tree.OnNodeChanged(this, null, null); tree.VODM618995(this); }
@@ -66,7 +66,7 @@ namespace MELVIZO.VODM642833 {
 
         public void Collapse() {
             if (!_expanded) return;
-            VODM402224 tree = TreeView;
+            TreeControl tree = TreeView;
             if (tree != null && !tree.VODM199414(this)) return;
             _expanded = false;
             if (tree != null) { tree.OnNodeChanged(this, null, null); tree.VODM508182(this); }
@@ -85,7 +85,7 @@ namespace MELVIZO.VODM642833 {
         }
 
         /// <summary>The sibling <paramref name="offset"/> places further on, wrapping round.</summary>
-        public VODM702604 RotateIndex(int offset) {
+        public TreeControlNode RotateIndex(int offset) {
             if (_owner == null || _owner.Count == 0) return this;
             int count = _owner.Count;
             return _owner[((Index + offset) % count + count) % count];

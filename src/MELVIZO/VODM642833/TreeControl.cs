@@ -8,9 +8,9 @@ using System.Windows.Forms;
 
 namespace MELVIZO.VODM642833
 {
-    [ToolboxBitmap(typeof(VODM402224))]
+    [ToolboxBitmap(typeof(TreeControl))]
     [DefaultProperty("")]
-    public partial class VODM402224 : Control
+    public partial class TreeControl : Control
     {
         private const int DefaultIndentWidth = 15;
         private const int ExpandBoxWidth = 13;
@@ -19,7 +19,7 @@ namespace MELVIZO.VODM642833
 
         private bool isInitializing;
         private bool isUpdating;
-        private VODM702604 selectedNode;
+        private TreeControlNode selectedNode;
         private Timer editTimer;
         private Border3DStyle border3DStyle;
         private ButtonBorderStyle borderStyle;
@@ -87,13 +87,13 @@ namespace MELVIZO.VODM642833
         private Timer dragScrollTimer;
         private DragDropEffects dragEffects;
         private Timer expandTimer;
-        private VODM702604 dragOverNode;
+        private TreeControlNode dragOverNode;
         private Rectangle dragBox;
         private bool isDragging;
         private bool dragEnabled;
         private bool dropEnabled;
         private bool autoScrollOnDrag;
-        private VODM702604 hotNode;
+        private TreeControlNode hotNode;
         private Font nodeFont;
         private int maxNodeWidth;
         private Size imageSize;
@@ -151,7 +151,7 @@ namespace MELVIZO.VODM642833
         private Color collapsedBackColor;
         private FontStyle collapsedFontStyle;
         private Color tooltipColor;
-        private VODM702604 editNode;
+        private TreeControlNode editNode;
         private Point mouseDownPoint;
         private VODM518115 tooltipProvider;
         private bool showTooltips;
@@ -170,15 +170,15 @@ namespace MELVIZO.VODM642833
         private bool keyboardNavigation;
         private bool multiSelect;
         private TextBox editTextBox;
-        private VODM702604 firstSelectedNode;
-        private VODM702604 lastSelectedNode;
+        private TreeControlNode firstSelectedNode;
+        private TreeControlNode lastSelectedNode;
         private Color multiSelectColor;
         private VODM708844 nodeTheme;
         private VODM725762 hotNodeStyle;
         private int maxLabelWidth;
         private int totalHeight;
         private int totalWidth;
-        private VODM702604 topNode;
+        private TreeControlNode topNode;
         private Point lastMousePoint;
         private int verticalOffset;
         private int horizontalOffset;
@@ -203,7 +203,7 @@ namespace MELVIZO.VODM642833
         private MMLxKuWscAuNJy8TqYe.yBVQ7DWjwH4K7Kg4C6Q primaryEffect;
         private MMLxKuWscAuNJy8TqYe.yBVQ7DWjwH4K7Kg4C6Q secondaryEffect;
         private VODM674625 scrollSettings;
-        private VODM702604 lastExpandedNode;
+        private TreeControlNode lastExpandedNode;
         private bool autoExpand;
         private bool autoCollapse;
         private bool verticalScrollVisible;
@@ -218,7 +218,7 @@ namespace MELVIZO.VODM642833
         private NodeEventHandler onVODM546217;
         private NodeEventHandler onVODM102847;
         private LabelEditEventHandler onVODM637455;
-        private NodeEventHandler onVODM472971;
+        private NodeEventHandler onAfterSelect;
         private EventHandler onVODM955623;
         private EventHandler onVODM161865;
         private EventHandler onVODM962832;
@@ -357,10 +357,10 @@ namespace MELVIZO.VODM642833
         private EventHandler eventHandler92;
         private bool suspendRedraw;
         private float zoomFactor;
-        private VODM402224.VODM431729 nodeSearchMode;
+        private TreeControl.VODM431729 nodeSearchMode;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM346428 VODM813701(Point point)
+        public TreeHitTestInfo HitTest(Point point)
         {
             try
             {
@@ -371,12 +371,12 @@ namespace MELVIZO.VODM642833
                     if (treeView.ClientRectangle.Contains(point2))
                     {
                         TreeViewHitTestInfo hit = treeView.HitTest(point2);
-                        return new VODM346428(hit.Node == null ? null : hit.Node.Tag as VODM702604, hit.Location);
+                        return new TreeHitTestInfo(hit.Node == null ? null : hit.Node.Tag as TreeControlNode, hit.Location);
                     }
                 }
                 TreeViewHitTestLocations where;
-                VODM702604 node = NodeAt(PointToClient(point), out where);
-                return new VODM346428(node, where);
+                TreeControlNode node = NodeAt(PointToClient(point), out where);
+                return new TreeHitTestInfo(node, where);
             }
             catch
             {
@@ -385,17 +385,17 @@ namespace MELVIZO.VODM642833
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM702604 VODM063866(VODM702604 VODM357191, string strName)
+        public TreeControlNode VODM063866(TreeControlNode VODM357191, string strName)
         {
             if (VODM357191 != null)
             {
-                VODM630278 collections = VODM357191.Nodes;
+                TreeControlNodeCollection collections = VODM357191.Nodes;
                 if (collections != null)
                 {
-                    VODM702604 treeNode;
+                    TreeControlNode treeNode;
                     try
                     {
-                        treeNode = (VODM702604)collections[this.nodeIndexFinder(collections, strName)];
+                        treeNode = (TreeControlNode)collections[this.nodeIndexFinder(collections, strName)];
                     }
                     catch (ArgumentException)
                     {
@@ -414,7 +414,7 @@ namespace MELVIZO.VODM642833
             {
                 if (imageList == null)
                 {
-                    VODM402224.VODM582764();
+                    TreeControl.VODM582764();
                     imageList = defaultImageList;
                 }
                 return imageList;
@@ -469,12 +469,12 @@ namespace MELVIZO.VODM642833
         }
 
         [Category("")]
-        public event NodeEventHandler VODM472971
+        public event NodeEventHandler AfterSelect
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { onVODM472971 = (NodeEventHandler) Delegate.Combine(onVODM472971, value); }
+            add { onAfterSelect = (NodeEventHandler) Delegate.Combine(onAfterSelect, value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { onVODM472971 = (NodeEventHandler) Delegate.Remove(onVODM472971, value); }
+            remove { onAfterSelect = (NodeEventHandler) Delegate.Remove(onAfterSelect, value); }
         }
 
         [Category("")]

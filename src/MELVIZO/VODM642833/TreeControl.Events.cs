@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace MELVIZO.VODM642833
 {
-public partial class VODM402224 :Control
+public partial class TreeControl :Control
     {
         [Category("")]
         public event EventHandler VODM567920;
