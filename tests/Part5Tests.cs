@@ -161,7 +161,7 @@ namespace Tests
 			string chm = TempDir(), moved = TempDir();
 			File.WriteAllText(chm + "intro.htm", "\uFEFF<p>intro</p>");
 			var file = new ELBERIX.VODM998835.VODM795881(chm + "intro.htm", chm);
-			var topic = ELBERIX.VODM847461.Create(new ELBERIX.VODM998835.VODM976162 { Title = "Intro", Local = "en", FileName = "intro.htm", ChmPath = chm, File = file });
+			var topic = ELBERIX.ChmTopic.Create(new ELBERIX.VODM998835.VODM976162 { Title = "Intro", Local = "en", FileName = "intro.htm", ChmPath = chm, File = file });
 			Assert.Equal(chm + "intro.htm", topic.FullPath);
 			Assert.Equal(System.Text.Encoding.UTF8.WebName, topic.Encoding.WebName);
 
@@ -170,7 +170,7 @@ namespace Tests
 			topic.TopicsBinWrite(ref w);
 			ms.Position = 0;
 			var r = new BinaryReader(ms);
-			var read = new ELBERIX.VODM847461("", "", "", chm);
+			var read = new ELBERIX.ChmTopic("", "", "", chm);
 			read.TopicsBinRead(ref r);
 			Assert.Equal(new[] { "Intro", "en", "intro.htm", chm + "intro.htm" }, new[] { read.Title, read.Local, read.FileName, read.FullPath });
 
@@ -319,7 +319,7 @@ namespace Tests
 		[Fact]
 		public void ReviewControlShowsNoteHighlightsTermsAndPassesEventsOn()
 		{
-			var review = new VODM659964.VODM158445();
+			var review = new VODM659964.ReviewControl();
 			string settings = Path.Combine(TempDir(), "LorroVel.Settings");
 			VODM659964.VODM428701.FileName = settings;
 			using (var f = Host(review))
@@ -379,7 +379,7 @@ namespace Tests
 			}
 			Assert.Contains("1234", File.ReadAllText(settings));
 			VODM659964.Settings.StudyInstance.VODM238543 = 1;
-			using (var f = Host(new VODM659964.VODM158445()))
+			using (var f = Host(new VODM659964.ReviewControl()))
 				Assert.Equal(1234, VODM659964.Settings.StudyInstance.VODM238543);
 			VODM659964.Settings.StudyInstance.VODM238543 = 500;
 		}
@@ -413,7 +413,7 @@ namespace Tests
 		[Fact]
 		public void DialogsHandBackWhatTheUserEnteredOnOk()
 		{
-			using (var dlg = new VODM935299.VODM922316("lesson.avi", "7"))
+			using (var dlg = new VODM935299.AddKeywordForm("lesson.avi", "7"))
 			{
 				var result = DialogResult.None;
 				bool okEnabledFirst = true;
@@ -430,7 +430,7 @@ namespace Tests
 				Assert.Equal("添加关键词 lesson.avi", dlg.Text);
 				Assert.Equal("grammar", dlg.Textkeyword.Text);
 			}
-			using (var dlg = new VODM935299.VODM922316("lesson.avi", "7"))
+			using (var dlg = new VODM935299.AddKeywordForm("lesson.avi", "7"))
 			{
 				var result = DialogResult.None;
 				CloseDialogs(() => dlg.ShowDialog(), d =>
@@ -443,7 +443,7 @@ namespace Tests
 				});
 				Assert.Equal(DialogResult.Cancel, result);
 			}
-			using (var dlg = new VODM935299.VODM351903("/tmp/lesson.vmc"))
+			using (var dlg = new VODM935299.FileListForm("/tmp/lesson.vmc"))
 			{
 				var result = DialogResult.None;
 				CloseDialogs(() => result = dlg.ShowDialog(), d => ((Button)d.Controls["btnOk"]).PerformClick());

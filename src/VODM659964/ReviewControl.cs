@@ -19,7 +19,7 @@ using FENNOZA;
 
 namespace VODM659964
 {
-	public partial class VODM158445 : UserControl
+	public partial class ReviewControl : UserControl
 	{
 		#region 外部调用
         public string VODM866701
@@ -82,7 +82,7 @@ namespace VODM659964
 		#endregion
 
 		#region 初始化/反初始化函数
-		public VODM158445()
+		public ReviewControl()
 		{
 			InitializeComponent();
 			MultilinguizationTransformer.VODM797473(this);

@@ -11,7 +11,7 @@ namespace ELBERIX
     /// *************Topic****************
     /// ************************************
     /// </summary>
-    public sealed class VODM847461
+    public sealed class ChmTopic
     {
         private VODM399219 mPathObj;    //Path 对象
 
@@ -32,7 +32,7 @@ namespace ELBERIX
         public ELBERIX.VODM394063.VODM697124 PathObj { get { return this.mPathObj; } }
         public string ChmPath { get { return this.mChmPath; } }
         internal VODM795881 RelatedFile { get { return this.mFileObj; } set { this.mFileObj = value; } }
-        public VODM847461(string Title, string local, string compilefile, string chmpath)
+        public ChmTopic(string Title, string local, string compilefile, string chmpath)
         {
             mTitle = Title;
             mLocal = local;
@@ -42,11 +42,11 @@ namespace ELBERIX
             mPathObj = new VODM171016(mChmPath + mPath);
         }
 
-        internal static VODM847461 Create(VODM976162 source)
+        internal static ChmTopic Create(VODM976162 source)
         {
-            return new VODM847461(source.Title, source.Local, source.FileName, source.ChmPath) { mFileObj = source.File };
+            return new ChmTopic(source.Title, source.Local, source.FileName, source.ChmPath) { mFileObj = source.File };
         }
-        internal VODM847461(int topicOffset, VODM795881 associatedFile)
+        internal ChmTopic(int topicOffset, VODM795881 associatedFile)
         {
             this.mTopicOffset = topicOffset;
             this.mFileObj = associatedFile;

@@ -6,7 +6,7 @@ using FENNOZA;
 
 namespace VODM659964
 {
-	partial class VODM158445
+	partial class ReviewControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		private NoteRichTextBox rtxtCreateNote;
@@ -76,13 +76,13 @@ namespace VODM659964
 			this.rtxtCreateNote.ReadOnly = true;
 			this.rtxtCreateNote.LinkClicked += new LinkClickedEventHandler(this.VODM240259);
 			//
-			// VODM158445
+			// ReviewControl
 			//
 			this.Controls.Add(this.rtxtCreateNote);
 			this.Controls.Add(this.cbNote);
 			this.Controls.Add(this.tsReview);
 			this.Controls.Add(this.cpReviewContainer);
-			this.Name = "VODM158445";
+			this.Name = "ReviewControl";
 			this.Size = new Size(400, 300);
 			this.Load += new EventHandler(this.ReviewListControl_Load);
 			this.Load += new EventHandler(this.ucStudyMode_Load);

@@ -7,7 +7,7 @@ namespace VODM935299
     /// <summary>
     /// 添加关键词
     /// </summary>
-    public class VODM922316 : Form
+    public class AddKeywordForm : Form
     {
         #region 变量声明
         private bool mSaved;
@@ -21,7 +21,7 @@ namespace VODM935299
         private Button btnClose;
         public TextBox TextCommon;
         #endregion 变量声明结束
-        public VODM922316(string strVideoName = "", string strVideoId = "")
+        public AddKeywordForm(string strVideoName = "", string strVideoId = "")
         {
             InitializeComponent();
             mVideoName = strVideoName;
@@ -121,7 +121,7 @@ namespace VODM935299
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "VODM922316";
+            this.Name = "AddKeywordForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -8,7 +8,7 @@ using ELBERIX.VODM394063;
 
 namespace VODM935299
 {
-    public class VODM351903 : Form
+    public class FileListForm : Form
     {
         #region 变量声明
         VODM545729.VODM763141 mTreeConstructor;
@@ -21,7 +21,7 @@ namespace VODM935299
         /// <summary>
         /// 重载form构造
         /// </summary>
-        public VODM351903(string strVmcFullPathName)
+        public FileListForm(string strVmcFullPathName)
         {
             mVmcPath = strVmcFullPathName;
             InitializeComponent();
@@ -66,7 +66,7 @@ namespace VODM935299
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "VODM351903";
+            this.Name = "FileListForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
         }
