@@ -165,7 +165,7 @@ namespace Tests
 
 namespace Tests
 {
-	using PELNEVAN.VODM330713;
+	using PELNEVAN.ImageViewer;
 
 	public class Part8ViewerTests
 	{
@@ -177,7 +177,7 @@ namespace Tests
 			return path;
 		}
 
-		static Button ZoomButton(VODM330713 viewer, string name)
+		static Button ZoomButton(ImageViewer viewer, string name)
 		{
 			foreach (Control c in viewer.Controls)
 				if (c.Controls.ContainsKey(name))
@@ -190,14 +190,14 @@ namespace Tests
 		{
 			using (var form = new Form { ClientSize = new Size(300, 300) })
 			{
-				var viewer = new VODM330713();
+				var viewer = new ImageViewer();
 				form.Controls.Add(viewer);
 				form.Show();
-				viewer.VODM276282(Picture(200, 150));                  // taller than the fresh viewer less its zoom bar
+				viewer.LoadImage(Picture(200, 150));                  // taller than the fresh viewer less its zoom bar
 				PictureBox picture = viewer.VODM540640;
 				Assert.Equal(new Size(200, 150), picture.Size);
 				Assert.Equal(new Size(200, 150 + 36), viewer.Size);
-				viewer.VODM276282(Picture(100, 80));
+				viewer.LoadImage(Picture(100, 80));
 				Application.DoEvents();
 				Assert.Same(viewer.VODM203187, picture.Image);
 				Assert.Equal(new Size(100, 80), picture.Size);
@@ -227,16 +227,16 @@ namespace Tests
 			using (var form = new Form())
 			using (var image = new Bitmap(40, 30))
 			{
-				var viewer = new VODM330713();
+				var viewer = new ImageViewer();
 				form.Controls.Add(viewer);
 				form.Show();
-				viewer.VODM276282(Picture(100, 80));
+				viewer.LoadImage(Picture(100, 80));
 				ZoomButton(viewer, "ZoomIn").PerformClick();
-				viewer.VODM770095(image);
+				viewer.SetImage(image);
 				Assert.Same(image, viewer.VODM540640.Image);
 				Assert.Equal(new Size(40, 30), viewer.VODM540640.Image.Size);
 				Assert.Equal(Point.Empty, viewer.VODM540640.Location);
-				viewer.VODM276282(Picture(100, 80));
+				viewer.LoadImage(Picture(100, 80));
 				Assert.Equal(40, image.Width);                          // the caller's image is left to the caller
 			}
 		}
@@ -281,7 +281,7 @@ namespace Tests
 				main.Show();
 				Application.DoEvents();
 				var help = (ToolStripMenuItem)main.MenuStrip.Items["Help"];
-				var autoUpdate = (PELNEVAN.VODM888183)help.DropDownItems["AutoUpdate"];
+				var autoUpdate = (PELNEVAN.AutoUpdateMenuItem)help.DropDownItems["AutoUpdate"];
 				Assert.True(autoUpdate.Available);
 				Assert.Equal("Auto Update", autoUpdate.Text);
 
@@ -291,7 +291,7 @@ namespace Tests
 				Assert.True(autoUpdate.Available);
 				Assert.False(help.DropDownItems["ShowAutoUpdate"].Available);
 
-				var timer = typeof(PELNEVAN.VODM888183).GetField("m_Timer", BindingFlags.Instance | BindingFlags.NonPublic);
+				var timer = typeof(PELNEVAN.AutoUpdateMenuItem).GetField("m_Timer", BindingFlags.Instance | BindingFlags.NonPublic);
 				var first = (Timer)timer.GetValue(autoUpdate);
 				autoUpdate.PerformClick();                                 // hides itself, a new timer shows it again
 				Assert.False(autoUpdate.Available);

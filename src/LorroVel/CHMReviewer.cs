@@ -14,11 +14,11 @@ namespace LorroVel
 		private PictureBox logo;
 		public MenuStrip MenuStrip;
 		private ToolStripMenuItem mnuHelp;
-		private PELNEVAN.VODM888183 mnuAutoUpdate;
-		private PELNEVAN.VODM380454 mnuShowAutoUpdate;
-		private PELNEVAN.VODM979488 mnuWebSite;
-		private PELNEVAN.VODM512090 mnuHistoryVersion;
-		private PELNEVAN.VODM193570 mnuAbout;
+		private PELNEVAN.AutoUpdateMenuItem mnuAutoUpdate;
+		private PELNEVAN.ShowAutoUpdateMenuItem mnuShowAutoUpdate;
+		private PELNEVAN.WebSiteMenuItem mnuWebSite;
+		private PELNEVAN.HistoryVersionMenuItem mnuHistoryVersion;
+		private PELNEVAN.AboutMenuItem mnuAbout;
 
 		private void SetupForm()
 		{
@@ -28,7 +28,7 @@ namespace LorroVel
 		{
 			InitializeComponent();
 			// auto update is on: no user setting turns it off
-			mnuAutoUpdate.VODM279318(true);
+			mnuAutoUpdate.SetAutoUpdate(true);
 		}
 
 		private void btnHelp_Click(object sender, EventArgs e)
@@ -64,11 +64,11 @@ namespace LorroVel
 			this.btnQuit = new System.Windows.Forms.Button();
 			this.MenuStrip = new System.Windows.Forms.MenuStrip();
 			this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuAutoUpdate = new PELNEVAN.VODM888183();
-			this.mnuShowAutoUpdate = new PELNEVAN.VODM380454();
-			this.mnuWebSite = new PELNEVAN.VODM979488();
-			this.mnuHistoryVersion = new PELNEVAN.VODM512090();
-			this.mnuAbout = new PELNEVAN.VODM193570();
+			this.mnuAutoUpdate = new PELNEVAN.AutoUpdateMenuItem();
+			this.mnuShowAutoUpdate = new PELNEVAN.ShowAutoUpdateMenuItem();
+			this.mnuWebSite = new PELNEVAN.WebSiteMenuItem();
+			this.mnuHistoryVersion = new PELNEVAN.HistoryVersionMenuItem();
+			this.mnuAbout = new PELNEVAN.AboutMenuItem();
 			this.MenuStrip.SuspendLayout();
 			this.panel1.SuspendLayout();
 			this.SuspendLayout();

@@ -7,17 +7,17 @@ namespace PELNEVAN
     /// </summary>
     internal static class Resource
     {
-        internal static string VODM392870 => "Show Auto Update";        //帮助\显示自动更新
-        internal static string VODM748081 => "Web Site";                //帮助\网站
-        internal static string VODM338942 => "Auto Update";             //帮助\自动更新
-        internal static string VODM87164 => "Auto Update Off";          //帮助\自动更新(关闭)
-        internal static string VODM192479 => "About";                   //帮助\关于
+        internal static string ShowAutoUpdateText => "Show Auto Update";        //帮助\显示自动更新
+        internal static string WebSiteText => "Web Site";                //帮助\网站
+        internal static string AutoUpdateText => "Auto Update";             //帮助\自动更新
+        internal static string AutoUpdateOffText => "Auto Update Off";          //帮助\自动更新(关闭)
+        internal static string AboutText => "About";                   //帮助\关于
 
         internal static Image VODM726956 => new Bitmap(16, 16);
         internal static Image VODM767963 => new Bitmap(16, 16);
         internal static Image VODM270233 => new Bitmap(16, 16);
         internal static Image VODM199676 => new Bitmap(16, 16);
         internal static Image VODM766765 => new Bitmap(16, 16);
-        internal static Image VODM156500 => new Bitmap(32, 32);         //目标文件无效显示指示
+        internal static Image InvalidImage => new Bitmap(32, 32);         //目标文件无效显示指示
     }
 }

@@ -7,13 +7,13 @@ namespace PELNEVAN
     /// <summary>
     /// LIdiS程序关于菜单
     /// </summary>
-    public class VODM193570 : ToolStripMenuItem
+    public class AboutMenuItem : ToolStripMenuItem
     {
         //菜单定义
         /// <summary>
         /// LIdiS程序关于菜单
         /// </summary>
-        public VODM193570(System.ComponentModel.IContainer container = null)
+        public AboutMenuItem(System.ComponentModel.IContainer container = null)
         {
             if (container != null)
             {
@@ -21,7 +21,7 @@ namespace PELNEVAN
                 container.Add(this);
             }
 
-            this.Text = PELNEVAN.Resource.VODM192479;
+            this.Text = PELNEVAN.Resource.AboutText;
             this.Image = PELNEVAN.Resource.VODM199676;
 
             //事件

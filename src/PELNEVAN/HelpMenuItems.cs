@@ -7,13 +7,13 @@ namespace PELNEVAN
     /// <summary>
     /// 帮助\自动更新菜单
     /// </summary>
-    public class VODM380454 : ToolStripMenuItem
+    public class ShowAutoUpdateMenuItem : ToolStripMenuItem
     {
         //菜单定义
         /// <summary>
         /// 帮助\自动更新菜单
         /// </summary>
-        public VODM380454(System.ComponentModel.IContainer container = null)
+        public ShowAutoUpdateMenuItem(System.ComponentModel.IContainer container = null)
         {
             if (container != null)
             {
@@ -23,7 +23,7 @@ namespace PELNEVAN
 
             this.Visible = false;
 
-            this.Text = PELNEVAN.Resource.VODM392870;
+            this.Text = PELNEVAN.Resource.ShowAutoUpdateText;
             this.Image = PELNEVAN.Resource.VODM726956;
 
             //事件
@@ -36,7 +36,7 @@ namespace PELNEVAN
         private void OnClick(object sender, EventArgs e)
         {
             //显示和启动定时器
-            PELNEVAN.VODM888183 menu = (PELNEVAN.VODM888183)((ToolStripMenuItem)PELNEVAN.Program.frmMain.MenuStrip.Items["Help"]).DropDownItems["AutoUpdate"];
+            PELNEVAN.AutoUpdateMenuItem menu = (PELNEVAN.AutoUpdateMenuItem)((ToolStripMenuItem)PELNEVAN.Program.frmMain.MenuStrip.Items["Help"]).DropDownItems["AutoUpdate"];
             this.Visible = false;
             menu.VODM352086();
         }
@@ -45,13 +45,13 @@ namespace PELNEVAN
     /// <summary>
     /// 帮助\发电站网站菜单
     /// </summary>
-    public class VODM979488 : ToolStripMenuItem
+    public class WebSiteMenuItem : ToolStripMenuItem
     {
         //菜单定义
         /// <summary>
         /// 帮助\发电站网站菜单
         /// </summary>
-        public VODM979488(System.ComponentModel.IContainer container = null)
+        public WebSiteMenuItem(System.ComponentModel.IContainer container = null)
         {
             if (container != null)
             {
@@ -59,7 +59,7 @@ namespace PELNEVAN
                 container.Add(this);
             }
 
-            this.Text = PELNEVAN.Resource.VODM748081;
+            this.Text = PELNEVAN.Resource.WebSiteText;
             this.Image = PELNEVAN.Resource.VODM767963;
 
             //事件
@@ -78,7 +78,7 @@ namespace PELNEVAN
     /// <summary>
     /// 帮助\自动更新菜单
     /// </summary>
-    public class VODM888183 : ToolStripMenuItem
+    public class AutoUpdateMenuItem : ToolStripMenuItem
     {
         //菜单定义
         private System.Windows.Forms.Timer m_Timer;
@@ -87,7 +87,7 @@ namespace PELNEVAN
         /// <summary>
         /// 帮助\自动更新菜单
         /// </summary>
-        public VODM888183(System.ComponentModel.IContainer container = null)
+        public AutoUpdateMenuItem(System.ComponentModel.IContainer container = null)
         {
             if (container != null)
             {
@@ -95,7 +95,7 @@ namespace PELNEVAN
                 container.Add(this);
             }
 
-            this.Text = PELNEVAN.Resource.VODM338942;
+            this.Text = PELNEVAN.Resource.AutoUpdateText;
             this.Image = PELNEVAN.Resource.VODM270233;
             this.Visible = false;//可能要取用户自动更新配置。。。
 
@@ -105,17 +105,17 @@ namespace PELNEVAN
         /// <summary>
         /// 根据用户配置设置菜单
         /// </summary>
-        public void VODM279318(bool bAutoUpdate)
+        public void SetAutoUpdate(bool bAutoUpdate)
         {
             //根据用户信息更新配置修改菜单文本
             base.Visible = bAutoUpdate;
             if (bAutoUpdate)
             {
-                Text = PELNEVAN.Resource.VODM338942;
+                Text = PELNEVAN.Resource.AutoUpdateText;
             }
             else
             {
-                Text = PELNEVAN.Resource.VODM87164;
+                Text = PELNEVAN.Resource.AutoUpdateOffText;
             }
         }
 

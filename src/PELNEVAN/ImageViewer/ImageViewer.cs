@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PELNEVAN.VODM330713
+namespace PELNEVAN.ImageViewer
 {
     /// <summary>
     /// 图像查看器
     /// </summary>
-    public class VODM330713 : System.Windows.Forms.UserControl
+    public class ImageViewer : System.Windows.Forms.UserControl
     {
         //控件定义...缩放控制栏...含缩放+/-...自定义设计类型支持
         private System.ComponentModel.IContainer components;
@@ -68,7 +68,7 @@ namespace PELNEVAN.VODM330713
         /// <summary>
         /// 图像查看器
         /// </summary>
-        public VODM330713()
+        public ImageViewer()
         {
             components = new System.ComponentModel.Container();
 
@@ -112,19 +112,19 @@ namespace PELNEVAN.VODM330713
         /// <summary>
         /// 给源窗口图像赋值用
         /// </summary>
-        public void VODM770095(System.Drawing.Image value)
+        public void SetImage(System.Drawing.Image value)
         {
             m_Image = value;
             m_IsOwnImage = false;//调用方的图像
             VODM540640.Image = value;
             VODM540640.Location = new Point(0, 0);
-            m_ZoomBar.VODM770095(value);//标准栏通知源指针
+            m_ZoomBar.SetImage(value);//标准栏通知源指针
         }
 
         /// <summary>
         /// 图像文件读取和绘制
         /// </summary>
-        public void VODM276282(string strFullPathName)
+        public void LoadImage(string strFullPathName)
         {
             //前一个本控件读取的图像...换上新图像后释放
             System.Drawing.Image old = m_IsOwnImage ? m_Image : null;
@@ -134,13 +134,13 @@ namespace PELNEVAN.VODM330713
             {
                 m_Image = System.Drawing.Image.FromFile(strFullPathName);
                 //标准栏通知源指针
-                m_ZoomBar.VODM770095(m_Image);
+                m_ZoomBar.SetImage(m_Image);
             }
             catch (System.Exception ex)
             {
                 PELNEVAN.Common.VODM497222.VODM655477(ex);
                 MessageBox.Show(ex.Message);
-                m_Image = PELNEVAN.Resource.VODM156500;//目标文件无效显示指示
+                m_Image = PELNEVAN.Resource.InvalidImage;//目标文件无效显示指示
             }
             m_IsOwnImage = true;
 
@@ -158,7 +158,7 @@ namespace PELNEVAN.VODM330713
             SetBounds(0, 0, m_Image.Width, m_Image.Height + m_ZoomBar.Height);
             VODM540640.SetBounds(0, 0, m_Image.Width, m_Image.Height);
             //标准栏通知源指针
-            m_ZoomBar.VODM770095(m_Image);
+            m_ZoomBar.SetImage(m_Image);
             old?.Dispose();
         }
 

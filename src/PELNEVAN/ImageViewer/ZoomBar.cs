@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PELNEVAN.VODM330713
+namespace PELNEVAN.ImageViewer
 {
     /// <summary>
     /// 缩放控制栏...缩小(-)/放大(+)查看器的图像
@@ -30,7 +30,7 @@ namespace PELNEVAN.VODM330713
         /// <summary>
         /// 源图像...按原大小显示
         /// </summary>
-        public void VODM770095(Image image)
+        public void SetImage(Image image)
         {
             m_Image = image;
             SetZoom(1F);
@@ -43,7 +43,7 @@ namespace PELNEVAN.VODM330713
         {
             m_Zoom = fZoom;
             m_ZoomText.Text = (int)System.Math.Round(fZoom * 100) + "%";
-            VODM330713 viewer = Parent as VODM330713;
+            ImageViewer viewer = Parent as ImageViewer;
             if (viewer != null && m_Image != null)
             {
                 //缩放后的图像副本...查看器裁去缩放控制栏所占的部分

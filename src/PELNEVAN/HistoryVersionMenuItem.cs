@@ -7,13 +7,13 @@ namespace PELNEVAN
     /// <summary>
     /// 历史版本记录显示菜单
     /// </summary>
-    public class VODM512090 : ToolStripMenuItem
+    public class HistoryVersionMenuItem : ToolStripMenuItem
     {
         //菜单定义
         /// <summary>
         /// 历史版本记录显示菜单
         /// </summary>
-        public VODM512090(System.ComponentModel.IContainer container = null)
+        public HistoryVersionMenuItem(System.ComponentModel.IContainer container = null)
         {
             if (container != null)
             {

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace PELNEVAN.VODM330713
+namespace PELNEVAN.ImageViewer
 {
     /// <summary>
     /// 拖放光标
