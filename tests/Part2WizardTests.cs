@@ -13,19 +13,19 @@ namespace Tests
 			{
 				var wizard = new WizardControl { Dock = DockStyle.Fill };
 				form.Controls.Add(wizard);
-				VODM997942 one = new VODM997942 { Text = "One" }, two = new VODM997942 { Text = "Two" };
+				WizardPage one = new WizardPage { Text = "One" }, two = new WizardPage { Text = "Two" };
 				wizard.VODM585097.Controls.Add(one);
 				wizard.VODM585097.Controls.Add(two);
 				form.Show();
 				Application.DoEvents();
 				string log = "";
 				bool refuse = false;
-				wizard.VODM028770 += (wp, wc) => log += "changing " + wp.Text + ";";
-				wizard.VODM248264 += (wp, wc) => log += "changed " + wp.Text + ";";
-				wizard.VODM758250 += (s, e) => e.Cancel = refuse;
-				wizard.VODM017113 += (s, e) => e.Cancel = refuse;
-				wizard.VODM857395 += (s, e) => log += "finished;";
-				wizard.VODM795550 += (s, e) => log += "cancelled;";
+				wizard.PageChanging += (wp, wc) => log += "changing " + wp.Text + ";";
+				wizard.PageChanged += (wp, wc) => log += "changed " + wp.Text + ";";
+				wizard.BeforeSwitchPages += (s, e) => e.Cancel = refuse;
+				wizard.BeforeFinish += (s, e) => e.Cancel = refuse;
+				wizard.Finish += (s, e) => log += "finished;";
+				wizard.Cancel += (s, e) => log += "cancelled;";
 
 				Assert.True(one.Visible);
 				Assert.False(wizard.VODM788876.Enabled);

@@ -14,8 +14,8 @@ namespace Tests
 			using (var wizard = new VODM701339 { Text = "Setup", Size = new Size(664, 440), TitleMode = VODM701339.VODM844960.Steps })
 			{
 				var pages = wizard.WizardControlProperty.VODM585097.Controls;
-				pages.Add(new VODM997942 { Text = "Welcome" });
-				pages.Add(new VODM997942 { Text = "Options" });
+				pages.Add(new WizardPage { Text = "Welcome" });
+				pages.Add(new WizardPage { Text = "Options" });
 				bool closed = false;
 				wizard.FormClosed += (s, e) => closed = true;
 				wizard.Show();

@@ -16,7 +16,7 @@ namespace MELVIZO.VODM521086
         private string text;
         private VODM844960 titleMode;
         public WizardControl WizardControlField;
-        private VODM997942 currentPage;
+        private WizardPage currentPage;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM701339()
         {
@@ -40,30 +40,30 @@ namespace MELVIZO.VODM521086
             // The wizard control fills the form; its events come to the form's handlers
             this.WizardControlField = new WizardControl();
             this.WizardControlField.Dock = DockStyle.Fill;
-            this.WizardControlField.VODM758250 += this.VODM183769;
-            this.WizardControlField.VODM124230 += this.VODM024692;
-            this.WizardControlField.VODM795550 += this.VODM493716;
-            this.WizardControlField.VODM952528 += this.VODM990134;
-            this.WizardControlField.VODM857395 += this.VODM903121;
-            this.WizardControlField.VODM017113 += this.VODM897821;
-            this.WizardControlField.VODM028770 += this.VODM425003;
-            this.WizardControlField.VODM248264 += this.VODM147694;
+            this.WizardControlField.BeforeSwitchPages += this.OnBeforeSwitchPages;
+            this.WizardControlField.Back += this.OnBack;
+            this.WizardControlField.Cancel += this.OnCancel;
+            this.WizardControlField.Next += this.OnNext;
+            this.WizardControlField.Finish += this.OnFinish;
+            this.WizardControlField.BeforeFinish += this.OnBeforeFinish;
+            this.WizardControlField.PageChanging += this.OnPageChanging;
+            this.WizardControlField.PageChanged += this.OnPageChanged;
             this.WizardControlField.VODM585097.ControlAdded += (s, e) => this.OnPagesChanged(e.Control.TabIndex, e.Control);
             this.Controls.Add(this.WizardControlField);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM183769(object sender, CancelEventArgs e)
+        protected virtual void OnBeforeSwitchPages(object sender, CancelEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM024692(object sender, EventArgs e)
+        protected virtual void OnBack(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM493716(object sender, EventArgs e)
+        protected virtual void OnCancel(object sender, EventArgs e)
         {
             // Cancel closes the wizard
             this.DialogResult = DialogResult.Cancel;
@@ -71,12 +71,12 @@ namespace MELVIZO.VODM521086
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM990134(object sender, EventArgs e)
+        protected virtual void OnNext(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM903121(object sender, EventArgs e)
+        protected virtual void OnFinish(object sender, EventArgs e)
         {
             // Finish closes the wizard
             this.DialogResult = DialogResult.OK;
@@ -84,7 +84,7 @@ namespace MELVIZO.VODM521086
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM897821(object sender, CancelEventArgs e)
+        protected virtual void OnBeforeFinish(object sender, CancelEventArgs e)
         {
         }
 
@@ -117,12 +117,12 @@ namespace MELVIZO.VODM521086
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM425003(VODM997942 wp, WizardControl wc)
+        protected virtual void OnPageChanging(WizardPage wp, WizardControl wc)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected virtual void VODM147694(VODM997942 wp, WizardControl wc)
+        protected virtual void OnPageChanged(WizardPage wp, WizardControl wc)
         {
             this.currentPage = wp;
             this.HandleChanged(this, EventArgs.Empty);
@@ -164,7 +164,7 @@ namespace MELVIZO.VODM521086
             get
             {
                 // The title as the title mode makes it from the wizard's text and its current page
-                VODM997942 page = this.currentPage;
+                WizardPage page = this.currentPage;
                 string own = this.text ?? "";
                 if (page == null)
                     return own;

@@ -53,7 +53,7 @@ namespace MELVIZO.VODM642833
         Panel buttonsPanel;
         Image logoImage = null;
         VODM970564 logo = new VODM970564();
-        VODM997942 navigator = new VODM997942();
+        WizardPage navigator = new WizardPage();
         VODM804898 engagementPanel = new VODM804898();
         VODM804898 taskListPanel = new VODM804898();
         VODM804898 engagementTitlePanel = new VODM804898();
@@ -83,22 +83,22 @@ namespace MELVIZO.VODM642833
 
         #region Events
 
-        public event System.ComponentModel.CancelEventHandler VODM758250;
+        public event System.ComponentModel.CancelEventHandler BeforeSwitchPages;
         private System.ComponentModel.CancelEventHandler vodm758250Handler;
 
-        public event System.EventHandler VODM124230;
+        public event System.EventHandler Back;
         private EventHandler vodm124230Handler;
         
-        public event System.EventHandler VODM795550;
+        public event System.EventHandler Cancel;
         private EventHandler vodm795550Handler;
 
-        public event System.EventHandler VODM952528;
+        public event System.EventHandler Next;
         private EventHandler vodm952528Handler;
 
-        public event System.EventHandler VODM857395;
+        public event System.EventHandler Finish;
         private EventHandler vodm857395Handler;
 
-        public event System.ComponentModel.CancelEventHandler VODM017113;
+        public event System.ComponentModel.CancelEventHandler BeforeFinish;
         private System.ComponentModel.CancelEventHandler vodm017113Handler;
 
         public event System.EventHandler VODM335828;
@@ -110,10 +110,10 @@ namespace MELVIZO.VODM642833
         public event System.EventHandler VODM011669;
         private EventHandler vodm011669Handler;
 
-        public event WizardPageHandler VODM028770;
+        public event WizardPageHandler PageChanging;
         private WizardPageHandler vodm028770Handler;
 
-        public event WizardPageHandler VODM248264;
+        public event WizardPageHandler PageChanged;
         private WizardPageHandler vodm248264Handler; 
 
         #endregion
@@ -306,21 +306,21 @@ namespace MELVIZO.VODM642833
 
         void OnFinishButtonClick(object a, System.EventArgs b)
         {
-            VODM903121(b);
+            OnFinish(b);
         }
 
         void OnNextButtonClick(object a, System.EventArgs b)
         {
-            VODM990134(b);
+            OnNext(b);
         }
 
         void OnBackButtonClick(object a, System.EventArgs b)
         {
-            VODM024692(b);
+            OnBack(b);
         }
         void OnCancelButtonClick(object a, System.EventArgs b)
         {
-            VODM493716(b);
+            OnCancel(b);
         }
 
         void OnReactivateButtonClick(object a, System.EventArgs b)
@@ -330,7 +330,7 @@ namespace MELVIZO.VODM642833
 
         void OnOptionButtonClick(object a, System.EventArgs b)
         {
-            VODM990134(b);
+            OnNext(b);
         }
 
         void OnExtraButtonClick(object a, System.EventArgs b)
@@ -340,46 +340,46 @@ namespace MELVIZO.VODM642833
         #endregion
 
         /// <summary>Before the page changes (Back / Next); a handler may cancel.</summary>
-        protected virtual void VODM183769(System.ComponentModel.CancelEventArgs e)
+        protected virtual void OnBeforeSwitchPages(System.ComponentModel.CancelEventArgs e)
         {
-            VODM758250?.Invoke(this, e);
+            BeforeSwitchPages?.Invoke(this, e);
         }
 
         /// <summary>Back: steps to the previous page.</summary>
-        protected virtual void VODM024692(System.EventArgs e)
+        protected virtual void OnBack(System.EventArgs e)
         {
-            VODM124230?.Invoke(this, e);
+            Back?.Invoke(this, e);
             if (IsBackEnabled())
                 SwitchPage(this.pageIndex - 1);
         }
 
         /// <summary>Cancel.</summary>
-        protected virtual void VODM493716(System.EventArgs e)
+        protected virtual void OnCancel(System.EventArgs e)
         {
-            VODM795550?.Invoke(this, e);
+            Cancel?.Invoke(this, e);
         }
 
         /// <summary>Next: steps to the next page.</summary>
-        protected virtual void VODM990134(System.EventArgs e)
+        protected virtual void OnNext(System.EventArgs e)
         {
-            VODM952528?.Invoke(this, e);
+            Next?.Invoke(this, e);
             if (IsNextEnabled())
                 SwitchPage(this.pageIndex + 1);
         }
 
         /// <summary>Finish, unless a handler of the before-finish event cancels.</summary>
-        protected virtual void VODM903121(System.EventArgs e)
+        protected virtual void OnFinish(System.EventArgs e)
         {
             CancelEventArgs c = new CancelEventArgs();
-            VODM897821(c);
+            OnBeforeFinish(c);
             if (!c.Cancel)
-                VODM857395?.Invoke(this, e);
+                Finish?.Invoke(this, e);
         }
 
         /// <summary>Before Finish; a handler may cancel.</summary>
-        protected virtual void VODM897821(System.ComponentModel.CancelEventArgs e)
+        protected virtual void OnBeforeFinish(System.ComponentModel.CancelEventArgs e)
         {
-            VODM017113?.Invoke(this, e);
+            BeforeFinish?.Invoke(this, e);
         }
 
         /// <summary>Shows the page at <paramref name="index"/> among the pages in the content panel.</summary>
@@ -389,7 +389,7 @@ namespace MELVIZO.VODM642833
             if (index < 0 || index >= pages.Count || index == this.pageIndex)
                 return;
             CancelEventArgs c = new CancelEventArgs();
-            VODM183769(c);
+            OnBeforeSwitchPages(c);
             if (c.Cancel)
                 return;
             RaisePageChanging(index, pages[index]);
@@ -478,21 +478,21 @@ namespace MELVIZO.VODM642833
 
         private void RaisePageChanged(int index, object page)
         {
-            VODM147694(page as VODM997942);
+            OnPageChanged(page as WizardPage);
         }
         /// <summary>The page is about to change to <paramref name="wp"/>.</summary>
-        protected virtual void VODM425003(VODM997942 wp)
+        protected virtual void OnPageChanging(WizardPage wp)
         {
-            VODM028770?.Invoke(wp, this);
+            PageChanging?.Invoke(wp, this);
         }
         /// <summary>The page has changed to <paramref name="wp"/>.</summary>
-        protected virtual void VODM147694(VODM997942 wp)
+        protected virtual void OnPageChanged(WizardPage wp)
         {
-            VODM248264?.Invoke(wp, this);
+            PageChanged?.Invoke(wp, this);
         }
         private void RaisePageChanging(int index, object page)
         {
-            VODM425003(page as VODM997942);
+            OnPageChanging(page as WizardPage);
         }
 
         void OnCommandClick(object a, System.EventArgs b)

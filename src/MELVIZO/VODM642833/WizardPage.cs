@@ -7,7 +7,7 @@ namespace MELVIZO.VODM642833
 	/// A page of the wizard control WizardControl. The wizard's own navigator page holds the
 	/// Finish / Next / Back / Cancel buttons and lays them out in its button panel.
 	/// </summary>
-	public class VODM997942 : Panel
+	public class WizardPage : Panel
 	{
 		private readonly Button finish = new Button();
 		private readonly Button next = new Button();
@@ -17,7 +17,7 @@ namespace MELVIZO.VODM642833
 		private Panel buttonPanel;
 		private FENNOZA.VODM092455 alignment;
 
-		public VODM997942()
+		public WizardPage()
 		{
 			finish.Text = "Finish";
 			next.Text = "Next >";
