@@ -14,7 +14,7 @@ namespace Tests
 			var items = new VODM133781();
 			items.Add("First").Nodes.Add("Child");
 			items.Add("Second");
-			using (var dialog = new VODM087893(items))
+			using (var dialog = new PropertyToolWindow(items))
 			{
 				dialog.Show();
 				Application.DoEvents();
@@ -33,7 +33,7 @@ namespace Tests
 				var timer = new Timer { Interval = 50 };
 				timer.Tick += delegate
 				{
-					var open = Application.OpenForms.OfType<VODM087893ChangeDialog>().FirstOrDefault();
+					var open = Application.OpenForms.OfType<PropertyChangeDialog>().FirstOrDefault();
 					if (open == null) return;
 					timer.Stop();
 					shown = open.Text;

@@ -5,17 +5,17 @@ using System.Windows.Forms;
 namespace MELVIZO.VODM642833
 {
 	/// <summary>
-	/// The "change" dialog of the property tool window VODM087893: it asks for a new value
+	/// The "change" dialog of the property tool window PropertyToolWindow: it asks for a new value
 	/// under the given prompt; the alternate form hides what is typed.
 	/// </summary>
-	public class VODM087893ChangeDialog : Form
+	public class PropertyChangeDialog : Form
 	{
 		private Label promptLabel;
 		private TextBox valueBox;
 		private Button okButton;
 		private Button cancelButton;
 
-		public VODM087893ChangeDialog(string prompt, bool alternate)
+		public PropertyChangeDialog(string prompt, bool alternate)
 		{
 			InitializeComponent();
 			this.Text = prompt;
@@ -68,7 +68,7 @@ namespace MELVIZO.VODM642833
 			this.cancelButton.TabIndex = 2;
 			this.cancelButton.Text = "Cancel";
 			//
-			//VODM087893ChangeDialog
+			//PropertyChangeDialog
 			//
 			this.AcceptButton = this.okButton;
 			this.CancelButton = this.cancelButton;
@@ -80,7 +80,7 @@ namespace MELVIZO.VODM642833
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = "VODM087893ChangeDialog";
+			this.Name = "PropertyChangeDialog";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.ResumeLayout(false);

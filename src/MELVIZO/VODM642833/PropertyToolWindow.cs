@@ -9,7 +9,7 @@ using MELVIZO.VODM642833;
 #endregion
 namespace MELVIZO.VODM642833
 {
-	public class VODM087893 :  Form
+	public class PropertyToolWindow :  Form
 	{
 		private ToolStripMenuItem menuItem5;
 		private ToolStripMenuItem menuItem6;
@@ -43,12 +43,12 @@ namespace MELVIZO.VODM642833
 
 
 
-		public VODM087893()
+		public PropertyToolWindow()
 		{
 			InitializeComponent();
 		}
 
-		public VODM087893(VODM133781 original)
+		public PropertyToolWindow(VODM133781 original)
 		{
 			InitializeComponent();
 
@@ -286,7 +286,7 @@ namespace MELVIZO.VODM642833
 			this.separator1.Name = PasswordScrambler.WMRav2rgy2;
 			this.separator1.Size = new System.Drawing.Size(130, 6);
 			//
-			//VODM087893
+			//PropertyToolWindow
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7.0F, 14.0F);
 			this.ClientSize = new System.Drawing.Size(502, 370);
@@ -325,14 +325,14 @@ namespace MELVIZO.VODM642833
 		}
 		void ShowChangeDialog(object sender, EventArgs e)
 		{
-			using (VODM087893ChangeDialog dialog = new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, false))
+			using (PropertyChangeDialog dialog = new PropertyChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, false))
 			{
 				dialog.ShowDialog();
 			}
 		}
 		void ShowChangeDialogAlternate(object sender, EventArgs e)
 		{
-			using (VODM087893ChangeDialog dialog = new VODM087893ChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, true))
+			using (PropertyChangeDialog dialog = new PropertyChangeDialog(PasswordScrambler.VODM_EOYSIbdKe0kQuv89GZ, true))
 			{
 				dialog.ShowDialog();
 			}
