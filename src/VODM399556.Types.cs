@@ -311,7 +311,7 @@ namespace BRALALIN
             if (!items.TryGetValue(node, out item))
             {
                 item = new T();
-                DALDEVIA.VODM318736.VODM107138 substance = item as DALDEVIA.VODM318736.VODM107138;
+                DALDEVIA.Globals.VODM107138 substance = item as DALDEVIA.Globals.VODM107138;
                 if (substance != null)
                 {
                     substance.SubstanceName = node.Text;
@@ -329,7 +329,7 @@ namespace BRALALIN
         public void VODM814069(ALRAVEX.VODM327784 node, ref List<ALRAVEX.VODM327784> pictures, ref MELVIZO.VODM642833.VODM446161 rich)
         {
             pictures = new List<ALRAVEX.VODM327784>();
-            DALDEVIA.VODM318736.VODM107138 substance = VODM162070<DALDEVIA.VODM318736.VODM107138>(node);
+            DALDEVIA.Globals.VODM107138 substance = VODM162070<DALDEVIA.Globals.VODM107138>(node);
             if (string.IsNullOrEmpty(substance.SectionDir) || !Directory.Exists(substance.SectionDir))
                 return;
             string[] files = Directory.GetFiles(substance.SectionDir);
@@ -349,12 +349,12 @@ namespace BRALALIN
         /// <summary>
         /// 条目是否需要重新整理
         /// </summary>
-        public bool VODM098130(DALDEVIA.VODM318736.VODM107138 substance)
+        public bool VODM098130(DALDEVIA.Globals.VODM107138 substance)
         {
             return substance != null;
         }
 
-        public void VODM452290(ALRAVEX.VODM327784 node, VODM564159.VODM528485 settings, DALDEVIA.VODM318736.VODM107138 substance)
+        public void VODM452290(ALRAVEX.VODM327784 node, VODM564159.VODM528485 settings, DALDEVIA.Globals.VODM107138 substance)
         {
             settings.Load();
             items[node] = substance;

@@ -234,7 +234,7 @@ namespace BRALALIN
         private string strOptionContents14 = null;
         private string strSuty_Summary = null;
 
-        private DALDEVIA.VODM318736.VODM107138 substance;
+        private DALDEVIA.Globals.VODM107138 substance;
         private List<ALRAVEX.VODM327784> PictureNodes;
         private List<VODM432686> lstRich;
         private DateTime dtStart;
@@ -453,7 +453,7 @@ namespace BRALALIN
                 unionMedia.VODM739408();
                 unionMedia.VODM742026(SVODM449214.VODM464092.VODM373074(SVODM449214.VODM279230.Key, VODM866632.Index));
                 this.richSubstance.ClearContent();
-                substance = mrlTrim.VODM162070<DALDEVIA.VODM318736.VODM107138>(VODM866632);
+                substance = mrlTrim.VODM162070<DALDEVIA.Globals.VODM107138>(VODM866632);
 
                 VODM625835 computerState = new VODM625835();
                 computerState.VODM646743(this.VODM187939, true);
@@ -928,7 +928,7 @@ namespace BRALALIN
             get { return m_Node; }
         }
 
-        public DALDEVIA.VODM318736.VODM107138 VODM526895 
+        public DALDEVIA.Globals.VODM107138 VODM526895 
         {
             get 
             {
@@ -941,7 +941,7 @@ namespace BRALALIN
         /// 将 substance 应用到当前浏览器控件
         /// </summary>
         /// <param name="esm"></param>
-        public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
+        public void VODM170424(DALDEVIA.Globals.VODM107138 esm)
         {
             mrlTrim.VODM452290(CurrentNode, mrlSettings, esm);
             VODM654984(CurrentNode);

@@ -105,11 +105,11 @@ namespace Tests
 		[Fact]
 		public void KeyTablesPairAndFileListEventCarryTheirValues()
 		{
-			DALDEVIA.VODM318736.VODM525868.VODM492610((int)DALDEVIA.VODM836656.VODM902245.eKeyLocalClientAddress, "127.0.0.1");
-			Assert.Equal("127.0.0.1", DALDEVIA.VODM318736.VODM525868.VODM207042((int)DALDEVIA.VODM836656.VODM902245.eKeyLocalClientAddress));
-			DALDEVIA.VODM318736.VODM490900.VODM492610((int)DALDEVIA.VODM666388.VODM902245.VODM621597, 42);
-			Assert.Equal(42, DALDEVIA.VODM318736.VODM490900.VODM207042(0));
-			Assert.Throws<IndexOutOfRangeException>(() => DALDEVIA.VODM318736.VODM490900.VODM207042((int)DALDEVIA.VODM666388.VODM902245.VODM897753));
+			DALDEVIA.Globals.VODM525868.VODM492610((int)DALDEVIA.VODM836656.VODM902245.eKeyLocalClientAddress, "127.0.0.1");
+			Assert.Equal("127.0.0.1", DALDEVIA.Globals.VODM525868.VODM207042((int)DALDEVIA.VODM836656.VODM902245.eKeyLocalClientAddress));
+			DALDEVIA.Globals.VODM490900.VODM492610((int)DALDEVIA.VODM666388.VODM902245.VODM621597, 42);
+			Assert.Equal(42, DALDEVIA.Globals.VODM490900.VODM207042(0));
+			Assert.Throws<IndexOutOfRangeException>(() => DALDEVIA.Globals.VODM490900.VODM207042((int)DALDEVIA.VODM666388.VODM902245.VODM897753));
 
 			var pair = new DALDEVIA.NameValuePair("path", "a|b");
 			string name = null, value = null;
@@ -126,19 +126,19 @@ namespace Tests
 		[Fact]
 		public void BilingualMessageBoxFollowsTheCultureAndMdbIsAnExtension()
 		{
-			var saved = DALDEVIA.VODM318736.VODM966332;
+			var saved = DALDEVIA.Globals.VODM966332;
 			try
 			{
-				DALDEVIA.VODM318736.VODM966332 = new System.Globalization.CultureInfo("zh-CN");
-				Assert.Equal(new[] { "标题" }, CloseDialogs(() => DALDEVIA.VODM318736.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
-				DALDEVIA.VODM318736.VODM966332 = new System.Globalization.CultureInfo("en-US");
-				Assert.Equal(new[] { "Caption" }, CloseDialogs(() => DALDEVIA.VODM318736.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
+				DALDEVIA.Globals.VODM966332 = new System.Globalization.CultureInfo("zh-CN");
+				Assert.Equal(new[] { "标题" }, CloseDialogs(() => DALDEVIA.Globals.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
+				DALDEVIA.Globals.VODM966332 = new System.Globalization.CultureInfo("en-US");
+				Assert.Equal(new[] { "Caption" }, CloseDialogs(() => DALDEVIA.Globals.ShowBilingualMessage("msg", "Caption", "消息", "标题")));
 			}
 			finally
 			{
-				DALDEVIA.VODM318736.VODM966332 = saved;
+				DALDEVIA.Globals.VODM966332 = saved;
 			}
-			Assert.Contains(Path.GetExtension("notes.mdb"), DALDEVIA.VODM318736.VODM842215);
+			Assert.Contains(Path.GetExtension("notes.mdb"), DALDEVIA.Globals.VODM842215);
 		}
 
 		[Fact]
@@ -148,10 +148,10 @@ namespace Tests
 			{
 				f.Show();
 				Application.DoEvents();
-				Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DALDEVIA.VODM318736.VODM059293[2])));
+				Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DALDEVIA.Globals.VODM059293[2])));
 				// Mono here has no shell handler for .htm files: the program then names the page in its message box
 				var seen = CloseDialogs(() => ((Button)f.Controls["btnHelp"]).PerformClick());
-				Assert.True(seen.Count == 0 || seen.SequenceEqual(new[] { DALDEVIA.VODM318736.VODM672616 }));
+				Assert.True(seen.Count == 0 || seen.SequenceEqual(new[] { DALDEVIA.Globals.VODM672616 }));
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace Tests
 			{
 				var player = control.Controls.OfType<VODM525326.VODM966948>().Single();
 				player.VODM852718 = 100;
-				control.VODM168164(new ALRAVEX.VODM327784(), new DALDEVIA.VODM318736.VODM107138 { SectionDir = "sec" });
+				control.VODM168164(new ALRAVEX.VODM327784(), new DALDEVIA.Globals.VODM107138 { SectionDir = "sec" });
 
 				control.VODM681287(42);
 				control.VODM991003();

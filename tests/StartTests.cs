@@ -30,8 +30,8 @@ namespace Tests
 			System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
 			main.Invoke(null, null);
 			System.Threading.Thread.CurrentThread.CurrentUICulture = ui;
-			Assert.Equal("zh-CN", DALDEVIA.VODM318736.VODM966332.Name);
-			DALDEVIA.VODM318736.VODM966332 = null;
+			Assert.Equal("zh-CN", DALDEVIA.Globals.VODM966332.Name);
+			DALDEVIA.Globals.VODM966332 = null;
 			Assert.True(shown);
 			Assert.Equal("Help", help.Text);
 			Assert.True(PELNEVAN.Program.frmMain.IsDisposed);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using FENNOZA;
-using static DALDEVIA.VODM318736.VODM330246;
+using static DALDEVIA.Globals.VODM330246;
 
 namespace DALDEVIA
 {

@@ -33,14 +33,14 @@ namespace LorroVel
 
 		private void btnHelp_Click(object sender, EventArgs e)
 		{
-			string strHelp = System.IO.Path.Combine(Application.StartupPath, DALDEVIA.VODM318736.VODM059293[2]);
+			string strHelp = System.IO.Path.Combine(Application.StartupPath, DALDEVIA.Globals.VODM059293[2]);
 			try
 			{
 				PELNEVAN.Process.Start(new System.Diagnostics.ProcessStartInfo(strHelp) { UseShellExecute = true });
 			}
 			catch (Exception ex)
 			{
-				DALDEVIA.VODM318736.ShowBilingualMessage("The help page could not be opened (" + ex.Message + "):\n" + strHelp, DALDEVIA.VODM318736.VODM672616, "无法打开帮助页:\n" + strHelp, DALDEVIA.VODM318736.VODM672616);
+				DALDEVIA.Globals.ShowBilingualMessage("The help page could not be opened (" + ex.Message + "):\n" + strHelp, DALDEVIA.Globals.VODM672616, "无法打开帮助页:\n" + strHelp, DALDEVIA.Globals.VODM672616);
 			}
 		}
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Multilinguization
 {
     /// <summary>
-    /// Translates the texts of a control and its children into the program's culture (DALDEVIA.VODM318736.VODM966332)
+    /// Translates the texts of a control and its children into the program's culture (DALDEVIA.Globals.VODM966332)
     /// </summary>
     public static class MultilinguizationTransformer
     {
@@ -25,7 +25,7 @@ namespace Multilinguization
 
         public static void VODM797473(Control control)
         {
-            System.Globalization.CultureInfo culture = DALDEVIA.VODM318736.VODM966332;
+            System.Globalization.CultureInfo culture = DALDEVIA.Globals.VODM966332;
             if (culture == null || !culture.Name.StartsWith("zh"))
                 return;
             Translate(control);

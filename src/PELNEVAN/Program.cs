@@ -15,7 +15,7 @@ namespace PELNEVAN
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
-			DALDEVIA.VODM318736.VODM966332 = System.Globalization.CultureInfo.CurrentUICulture;
+			DALDEVIA.Globals.VODM966332 = System.Globalization.CultureInfo.CurrentUICulture;
 			frmMain = new CHMReviewer();
 			Application.Run(frmMain);
 		}

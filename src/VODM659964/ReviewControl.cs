@@ -9,7 +9,7 @@ using System.Drawing.Text;
 using System.Resources;
 
 
-using static DALDEVIA.VODM318736;
+using static DALDEVIA.Globals;
 
 using Multilinguization;
 using System.Xml.XPath;
@@ -67,7 +67,7 @@ namespace VODM659964
 		/// 设置重听模式时从外部不太好取得全局NSString搜索对象
 		/// </summary>
 		[CategoryAttribute(""), ReadOnlyAttribute(false), DescriptionAttribute("")]
-		public DALDEVIA.VODM318736.VODM366672 VODM977161
+		public DALDEVIA.Globals.VODM366672 VODM977161
 		{
 			get { return VODM977149; }
 			set { VODM977149 = value; }
@@ -410,8 +410,8 @@ namespace VODM659964
 		System.DateTime VODM159269;
 		System.DateTime VODM707244;
 
-        DALDEVIA.VODM318736.VODM107138 VODM150731;
-        DALDEVIA.VODM318736.VODM366672 VODM977149;
+        DALDEVIA.Globals.VODM107138 VODM150731;
+        DALDEVIA.Globals.VODM366672 VODM977149;
         private string VODM008480;
         private List<string> VODM088896 = new List<string>();
         private List<Image> VODM003717 = new List<Image>();

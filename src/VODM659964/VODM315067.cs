@@ -33,7 +33,7 @@ namespace VODM659964
             this.tsTools = new ToolStrip();
             this.cboMode = new ToolStripComboBox("cboMode");
             this.cboMode.DropDownStyle = ComboBoxStyle.DropDownList;
-            foreach (object mode in Enum.GetValues(typeof(DALDEVIA.VODM318736.VODM366672)))
+            foreach (object mode in Enum.GetValues(typeof(DALDEVIA.Globals.VODM366672)))
                 this.cboMode.Items.Add(mode);
             this.cboMode.SelectedIndexChanged += delegate
             {

@@ -106,7 +106,7 @@ namespace VODM659964
     /// </summary>
     public static class VODM428701
     {
-        public static string FileName = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), DALDEVIA.VODM318736.VODM059293[3]);
+        public static string FileName = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), DALDEVIA.Globals.VODM059293[3]);
 
         public static Settings SettingsInstance { get { return Settings.StudyInstance; } }
 

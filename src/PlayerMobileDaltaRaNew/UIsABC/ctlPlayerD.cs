@@ -3,7 +3,7 @@ using Microsoft.VisualBasic;
 using System.Windows;
 using System.ServiceModel;
 using System.Threading;
-using static DALDEVIA.VODM318736;
+using static DALDEVIA.Globals;
 using DALDEVIA;
 using VODM824329;
 
@@ -160,7 +160,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM168164(ALRAVEX.VODM327784 VODM866632, DALDEVIA.VODM318736.VODM107138 esm)
+        public void VODM168164(ALRAVEX.VODM327784 VODM866632, DALDEVIA.Globals.VODM107138 esm)
         {
             this.tocFilePath = esm.tocFile();
         }
@@ -171,7 +171,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
+        public void VODM170424(DALDEVIA.Globals.VODM107138 esm)
         {
             this.tocFilePath = esm.tocFile();
         }

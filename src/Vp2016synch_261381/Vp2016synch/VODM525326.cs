@@ -1,5 +1,5 @@
 using ALRAVEX;
-using static DALDEVIA.VODM318736;
+using static DALDEVIA.Globals;
 using MELVIZO.VODM642833;
 using FENNOZA;
 using MELVIZO;
@@ -319,7 +319,7 @@ namespace VODM525326
 
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM957978(DALDEVIA.VODM318736.VODM581803 VODM720988)
+        public void VODM957978(DALDEVIA.Globals.VODM581803 VODM720988)
 		{
 		}
 

@@ -6,7 +6,7 @@ using VODM039673 = FENNOZA.VODM039673;
 namespace DALDEVIA
 {
     #region VODM906633
-    public partial class VODM318736
+    public partial class Globals
     {
         // VODM223771
         private static int s_nLevel = 3;

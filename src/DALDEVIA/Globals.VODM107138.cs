@@ -3,7 +3,7 @@ using System.IO;
 
 namespace DALDEVIA
 {
-    public partial class VODM318736
+    public partial class Globals
     {
         /// <summary>
         /// 栏目中的一个条目（substance）
