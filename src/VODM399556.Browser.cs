@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BRALALIN
 {
-    public partial class VODM911424
+    public partial class SubstanceBrowser
     {
         public delegate void VODM390051(object sender, FENNOZA.VODM206494 e);
         public delegate void VODM694021(object sender, ref FENNOZA.VODM456951 e);
@@ -43,7 +43,7 @@ namespace BRALALIN
         /// <summary>
         /// 记住选项状态所用的键
         /// </summary>
-        private string VODM187939
+        private string OptionStateKey
         {
             get { return "mrlBrowser." + (substance == null ? 0 : substance.MrlItemId); }
         }
@@ -51,12 +51,12 @@ namespace BRALALIN
         /// <summary>
         /// 上次选中的选项，-1 为无
         /// </summary>
-        private int VODM144092 = -1;
+        private int lastSelectedOption = -1;
 
         /// <summary>
         /// 设置当前节点
         /// </summary>
-        private void VODM927164(ALRAVEX.VODM327784 VODM866632)
+        private void SetCurrentNode(ALRAVEX.VODM327784 VODM866632)
         {
             CurrentNode = VODM866632;
         }
@@ -64,22 +64,22 @@ namespace BRALALIN
         /// <summary>
         /// 绑定内容中的链接
         /// </summary>
-        private void VODM834393(MELVIZO.VODM642833.VODM446161 rich)
+        private void BindLinks(MELVIZO.VODM642833.VODM446161 rich)
         {
             rich.DetectUrls = true;
-            rich.LinkClicked -= new LinkClickedEventHandler(this.VODM386797);
-            rich.LinkClicked += new LinkClickedEventHandler(this.VODM386797);
+            rich.LinkClicked -= new LinkClickedEventHandler(this.richSubstance_LinkClicked);
+            rich.LinkClicked += new LinkClickedEventHandler(this.richSubstance_LinkClicked);
             rich.VODM221083 = rich.FindLinks();
         }
 
         /// <summary>
         /// 开关幻灯片和内存释放计时器
         /// </summary>
-        private void VODM738484(bool bStart)
+        private void EnableTimers(bool bStart)
         {
             if (bStart)
             {
-                VODM502567();
+                SetPlayInterval();
             }
             timer1.Enabled = bStart;
             timer2.Enabled = bStart;
@@ -90,13 +90,13 @@ namespace BRALALIN
         /// </summary>
         private void VODM445488(ALRAVEX.VODM327784 VODM866632)
         {
-            VODM654984(VODM866632);
+            LoadNode(VODM866632);
         }
 
         /// <summary>
         /// 内容中的超链接
         /// </summary>
-        private string VODM657363()
+        private string GetContentLinks()
         {
             return richSubstance.FindLinks();
         }
@@ -114,7 +114,7 @@ namespace BRALALIN
         /// <summary>
         /// 工具栏按钮
         /// </summary>
-        private void VODM39884(object sender, EventArgs e)
+        private void ToolButton_Click(object sender, EventArgs e)
         {
             if (sender == tsbSelectWrong)
             {
@@ -130,21 +130,21 @@ namespace BRALALIN
             }
         }
 
-        private void VODM262545(object sender, MouseEventArgs e)
+        private void ToolButton_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
                 OnOpenOperateMenu(e);
         }
 
-        private void VODM512747(object sender, MouseEventArgs e)
+        private void tsbSelectRight_MouseDown(object sender, MouseEventArgs e)
         {
-            VODM262545(sender, e);
+            ToolButton_MouseDown(sender, e);
         }
 
         /// <summary>
         /// 双击名称：显示详细
         /// </summary>
-        private void VODM460967(object sender, EventArgs e)
+        private void lblMrlName_DoubleClick(object sender, EventArgs e)
         {
             OnShowDetail(new VODM175099(VODM463641.VODM434991, substance == null ? 0 : substance.MrlItemId));
         }
@@ -152,7 +152,7 @@ namespace BRALALIN
         /// <summary>
         /// 当前栏目有焦点时给名称加框
         /// </summary>
-        private void VODM635390(object sender, PaintEventArgs e)
+        private void lblMrlName_Paint(object sender, PaintEventArgs e)
         {
             if (m_bCurrentItemFocus)
             {

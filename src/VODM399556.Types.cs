@@ -354,7 +354,7 @@ namespace BRALALIN
             return substance != null;
         }
 
-        public void VODM452290(ALRAVEX.VODM327784 node, VODM564159.VODM528485 settings, DALDEVIA.VODM318736.VODM107138 substance)
+        public void VODM452290(ALRAVEX.VODM327784 node, VODM564159.RecordViewer settings, DALDEVIA.VODM318736.VODM107138 substance)
         {
             settings.Load();
             items[node] = substance;

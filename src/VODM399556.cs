@@ -15,7 +15,7 @@ using System.Management;
 #region --- 宫廷阅览窗口 ---
 namespace BRALALIN
 {
-    public partial class VODM911424 : UserControl
+    public partial class SubstanceBrowser : UserControl
     {
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace BRALALIN
             this.tsbSelectWrong.Name = "tsbSelectWrong";
             this.tsbSelectWrong.Size = new System.Drawing.Size(23, 22);
             this.tsbSelectWrong.Text = "选错【不太喜欢】";
-            this.tsbSelectWrong.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VODM262545);
-            this.tsbSelectWrong.Click += new System.EventHandler(this.VODM39884);
+            this.tsbSelectWrong.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ToolButton_MouseDown);
+            this.tsbSelectWrong.Click += new System.EventHandler(this.ToolButton_Click);
             // 
             // tsbSelectRight
             // 
@@ -84,8 +84,8 @@ namespace BRALALIN
             this.tsbSelectRight.Name = "tsbSelectRight";
             this.tsbSelectRight.Size = new System.Drawing.Size(23, 22);
             this.tsbSelectRight.Text = "选对【非常喜欢】";
-            this.tsbSelectRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VODM512747);
-            this.tsbSelectRight.Click += new System.EventHandler(this.VODM39884);
+            this.tsbSelectRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tsbSelectRight_MouseDown);
+            this.tsbSelectRight.Click += new System.EventHandler(this.ToolButton_Click);
             // 
             // tsbSelect
             // 
@@ -97,7 +97,7 @@ namespace BRALALIN
             this.tsbSelect.Name = "tsbSelect";
             this.tsbSelect.Size = new System.Drawing.Size(23, 19);
             this.tsbSelect.Text = "正确";
-            this.tsbSelect.Click += new System.EventHandler(this.VODM39884);
+            this.tsbSelect.Click += new System.EventHandler(this.ToolButton_Click);
             // 
             // toolStripSeparator1
             // 
@@ -123,8 +123,8 @@ namespace BRALALIN
             this.lblMrlName.Size = new System.Drawing.Size(50, 17);
             this.lblMrlName.Text = "名称：";
             this.lblMrlName.ToolTipText = "有此栏目的名称，不一定就有相对应的文件夹哦";
-            this.lblMrlName.Paint += new System.Windows.Forms.PaintEventHandler(this.VODM635390);
-            this.lblMrlName.DoubleClick += new System.EventHandler(this.VODM460967);
+            this.lblMrlName.Paint += new System.Windows.Forms.PaintEventHandler(this.lblMrlName_Paint);
+            this.lblMrlName.DoubleClick += new System.EventHandler(this.lblMrlName_DoubleClick);
             // 
             // toolStripLabel1
             // 
@@ -162,7 +162,7 @@ namespace BRALALIN
             this.tsbMediaPlayer.Name = "tsbMediaPlayer";
             this.tsbMediaPlayer.Size = new System.Drawing.Size(23, 19);
             this.tsbMediaPlayer.Text = "播放器";
-            this.tsbMediaPlayer.Click += new System.EventHandler(this.VODM39884);
+            this.tsbMediaPlayer.Click += new System.EventHandler(this.ToolButton_Click);
             // 
             // toolStripSeparator4
             // 
@@ -251,14 +251,14 @@ namespace BRALALIN
         private DALDEVIA.VODM994283 jet = null;
         private DateTime m_TempDateTime;
         private DateTime dtPlayInterval = DateTime.Now;
-        private VODM564159.VODM528485 mrlSettings;
+        private VODM564159.RecordViewer mrlSettings;
         private VODM799609 preCommandHandler;
         private VODM171217 mrlTrim;
         private VODM237748 mrlOpenLinksHandler;
-        private VODM824329.VODM417897 mrlMrlView;
+        private VODM824329.PlayerControl mrlMrlView;
         private VODM513323 mrlOperate;
         private VODM625472 mrlRefresh;
-        private VODM625367 mrlFormAdvanced;
+        private DataImportControl mrlFormAdvanced;
         private VODM432686 rich0;
         private VODM432686 rich1;
         private VODM432686 rich2;
@@ -281,12 +281,12 @@ namespace BRALALIN
 
         #region --- 构造和析构 ---
 
-        public VODM911424()
+        public SubstanceBrowser()
         {
             InitializeComponent();
         }
 
-        public VODM911424(ALRAVEX.VODM327784 VODM866632)
+        public SubstanceBrowser(ALRAVEX.VODM327784 VODM866632)
         {
             components = new Container();
             timer1 = new Timer(this.components);
@@ -316,18 +316,18 @@ namespace BRALALIN
             base.ResumeLayout(false);
 
             mrlTrim = new VODM171217();
-            mrlSettings = new VODM564159.VODM528485();
+            mrlSettings = new VODM564159.RecordViewer();
             rich0 = new VODM432686();
             rich1 = new VODM432686();
             rich0.Dock = DockStyle.Top;
             rich1.Dock = DockStyle.Top;
-            rich0.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
-            rich1.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.VODM504072);
+            rich0.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.SaveNotes);
+            rich1.SaveNote += new EventHandler<FENNOZA.VODM630248>(this.SaveNotes);
             rich0.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM260022);
             rich1.CutPictures += new EventHandler<FENNOZA.VODM630248>(this.VODM971930);
             base.Controls.Add(this.rich1);
             base.Controls.Add(this.rich0);
-            VODM654984(VODM866632);
+            LoadNode(VODM866632);
         }
 
         #region  构造工具座椅
@@ -354,8 +354,8 @@ namespace BRALALIN
             tsbSelectWrong.Name = "tsbSelectWrong";
             tsbSelectWrong.Size = new System.Drawing.Size(23, 22);
             tsbSelectWrong.Text = "选错【不太喜欢】";
-            tsbSelectWrong.Click += new System.EventHandler(this.VODM39884);
-            tsbSelectWrong.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VODM262545);
+            tsbSelectWrong.Click += new System.EventHandler(this.ToolButton_Click);
+            tsbSelectWrong.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ToolButton_MouseDown);
 
             tsbSelectRight.CheckOnClick = true;
             tsbSelectRight.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
@@ -365,8 +365,8 @@ namespace BRALALIN
             tsbSelectRight.Name = "tsbSelectRight";
             tsbSelectRight.Size = new System.Drawing.Size(23, 22);
             tsbSelectRight.Text = "选对【非常喜欢】";
-            tsbSelectRight.Click += new System.EventHandler(this.VODM39884);
-            tsbSelectRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.VODM512747);
+            tsbSelectRight.Click += new System.EventHandler(this.ToolButton_Click);
+            tsbSelectRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tsbSelectRight_MouseDown);
 
             tsbSelect.CheckOnClick = true;
             tsbSelect.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
@@ -376,7 +376,7 @@ namespace BRALALIN
             tsbSelect.Name = "tsbSelect";
             tsbSelect.Size = new System.Drawing.Size(23, 19);
             tsbSelect.Text = "正确";
-            tsbSelect.Click += new System.EventHandler(this.VODM39884);
+            tsbSelect.Click += new System.EventHandler(this.ToolButton_Click);
 
             toolStripSeparator1.Name = "toolStripSeparator1";
             toolStripSeparator1.Size = new System.Drawing.Size(6, 22);
@@ -396,8 +396,8 @@ namespace BRALALIN
             lblMrlName.Size = new System.Drawing.Size(50, 17);
             lblMrlName.Text = "名称：";
             lblMrlName.ToolTipText = "有此栏目的名称，不一定就有相对应的文件夹哦";
-            lblMrlName.DoubleClick += new System.EventHandler(this.VODM460967);
-            lblMrlName.Paint += new System.Windows.Forms.PaintEventHandler(this.VODM635390);
+            lblMrlName.DoubleClick += new System.EventHandler(this.lblMrlName_DoubleClick);
+            lblMrlName.Paint += new System.Windows.Forms.PaintEventHandler(this.lblMrlName_Paint);
 
             toolStripLabel1.AutoToolTip = true;
             toolStripLabel1.Image = BRALALIN.Properties.Resources.mrl_keyword;
@@ -426,7 +426,7 @@ namespace BRALALIN
             tsbMediaPlayer.Name = "tsbMediaPlayer";
             tsbMediaPlayer.Size = new System.Drawing.Size(23, 19);
             tsbMediaPlayer.Text = "播放器";
-            tsbMediaPlayer.Click += new System.EventHandler(this.VODM39884);
+            tsbMediaPlayer.Click += new System.EventHandler(this.ToolButton_Click);
             tTBrowser.Items.AddRange(new ToolStripItem[] { lblMrlName, toolStripLabel1, lblSubstanceName, toolStripSeparator1, tsbSelect, toolStripSeparator2, tsbSelectRight, tsbSelectWrong, toolStripSeparator3, tsbMediaPlayer });
             ResumeLayout(false);
         }
@@ -435,7 +435,7 @@ namespace BRALALIN
         /// 重载方法时，用于普通的强制刷新创建
         /// </summary>
         /// <param name="VODM866632"></param>
-        public void VODM654984(ALRAVEX.VODM327784 VODM866632)
+        public void LoadNode(ALRAVEX.VODM327784 VODM866632)
         {
             try
             {
@@ -447,7 +447,7 @@ namespace BRALALIN
                 {
                     this.lblMrlName.Image = SVODM696060.VODM694021.VODM522555(VODM866632);
                 }
-                this.VODM927164(VODM866632);
+                this.SetCurrentNode(VODM866632);
 
                 this.lblMrlName.Text = VODM866632.Text;
                 unionMedia.VODM739408();
@@ -456,19 +456,19 @@ namespace BRALALIN
                 substance = mrlTrim.VODM162070<DALDEVIA.VODM318736.VODM107138>(VODM866632);
 
                 VODM625835 computerState = new VODM625835();
-                computerState.VODM646743(this.VODM187939, true);
+                computerState.VODM646743(this.OptionStateKey, true);
                 computerState.VODM440383(true); //判定是否自动加载上次的选项状态
                 if (computerState.VODM149184(true))
-                    computerState.VODM646743(this.VODM187939, true, false, false);
+                    computerState.VODM646743(this.OptionStateKey, true, false, false);
                 else
-                    VODM144092 = -1;
+                    lastSelectedOption = -1;
                 if (System.IO.File.Exists(SVODM449214.VODM560493.VODM527653 + SVODM449214.VODM860533.VODM407560) == true)
                 {
                     System.IO.StreamReader streamReader = new System.IO.StreamReader(SVODM449214.VODM560493.VODM527653 + SVODM449214.VODM860533.VODM407560, System.Text.Encoding.GetEncoding("GB2312"));
                     richSubstance.Text = streamReader.ReadToEnd();
                     streamReader.Close();
 
-                    VODM834393(richSubstance);//将EditMateiral的链接绑紧
+                    BindLinks(richSubstance);//将EditMateiral的链接绑紧
 
                     richSubstance.VODM221083 = VODM228959.VODM615010(richSubstance.VODM221083);
                 }
@@ -498,7 +498,7 @@ namespace BRALALIN
                 substance.VODM022491 += 1;  
                 substance.VODM328372 = DateTime.Now;
                 if (!string.IsNullOrEmpty(substance.SectionDir))  
-                    VODM738484(true);   
+                    EnableTimers(true);   
                 GC.Collect();   
                 GC.WaitForPendingFinalizers();  
                 GC.Collect();  
@@ -513,7 +513,7 @@ namespace BRALALIN
         /// 原来的相应触发的刷新
         /// </summary>
         /// <param name="VODM866632"></param>
-        public void VODM729021(ALRAVEX.VODM327784 VODM866632)
+        public void RefreshNode(ALRAVEX.VODM327784 VODM866632)
         {
             try
             {
@@ -521,7 +521,7 @@ namespace BRALALIN
                 if (mrlTrim.VODM098130(substance))
                 {
                     mrlTrim.VODM452290(VODM866632, mrlSettings, substance);
-                    VODM654984(VODM866632);
+                    LoadNode(VODM866632);
                 }
             }
             catch (Exception ex)
@@ -533,7 +533,7 @@ namespace BRALALIN
         /// 返回当前栏目的序列号
         /// </summary>
         /// <returns></returns>
-        public int VODM276327()
+        public int GetMrlItemId()
         {
             return substance.MrlItemId;
         }
@@ -541,7 +541,7 @@ namespace BRALALIN
         /// 栏目主视图
         /// </summary>
         /// <param name="bPreviewMode"></param>
-        public void VODM745744(bool bPreviewMode)
+        public void ApplyLayout(bool bPreviewMode)
         {
             m_bCurrentItemFocus = SVODM892776.VODM871459.VODM815089(SVODM892776.VODM472665.CurrentItem, substance.MrlItemId);
 
@@ -667,83 +667,83 @@ namespace BRALALIN
 
         #region ---事件定义---
 
-        public event VODM911424.VODM390051 VODM349474;
+        public event SubstanceBrowser.VODM390051 VODM349474;
         protected virtual void OnAskForPreivew(FENNOZA.VODM206494 e)
         {
             VODM390051 handler = SVODM449214.VODM596116<VODM390051>(ref VODM349474, e);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM694021 VODM757512;
+        public event SubstanceBrowser.VODM694021 VODM757512;
         protected virtual void OnFetchNode(ref FENNOZA.VODM456951 e)
         {
             VODM694021 handler = SVODM449214.VODM596116<VODM694021>(ref VODM757512, ref e);
             if (handler != null) handler(this, ref e);
         }
 
-        public event VODM911424.VODM143511 mrlSelectedIndexChangedHandler;
+        public event SubstanceBrowser.VODM143511 mrlSelectedIndexChangedHandler;
         protected virtual void OnSelectedIndexChanged(VODM824329.VODM550466.VODM581911 e)
         {
             VODM143511 handler = SVODM449214.VODM596116<VODM143511>(ref mrlSelectedIndexChangedHandler, e);
             if (handler != null) handler(this, e);
         }
-        public event VODM911424.VODM650990 mrlSubstanceCreateHandler;
+        public event SubstanceBrowser.VODM650990 mrlSubstanceCreateHandler;
         protected virtual void OnSubstanceCreate(System.EventArgs e)
         {
             VODM650990 handler = SVODM449214.VODM596116<VODM650990>(ref mrlSubstanceCreateHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM693424 mrlSubstanceUpdateHandler;
+        public event SubstanceBrowser.VODM693424 mrlSubstanceUpdateHandler;
         protected virtual void OnSubstanceUpdate(System.EventArgs e)
         {
             VODM693424 handler = SVODM449214.VODM596116<VODM693424>(ref mrlSubstanceUpdateHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM707315 mrlSubstanceRenameHandler;
+        public event SubstanceBrowser.VODM707315 mrlSubstanceRenameHandler;
         protected virtual void OnSubstanceRename(System.EventArgs e)
         {
             VODM707315 handler = SVODM449214.VODM596116<VODM707315>(ref mrlSubstanceRenameHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM740773 mrlSubstanceDeleteHandler;
+        public event SubstanceBrowser.VODM740773 mrlSubstanceDeleteHandler;
         protected virtual void OnSubstanceDelete(System.EventArgs e)
         {
             VODM740773 handler = SVODM449214.VODM596116<VODM740773>(ref mrlSubstanceDeleteHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM289372 mrlTrimLinkHandler;
+        public event SubstanceBrowser.VODM289372 mrlTrimLinkHandler;
         protected virtual void OnTrimLink(System.EventArgs e)
         {
             VODM289372 handler = SVODM449214.VODM596116<VODM289372>(ref mrlTrimLinkHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM663634 mrlOpenLinkHandler;
+        public event SubstanceBrowser.VODM663634 mrlOpenLinkHandler;
         protected virtual void OnOpenLink(System.EventArgs e)
         {
             VODM663634 handler = SVODM449214.VODM596116<VODM663634>(ref mrlOpenLinkHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM095088 mrlLyricsHandler;
+        public event SubstanceBrowser.VODM095088 mrlLyricsHandler;
         protected virtual void OnLyrics(System.EventArgs e)
         {
             VODM095088 handler = SVODM449214.VODM596116<VODM095088>(ref mrlLyricsHandler);
             if (handler != null) handler(this, e);
         }
  
-        public event VODM911424.VODM736962 mrlShowPicNormlHandler;
+        public event SubstanceBrowser.VODM736962 mrlShowPicNormlHandler;
         protected virtual void OnShowPicNorml(System.EventArgs e)
         {
             VODM736962 handler = SVODM449214.VODM596116<VODM736962>(ref mrlShowPicNormlHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM565124 mrlShowPicMaximumHandler;
+        public event SubstanceBrowser.VODM565124 mrlShowPicMaximumHandler;
         protected virtual void OnShowPicMaximum(System.EventArgs e)
         {
             VODM565124 handler = SVODM449214.VODM596116<VODM565124>(ref mrlShowPicMaximumHandler);
@@ -751,133 +751,133 @@ namespace BRALALIN
         }
 
  
-        public event VODM911424.VODM877224 mrlShowPreviewMaximumHandler;
+        public event SubstanceBrowser.VODM877224 mrlShowPreviewMaximumHandler;
         protected virtual void OnShowPreviewMaximum(System.EventArgs e)
         {
             VODM877224 handler = SVODM449214.VODM596116<VODM877224>(ref mrlShowPreviewMaximumHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM935871 mrlShowPreviewNormalHandler;
+        public event SubstanceBrowser.VODM935871 mrlShowPreviewNormalHandler;
         protected virtual void OnShowPreviewNormal(System.EventArgs e)
         {
             VODM935871 handler = SVODM449214.VODM596116<VODM935871>(ref mrlShowPreviewNormalHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM656645 mrlDeleteImageHandler;
+        public event SubstanceBrowser.VODM656645 mrlDeleteImageHandler;
         protected virtual void OnDeleteImage(System.EventArgs e)
         {
             VODM656645 handler = SVODM449214.VODM596116<VODM656645>(ref mrlDeleteImageHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM136125 mrlLoadImageFromFileHandler;
+        public event SubstanceBrowser.VODM136125 mrlLoadImageFromFileHandler;
         protected virtual void OnLoadImageFromFile(System.EventArgs e)
         {
             VODM136125 handler = SVODM449214.VODM596116<VODM136125>(ref mrlLoadImageFromFileHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM610066 mrlLoadImageFromClipboardHandler;
+        public event SubstanceBrowser.VODM610066 mrlLoadImageFromClipboardHandler;
         protected virtual void OnLoadImageFromClipboard(System.EventArgs e)
         {
             VODM610066 handler = SVODM449214.VODM596116<VODM610066>(ref mrlLoadImageFromClipboardHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM299182 mrlOpenOperateMenuHandler;
+        public event SubstanceBrowser.VODM299182 mrlOpenOperateMenuHandler;
         protected virtual void OnOpenOperateMenu(System.EventArgs e)
         {
             VODM299182 handler = SVODM449214.VODM596116<VODM299182>(ref mrlOpenOperateMenuHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM763451 mrlNeedRecordSavePlaceHandler;
+        public event SubstanceBrowser.VODM763451 mrlNeedRecordSavePlaceHandler;
         protected virtual void OnNeedRecordSavePlace(System.EventArgs e)
         {
             VODM763451 handler = SVODM449214.VODM596116<VODM763451>(ref mrlNeedRecordSavePlaceHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM808036 mrlOpenRefreshMenuHandler;
+        public event SubstanceBrowser.VODM808036 mrlOpenRefreshMenuHandler;
         protected virtual void OnOpenRefreshMenu(System.EventArgs e)
         {
             VODM808036 handler = SVODM449214.VODM596116<VODM808036>(ref mrlOpenRefreshMenuHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM015859 mrlShowDetailHandler;
+        public event SubstanceBrowser.VODM015859 mrlShowDetailHandler;
         protected virtual void OnShowDetail(VODM175099 e)
         {
             VODM015859 handler = SVODM449214.VODM596116<VODM015859>(ref mrlShowDetailHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM270209 mrlSelectRightHandler;
+        public event SubstanceBrowser.VODM270209 mrlSelectRightHandler;
         protected virtual void OnSelectRight(System.EventArgs e)
         {
             VODM270209 handler = SVODM449214.VODM596116<VODM270209>(ref mrlSelectRightHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM807592 mrlSelectWrongHandler;
+        public event SubstanceBrowser.VODM807592 mrlSelectWrongHandler;
         protected virtual void OnSelectWrong(System.EventArgs e)
         {
             VODM807592 handler = SVODM449214.VODM596116<VODM807592>(ref mrlSelectWrongHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM194469 mrlRelationLinkHandler;
+        public event SubstanceBrowser.VODM194469 mrlRelationLinkHandler;
         protected virtual void OnRelationLink(System.EventArgs e)
         {
             VODM194469 handler = SVODM449214.VODM596116<VODM194469>(ref mrlRelationLinkHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM361708 mrlLoadSmemoHandler;
+        public event SubstanceBrowser.VODM361708 mrlLoadSmemoHandler;
         protected virtual void OnLoadSmemo(System.EventArgs e)
         {
             VODM361708 handler = SVODM449214.VODM596116<VODM361708>(ref mrlLoadSmemoHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM005191 mrlMrlcTreeTargetAfterSelectHandler;
+        public event SubstanceBrowser.VODM005191 mrlMrlcTreeTargetAfterSelectHandler;
         protected virtual void OnMrlcTreeTargetAfterSelect(System.EventArgs e)
         {
             VODM005191 handler = SVODM449214.VODM596116<VODM005191>(ref mrlMrlcTreeTargetAfterSelectHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM511144 mrlMrlcTreeRelationAfterSelectHandler;
+        public event SubstanceBrowser.VODM511144 mrlMrlcTreeRelationAfterSelectHandler;
         protected virtual void OnMrlcTreeRelationAfterSelect(System.EventArgs e)
         {
             VODM511144 handler = SVODM449214.VODM596116<VODM511144>(ref mrlMrlcTreeRelationAfterSelectHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM240352 mrlUploadLyricsHandler;
+        public event SubstanceBrowser.VODM240352 mrlUploadLyricsHandler;
         protected virtual void OnUploadLyrics(System.EventArgs e)
         {
             VODM240352 handler = SVODM449214.VODM596116<VODM240352>(ref mrlUploadLyricsHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM657185 mrlBreakLinkHandler;
+        public event SubstanceBrowser.VODM657185 mrlBreakLinkHandler;
         protected virtual void OnBreakLink(System.EventArgs e)
         {
             VODM657185 handler = SVODM449214.VODM596116<VODM657185>(ref mrlBreakLinkHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM969019 mrlPreviewLinkHandler;
+        public event SubstanceBrowser.VODM969019 mrlPreviewLinkHandler;
         protected virtual void OnPreviewLink(System.EventArgs e)
         {
             VODM969019 handler = SVODM449214.VODM596116<VODM969019>(ref mrlPreviewLinkHandler);
             if (handler != null) handler(this, e);
         }
 
-        public event VODM911424.VODM395077 mrlAttachRelationHandler;
+        public event SubstanceBrowser.VODM395077 mrlAttachRelationHandler;
         protected virtual void OnAttachRelation(VODM369846 e)
         {
             VODM395077 handler = SVODM449214.VODM596116<VODM395077>(ref mrlAttachRelationHandler, e);
@@ -886,7 +886,7 @@ namespace BRALALIN
         /// <summary>
         /// 附加到工作室
         /// </summary>
-        public event VODM911424.VODM338770 VODM935782;
+        public event SubstanceBrowser.VODM338770 VODM935782;
         protected virtual void OnAddToWorkingPool(System.EventArgs e)
         {
             VODM338770 handler = SVODM449214.VODM596116<VODM338770>(ref VODM935782);
@@ -897,10 +897,10 @@ namespace BRALALIN
 
         private void mrlBrowser_Click(object sender, EventArgs e)
         {
-            VODM39884(sender, e);
+            ToolButton_Click(sender, e);
         }
 
-        public event VODM911424.VODM688377 VODM901700;
+        public event SubstanceBrowser.VODM688377 VODM901700;
         protected virtual void VODM677887(System.EventArgs e)
         {
             VODM688377 handler = SVODM449214.VODM596116<VODM688377>(ref VODM901700, e);
@@ -928,7 +928,7 @@ namespace BRALALIN
             get { return m_Node; }
         }
 
-        public DALDEVIA.VODM318736.VODM107138 VODM526895 
+        public DALDEVIA.VODM318736.VODM107138 CurrentSubstance 
         {
             get 
             {
@@ -941,18 +941,18 @@ namespace BRALALIN
         /// 将 substance 应用到当前浏览器控件
         /// </summary>
         /// <param name="esm"></param>
-        public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
+        public void ApplySubstance(DALDEVIA.VODM318736.VODM107138 esm)
         {
             mrlTrim.VODM452290(CurrentNode, mrlSettings, esm);
-            VODM654984(CurrentNode);
+            LoadNode(CurrentNode);
         }
 
         /// <summary>
         /// 关闭栏目
         /// </summary>
-        public bool VODM490592()
+        public bool CloseItem()
         {
-            VODM738484(false);
+            EnableTimers(false);
             unionMedia.VODM739408();
             return true;
         }
@@ -1062,7 +1062,7 @@ namespace BRALALIN
         /// <summary>
         /// 设置间隔时间，在这个时间重复执行一次
         /// </summary>
-        private void VODM502567()
+        private void SetPlayInterval()
         {
             m_nPicPlayTimes = this.VODM820265;
             if (m_nPicPlayTimes < 1)//这个是默认的方式，没有参数	小于1等于0是一个意思		
@@ -1082,7 +1082,7 @@ namespace BRALALIN
         }
         #endregion sp.缅怀
 
-        private void VODM504072(object sender, FENNOZA.VODM630248 b)
+        private void SaveNotes(object sender, FENNOZA.VODM630248 b)
         {
             substance.Note0 = this.rich0.VODM027973();
             substance.Note1 = this.rich1.VODM027973();
@@ -1093,7 +1093,7 @@ namespace BRALALIN
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void VODM386797(object sender, LinkClickedEventArgs e)
+        private void richSubstance_LinkClicked(object sender, LinkClickedEventArgs e)
         {
             if (e.LinkText == "tt")
             {
@@ -1104,10 +1104,10 @@ namespace BRALALIN
 
             SetParent(richSubstance.Handle, this.Handle);
 
-            if (richSubstance.VODM221083 != VODM657363())
+            if (richSubstance.VODM221083 != GetContentLinks())
             {
                 richSubstance.Clear();
-                richSubstance.AddHypertext(VODM657363());
+                richSubstance.AddHypertext(GetContentLinks());
             }
 
             if (richSubstance.Location.Y < rich0.Height)

@@ -28,7 +28,7 @@ namespace Tests
 		public void BrowserLoadsTheSubstanceTextLinksPicturesCountAndButtons()
 		{
 			string dir;
-			var browser = new BRALALIN.VODM911424(Substance(out dir));
+			var browser = new BRALALIN.SubstanceBrowser(Substance(out dir));
 			using (Part7ViewTests.Host(browser))
 			{
 				var bar = browser.Controls.OfType<IXVOZO.VODM410796>().Single();
@@ -38,7 +38,7 @@ namespace Tests
 				Assert.StartsWith("宫廷内容", rich.Text);
 				Assert.Equal("http://127.0.0.1/page", rich.VODM221083);
 
-				var substance = browser.VODM526895;
+				var substance = browser.CurrentSubstance;
 				Assert.Equal(1, substance.VODM022491);
 				Assert.True(DateTime.Now - substance.VODM328372 < TimeSpan.FromMinutes(1));
 
@@ -51,11 +51,11 @@ namespace Tests
 				Part7ViewTests.Call(browser, "timer1_Tick", null, EventArgs.Empty);
 				Assert.Equal(1, media.Player.CurrentIndex);
 
-				browser.VODM745744(false);
+				browser.ApplyLayout(false);
 				Assert.True(bar.Items["tsbSelectRight"].Available);
 				Assert.False(bar.Items["tsbSelect"].Available);
-				Part7ViewTests.Field<VODM564159.VODM528485>(browser, "mrlSettings").VODM757382 = IXVOZO.VODM011290.VODM219622.VODM797131;
-				browser.VODM745744(false);
+				Part7ViewTests.Field<VODM564159.RecordViewer>(browser, "mrlSettings").VODM757382 = IXVOZO.VODM011290.VODM219622.VODM797131;
+				browser.ApplyLayout(false);
 				Assert.True(bar.Items["tsbSelect"].Available);
 				Assert.False(bar.Items["tsbSelectWrong"].Available);
 
@@ -82,11 +82,11 @@ namespace Tests
 		[Fact]
 		public void BrowserLoadsAnItemWithNoFileName()
 		{
-			var browser = new BRALALIN.VODM911424(new ALRAVEX.VODM327784 { Text = "条目二" });
+			var browser = new BRALALIN.SubstanceBrowser(new ALRAVEX.VODM327784 { Text = "条目二" });
 			using (Part7ViewTests.Host(browser))
 			{
-				Assert.Equal("条目二", browser.VODM526895.SubstanceName);
-				Assert.Equal("", browser.VODM526895.SectionDir);
+				Assert.Equal("条目二", browser.CurrentSubstance.SubstanceName);
+				Assert.Equal("", browser.CurrentSubstance.SectionDir);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Tests
 		public void BrowserAsksBeforeOpeningAWebLink()
 		{
 			string dir;
-			var browser = new BRALALIN.VODM911424(Substance(out dir));
+			var browser = new BRALALIN.SubstanceBrowser(Substance(out dir));
 			using (Part7ViewTests.Host(browser))
 			{
 				string asked = null;
@@ -109,7 +109,7 @@ namespace Tests
 					}
 				};
 				answer.Start();
-				Part7ViewTests.Call(browser, "VODM386797", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
+				Part7ViewTests.Call(browser, "richSubstance_LinkClicked", browser, new LinkClickedEventArgs("http://127.0.0.1/page"));
 				answer.Dispose();
 				Assert.StartsWith("http://127.0.0.1/page\n", asked);
 				Assert.StartsWith("宫廷内容", browser.Controls.OfType<MELVIZO.VODM642833.VODM446161>().Single().Text);
@@ -120,7 +120,7 @@ namespace Tests
 		{
 			var file = Path.Combine(Path.GetTempPath(), "p7i-" + Guid.NewGuid().ToString("N") + ".csv");
 			File.WriteAllText(file, "第一条,\"a, b\"\n第二条,c\n");
-			var import = new BRALALIN.VODM625367();
+			var import = new BRALALIN.DataImportControl();
 			using (Part7ViewTests.Host(import))
 			{
 				import.VODM264943(file);

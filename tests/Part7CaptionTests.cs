@@ -11,7 +11,7 @@ namespace Tests
 		public void CaptionPanelShowsItsTextRunsTheArrowAndZoomsRestoresAndHides()
 		{
 			int arrow = 0;
-			var panel = new WELVATEC.VODM656336("前", "说明", "后", MELVIZO.VODM642833.VODM717007.Right, (s, e) => arrow++);
+			var panel = new WELVATEC.CaptionPanel("前", "说明", "后", MELVIZO.VODM642833.VODM717007.Right, (s, e) => arrow++);
 			using (var form = Part7ViewTests.Host(panel))
 			{
 				panel.Dock = DockStyle.None;

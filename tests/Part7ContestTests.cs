@@ -17,7 +17,7 @@ namespace Tests
 
 		static ALRAVEX.VODM116122 PickSource(ALRAVEX.VODM327784 target, int source, string address = "")
 		{
-			using (var dialog = new VODM238421.VODM657338(target))
+			using (var dialog = new VODM238421.AttachmentDialog(target))
 			{
 				dialog.Show();
 				Application.DoEvents();
@@ -61,10 +61,10 @@ namespace Tests
 		[Fact]
 		public void AttachmentDialogCancelsAndDisablesWhatASourceDoesNotUse()
 		{
-			using (var textDialog = new VODM238421.VODM657338(new ALRAVEX.VODM327784 { EditorType = 1 }))
+			using (var textDialog = new VODM238421.AttachmentDialog(new ALRAVEX.VODM327784 { EditorType = 1 }))
 				Assert.Equal(new[] { "&O", "Alt+&1（输出）" }, ((ComboBox)textDialog.Controls["cbResult"]).Items.Cast<string>());
 
-			using (var dialog = new VODM238421.VODM657338(new ALRAVEX.VODM327784()))
+			using (var dialog = new VODM238421.AttachmentDialog(new ALRAVEX.VODM327784()))
 			{
 				dialog.Show();
 				Application.DoEvents();
@@ -86,7 +86,7 @@ namespace Tests
 			var dir = TempDir();
 			File.WriteAllText(Path.Combine(dir, "b.txt"), "second");
 			File.WriteAllText(Path.Combine(dir, "a.txt"), "题目文本");
-			var shell = new VODM180365.VODM780309();
+			var shell = new VODM180365.PlayerShell();
 			using (Part7ViewTests.Host(shell))
 			{
 				var panel = (Panel)shell.Controls["Panel1"];

@@ -20,7 +20,7 @@ namespace Tests
 		[Fact]
 		public void MaterialLibraryForwardsTopicsAndSearchAndHighlightsTheHit()
 		{
-			var library = new WELVATEC.VODM950253();
+			var library = new WELVATEC.MaterialLibraryPanel();
 			using (var form = Part7ViewTests.Host(library))
 			{
 				ELBERIX.VODM677654.VODM298058 topic = null;

@@ -10,7 +10,7 @@ namespace Tests
 {
 	public class Part7PanelTests
 	{
-		static WELVATEC.VODM643438 Pick(WELVATEC.VODM251832 panel, string path, bool ok)
+		static WELVATEC.ImageButtonData Pick(WELVATEC.MediaImageInfoPanel panel, string path, bool ok)
 		{
 			var answer = new Timer { Interval = 200 };
 			answer.Tick += (s, e) =>
@@ -34,14 +34,14 @@ namespace Tests
 			using (var bmp = new Bitmap(3, 3))
 				bmp.Save(file);
 			var bytes = File.ReadAllBytes(file);
-			var panel = new WELVATEC.VODM251832();
+			var panel = new WELVATEC.MediaImageInfoPanel();
 			using (Part7ViewTests.Host(panel))
 			{
 				var img = Pick(panel, file, true);
 				Assert.Equal(Path.GetFileName(file), img.VODM305423);
 				Assert.Equal(BitConverter.ToString(MD5.Create().ComputeHash(bytes)).Replace("-", "").ToLowerInvariant(), img.VODM981054);
-				Assert.Equal(bytes, img.VODM053878);
-				Assert.Equal(file, img.VODM439859.VODM632824);
+				Assert.Equal(bytes, img.ImageBytes);
+				Assert.Equal(file, img.ResourceKind.VODM632824);
 				Assert.Contains(panel.Controls.Cast<Control>(), c => c.Name == "panelInfo");
 
 				Assert.Null(Pick(panel, file, false));

@@ -11,12 +11,12 @@ namespace Tests
 		[Fact]
 		public void PlayerControlPlaysSeeksLogsLinesAndForwardsThePlayersEvents()
 		{
-			var control = new VODM824329.VODM417897();
+			var control = new VODM824329.PlayerControl();
 			using (Part7ViewTests.Host(control))
 			{
 				var player = control.Controls.OfType<VODM525326.VODM966948>().Single();
 				player.VODM852718 = 100;
-				control.VODM168164(new ALRAVEX.VODM327784(), new DALDEVIA.VODM318736.VODM107138 { SectionDir = "sec" });
+				control.SetContext(new ALRAVEX.VODM327784(), new DALDEVIA.VODM318736.VODM107138 { SectionDir = "sec" });
 
 				control.VODM681287(42);
 				control.VODM991003();

@@ -17,11 +17,11 @@ namespace Tests
 			var file = Path.Combine(dir, "note1.txt");
 			var next = Path.Combine(dir, "note2.txt");
 			File.WriteAllText(next, "下一份");
-			var viewer = new VODM238421.VODM542709();
+			var viewer = new VODM238421.ProgressViewer();
 			using (Part7ViewTests.Host(viewer))
 			{
 				var edited = new ALRAVEX.VODM480423 { EditorType = 1, Filename = file, Value = " 修改后的笔记 ", Modified = true, ProgressChange = true };
-				viewer.VODM168164(edited);
+				viewer.SetContext(edited);
 				var asked = new HashSet<Form>();
 				var answer = new Timer { Interval = 200 };
 				answer.Tick += (s, e) =>
@@ -30,7 +30,7 @@ namespace Tests
 						if (f.Text == "警告") { asked.Add(f); f.DialogResult = DialogResult.OK; }
 				};
 				answer.Start();
-				viewer.VODM538410(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
+				viewer.ShowNote(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
 
 				Assert.Single(asked);
 				Assert.Equal("修改后的笔记", File.ReadAllText(file));
@@ -40,8 +40,8 @@ namespace Tests
 
 				// 保存失败（文件夹不存在）：提示错误，笔记仍为已修改
 				var unsaved = new ALRAVEX.VODM480423 { EditorType = 1, Filename = Path.Combine(dir, "gone", "note3.txt"), Value = "未保存", Modified = true, ProgressChange = true };
-				viewer.VODM168164(unsaved);
-				viewer.VODM538410(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
+				viewer.SetContext(unsaved);
+				viewer.ShowNote(new ALRAVEX.VODM480423 { EditorType = 0, Filename = next });
 				answer.Dispose();
 				Assert.Equal(3, asked.Count);
 				Assert.True(unsaved.ProgressChange);

@@ -20,10 +20,10 @@ namespace Tests
 		[Fact]
 		public void OrganizerBuildsItsPagesAndMenuAndFindsQuestionMarks()
 		{
-			var organizer = new VODM525326.VODM741987();
+			var organizer = new VODM525326.QuestionMarkOrganizer();
 			using (Part7ViewTests.Host(organizer))
 			{
-				organizer.VODM168164(new ALRAVEX.VODM327784(), Note("第一题", "第二题"), false);
+				organizer.SetContext(new ALRAVEX.VODM327784(), Note("第一题", "第二题"), false);
 				Application.DoEvents();
 				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "第一题", "第二题" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
@@ -44,10 +44,10 @@ namespace Tests
 		[Fact]
 		public void ReadOnlyOrganizerOffersOnlyRename()
 		{
-			var organizer = new VODM525326.VODM741987();
+			var organizer = new VODM525326.QuestionMarkOrganizer();
 			using (Part7ViewTests.Host(organizer))
 			{
-				organizer.VODM168164(new ALRAVEX.VODM327784(), Note(), true);
+				organizer.SetContext(new ALRAVEX.VODM327784(), Note(), true);
 				var tabs = (VODM525326.VODM830015)organizer.Controls.Find("tabControl1", true).Single();
 				Assert.Equal(new[] { "Rename..." }, tabs.VODM492002.MenuItems.Cast<MenuItem>().Select(m => m.Text));
 			}
@@ -56,7 +56,7 @@ namespace Tests
 		[Fact]
 		public void OrganizerAddressesSplitJoinAndValidate()
 		{
-			using (var organizer = new VODM525326.VODM741987())
+			using (var organizer = new VODM525326.QuestionMarkOrganizer())
 			{
 				var list = (List<string>)Part7ViewTests.Call(organizer, "SplitAddresses", " a@b.com ;, Bob <bob@x.org>;; ");
 				Assert.Equal(new[] { "a@b.com", "Bob <bob@x.org>" }, list);
@@ -72,15 +72,15 @@ namespace Tests
 		[Fact]
 		public void CourseReviewJumpsBetweenQuestionMarksSeeksShowsCurtainAndBuildsSpeech()
 		{
-			var review = new VODM525326.VODM650130();
+			var review = new VODM525326.CourseReviewPlayer();
 			using (Part7ViewTests.Host(review))
 			{
 				var player = review.Controls.OfType<VODM525326.VODM966948>().Single();
 				player.VODM852718 = 600;
-				review.VODM168164(new ALRAVEX.VODM327784 { Text = "课程" }, Note("第一句", "第二句"), null);
+				review.SetContext(new ALRAVEX.VODM327784 { Text = "课程" }, Note("第一句", "第二句"), null);
 				Assert.Equal("第一句|第二句", review.SpeechStream);
 
-				var marks = Part7ViewTests.Field<VODM525326.VODM741987>(review, "m_questionMarks");
+				var marks = Part7ViewTests.Field<VODM525326.QuestionMarkOrganizer>(review, "m_questionMarks");
 				marks.VODM400556(30m);
 				marks.VODM400556(90m);
 

@@ -32,7 +32,7 @@ namespace Tests
 		[Fact]
 		public void TabbedRecordViewOpensSelectsChangesAndClosesPages()
 		{
-			var view = new VODM564159.VODM528485();
+			var view = new VODM564159.RecordViewer();
 			using (Host(view))
 			{
 				var raised = new List<string>();
@@ -42,14 +42,14 @@ namespace Tests
 				view.VODM144054 += (s, e) => raised.Add("closed");
 				var tabs = view.Controls.OfType<TabControl>().Single();
 
-				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
+				view.SetContext(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
 				Application.DoEvents();
 				Assert.Equal("Record A", tabs.SelectedTab.Text);
 				Assert.Contains("opened", raised);
 				Assert.Contains("changing", raised);
 				Assert.Contains("selected", raised);
 
-				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
+				view.SetContext(new ALRAVEX.VODM327784 { Text = "Record A" }, null);
 				Assert.Equal(2, tabs.TabCount);
 
 				tabs.ContextMenuStrip.Items[0].PerformClick();
@@ -58,20 +58,20 @@ namespace Tests
 
 				var before = tabs.SelectedTab;
 				view.VODM259315 += (s, e) => e.VODM418006 = true;
-				view.VODM168164(new ALRAVEX.VODM327784 { Text = "Record B" }, null);
+				view.SetContext(new ALRAVEX.VODM327784 { Text = "Record B" }, null);
 				Assert.Equal(2, tabs.TabCount);
 				Assert.Same(before, tabs.SelectedTab);
 
-				view.VODM321576 = VODM564159.VODM528485.VODM425277.Disk;
+				view.DisplayMode = VODM564159.RecordViewer.RecordDisplayMode.Disk;
 				Assert.False(tabs.Visible);
-				Assert.Throws<NotSupportedException>(() => view.VODM321576 = VODM564159.VODM528485.VODM425277.Max);
+				Assert.Throws<NotSupportedException>(() => view.DisplayMode = VODM564159.RecordViewer.RecordDisplayMode.Max);
 			}
 		}
 
 		[Fact]
 		public void NavigationPaneShowsTheItemAndRecordItIsGiven()
 		{
-			using (var nav = new VODM564159.VODM193258())
+			using (var nav = new VODM564159.NavigationPane())
 			{
 				var item = new ALRAVEX.VODM174728();
 				var record = new ALRAVEX.VODM327784 { Text = "导航记录" };
@@ -85,7 +85,7 @@ namespace Tests
 		[Fact]
 		public void LoginFailurePromptShowsOrgUserAndTimeAndOkCloses()
 		{
-			var prompt = new VODM564159.VODM341723("OrgX");
+			var prompt = new VODM564159.LoginFailedPrompt("OrgX");
 			prompt.Show();
 			Application.DoEvents();
 			var message = prompt.Controls["messageTextBox"];
@@ -105,7 +105,7 @@ namespace Tests
 		[Fact]
 		public void HistoryWindowHasItsHeaderAndTheCloseButtonClosesIt()
 		{
-			var history = new VODM564159.VODM770977();
+			var history = new VODM564159.HistoryWindow();
 			history.Show();
 			Application.DoEvents();
 			Assert.Contains(history.Controls.Cast<Control>(), c => c is VODM420952.VODM667692);

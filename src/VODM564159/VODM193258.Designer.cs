@@ -1,6 +1,6 @@
 namespace VODM564159
 {
-    partial class VODM193258
+    partial class NavigationPane
     {
         /// <summary>
         /// 必需的设计器变量。

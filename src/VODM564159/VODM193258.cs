@@ -13,7 +13,7 @@ namespace VODM564159
     /// <summary>
     /// 导航
     /// </summary>
-    public partial class VODM193258 : UserControl
+    public partial class NavigationPane : UserControl
     {
         VODM482739.VODM293648 pluginLibrary;
 
@@ -41,7 +41,7 @@ namespace VODM564159
 
         public ALRAVEX.VODM327784 VODM866632 { get { return currentRecord; } }
 
-        public VODM193258()
+        public NavigationPane()
         {
             InitializeComponent();
         }

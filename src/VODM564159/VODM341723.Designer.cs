@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace VODM564159
 {
-    partial class VODM341723
+    partial class LoginFailedPrompt
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -93,7 +93,7 @@ namespace VODM564159
             this.refreshTimer.Interval = 1000;
             this.refreshTimer.Tick += new System.EventHandler(this.refreshTimer_Tick);
             // 
-            // VODM341723
+            // LoginFailedPrompt
             // 
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.VODM180045);
@@ -101,7 +101,7 @@ namespace VODM564159
             this.Controls.Add(this.messageTextBox);
             this.Controls.Add(this.titleLabel);
             this.AcceptButton = this.okButton;
-            this.Name = "VODM341723";
+            this.Name = "LoginFailedPrompt";
             this.Load += new System.EventHandler(this.VODM341723_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -10,7 +10,7 @@ namespace VODM564159
     /// <summary>
     /// 多实例登陆提示登陆失败窗体
     /// </summary>
-    public partial class VODM341723 : Form
+    public partial class LoginFailedPrompt : Form
     {
         string userCode;
 
@@ -26,7 +26,7 @@ namespace VODM564159
         }
 
 
-        public VODM341723(string strOrgiName)
+        public LoginFailedPrompt(string strOrgiName)
         {
             orgName = strOrgiName;
             userName = "";

@@ -1,6 +1,6 @@
 namespace VODM564159
 {
-    partial class VODM528485
+    partial class RecordViewer
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -67,10 +67,10 @@ namespace VODM564159
             // 
             this.tabContextMenu.Name = "tabContextMenu";
             // 
-            // VODM528485
+            // RecordViewer
             // 
             this.Controls.Add(this.tabControl);
-            this.Name = "VODM528485";
+            this.Name = "RecordViewer";
             this.tabControl.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -78,7 +78,7 @@ namespace VODM564159
 
 
 
-        public enum VODM425277
+        public enum RecordDisplayMode
         {
             None,
 

@@ -17,7 +17,7 @@ namespace VODM564159
     /// <summary>
     /// 裂隙灯记录
     /// </summary>
-    public partial class VODM528485 : UserControl
+    public partial class RecordViewer : UserControl
     {
         VODM482739.VODM293648 pluginLibrary;
 
@@ -35,12 +35,12 @@ namespace VODM564159
 
         DateTime lastRefresh;
 
-        VODM425277 displayMode;
+        RecordDisplayMode displayMode;
 
         [Description("")]
-        [DefaultValue(VODM425277.None)]
+        [DefaultValue(RecordDisplayMode.None)]
         [Category("")]
-        public VODM425277 VODM321576
+        public RecordDisplayMode DisplayMode
         {
             get
             {
@@ -52,12 +52,12 @@ namespace VODM564159
 
                 switch (value)
                 {
-                    case VODM425277.None:
+                    case RecordDisplayMode.None:
                         {
                             this.tabControl.Visible = true;
                             break;
                         }
-                    case VODM425277.Disk:
+                    case RecordDisplayMode.Disk:
                         {
                             this.tabControl.Visible = false;
                             break;
@@ -72,7 +72,7 @@ namespace VODM564159
 
         bool isLoaded;
 
-        public VODM528485()
+        public RecordViewer()
         {
             lastActivity = DateTime.Now;
 
@@ -82,7 +82,7 @@ namespace VODM564159
             DoubleBuffered = true;
             this.BackColor = Color.White;
             this.tabControl.BackColor = Color.White;
-            VODM321576 = VODM425277.None;
+            DisplayMode = RecordDisplayMode.None;
 
             lastActivity = DateTime.Now;
 
@@ -134,7 +134,7 @@ namespace VODM564159
                 Load();
         }
 
-        public void VODM168164(ALRAVEX.VODM327784 VODM866632, ALRAVEX.VODM480423 note, bool bUpdateTitle = false)
+        public void SetContext(ALRAVEX.VODM327784 VODM866632, ALRAVEX.VODM480423 note, bool bUpdateTitle = false)
         {
             currentRecord = VODM866632;
             currentNote = note;
@@ -285,7 +285,7 @@ namespace VODM564159
         {
         }
 
-        public void VODM770977()
+        public void HistoryWindow()
         {
         }
 

@@ -14,19 +14,19 @@ namespace BRALALIN
     /// <summary>
     /// 数据导入
     /// </summary>
-    public partial class VODM625367 : UserControl
+    public partial class DataImportControl : UserControl
     {
         VODM482739.VODM293648 pluginLibrary;
         VODM687607.VODM611953 currentView;
         IXVOZO.VODM506837 importSource;
         VODM870282.VODM249677 importSettings;
         VODM870282.VODM707610 importResult;
-        VODM911424 importContext;
+        SubstanceBrowser importContext;
         string importPath = "";
         System.Collections.Generic.List<ALRAVEX.VODM327784> records = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
         System.Collections.Generic.List<ALRAVEX.VODM327784> processed = new System.Collections.Generic.List<ALRAVEX.VODM327784>();
 
-        public VODM625367()
+        public DataImportControl()
         {
             InitializeComponent();
             BackColor = Color.White;

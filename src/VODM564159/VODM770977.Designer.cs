@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace VODM564159
 {
-    partial class VODM770977
+    partial class HistoryWindow
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -15,7 +15,7 @@ namespace VODM564159
         private Button closeButton;
         private Label titleLabel;
         private PictureBox iconPictureBox;
-        private VODM193258 navigation;
+        private NavigationPane navigation;
 
         /// <summary>
         ///清理所有正在使用的资源。
@@ -38,7 +38,7 @@ namespace VODM564159
             this.closeButton = new Button();
             this.titleLabel = new Label();
             this.iconPictureBox = new PictureBox();
-            this.navigation = new VODM193258();
+            this.navigation = new NavigationPane();
             ((ISupportInitialize)(this.iconPictureBox)).BeginInit();
             this.SuspendLayout();
             // 
@@ -80,7 +80,7 @@ namespace VODM564159
             this.navigation.Size = new Size(784, 511);
             this.navigation.TabIndex = 0;
             // 
-            // VODM770977
+            // HistoryWindow
             // 
             this.ClientSize = new Size(784, 561);
             this.Controls.Add(this.navigation);
@@ -89,7 +89,7 @@ namespace VODM564159
             this.Controls.Add(this.iconPictureBox);
             this.Controls.Add(this.headerControl);
             this.CancelButton = this.closeButton;
-            this.Name = "VODM770977";
+            this.Name = "HistoryWindow";
             ((ISupportInitialize)(this.iconPictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

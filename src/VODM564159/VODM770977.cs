@@ -13,7 +13,7 @@ namespace VODM564159
     /// <summary>
     /// 历史
     /// </summary>
-    public partial class VODM770977 : Form
+    public partial class HistoryWindow : Form
     {
         private ALRAVEX.VODM327784 currentRecord;
         private ALRAVEX.VODM174728 currentItem;
@@ -22,7 +22,7 @@ namespace VODM564159
         /// <summary>
         /// 运行
         /// </summary>
-        public VODM770977()
+        public HistoryWindow()
         {
             InitializeComponent();
             this.FormBorderStyle = FormBorderStyle.None;
@@ -40,7 +40,7 @@ namespace VODM564159
         /// <summary>
         /// 运行
         /// </summary>
-        public VODM770977(TabControl tc)
+        public HistoryWindow(TabControl tc)
             :
             this()
         {

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace VODM525326
 {
-	public class VODM741987 : UserControl
+	public class QuestionMarkOrganizer : UserControl
 	{
 		public VODM748329 VODM748329
 		{
@@ -131,14 +131,14 @@ namespace VODM525326
 
 		#region Constructors
 
-		public VODM741987()
+		public QuestionMarkOrganizer()
 		{
 			VODM863068 = new VODM420952.VODM667692( this );
 
 			m_createdTime = DateTime.Now;
 		}
 
-		public VODM741987( string preText, string text, string postText, MELVIZO.VODM642833.VODM717007 arrow, EventHandler arrowClick )
+		public QuestionMarkOrganizer( string preText, string text, string postText, MELVIZO.VODM642833.VODM717007 arrow, EventHandler arrowClick )
 		{
 			VODM863068 = new VODM420952.VODM667692( this );
 
@@ -208,11 +208,11 @@ namespace VODM525326
 			tabControl1.AllowDrop = true;
 			tabControl1.Name = "tabControl1";
 			// 
-			// VODM741987
+			// QuestionMarkOrganizer
 			// 
 			this.Controls.Add(splitContainerInternal);
 			this.Controls.Add(VODM863068);
-			this.Name = "VODM741987";
+			this.Name = "QuestionMarkOrganizer";
 			this.Size = new System.Drawing.Size(420, 400);
 			splitContainerInternal.Panel1.ResumeLayout(false);
 			splitContainerInternal.Panel1.PerformLayout();
@@ -291,7 +291,7 @@ namespace VODM525326
 		}
 		#region Management Mode Related
 
-		public void VODM168164( ALRAVEX.VODM327784 VODM866632 , ALRAVEX.VODM480423 note,bool bReadOnly )
+		public void SetContext( ALRAVEX.VODM327784 VODM866632 , ALRAVEX.VODM480423 note,bool bReadOnly )
 		{
 			m_folder = VODM866632;
 			m_note = note;
@@ -449,7 +449,7 @@ namespace VODM525326
 
 		void Organizer_DragDrop( object sender, DragEventArgs e )
 		{
-			MELVIZO.VODM642833.VODM863181.MessageBoxEx.Show( this, "VODM741987" );
+			MELVIZO.VODM642833.VODM863181.MessageBoxEx.Show( this, "QuestionMarkOrganizer" );
 		}
 
 		void recordBrowser_SelectionChanged( object sender, EventArgs e )

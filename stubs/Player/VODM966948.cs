@@ -1,5 +1,5 @@
-// Stand-in for the media player device/ActiveX host that the course review player (VODM650130),
-// the substance browser (VODM911424) and the player control (VODM417897) drive: no managed
+// Stand-in for the media player device/ActiveX host that the course review player (CourseReviewPlayer),
+// the substance browser (SubstanceBrowser) and the player control (PlayerControl) drive: no managed
 // player is had here. It plays nothing; a timer moves the position while "playing", jumps set
 // it, and PositionChange is raised as a player raises it. Pictures are kept in a play list.
 // Of the player's other events it raises those its own moves give: a jump back sets a reread

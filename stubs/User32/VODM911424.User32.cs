@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace BRALALIN
 {
-    public partial class VODM911424
+    public partial class SubstanceBrowser
     {
         private static IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent)
         {

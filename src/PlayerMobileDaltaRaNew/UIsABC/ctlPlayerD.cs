@@ -9,7 +9,7 @@ using VODM824329;
 
 namespace VODM824329
 {
-    public class VODM417897 : System.Windows.Forms.UserControl
+    public class PlayerControl : System.Windows.Forms.UserControl
     {
 
         public delegate void VODM019316(object sender, FENNOZA.VODM456951 e);
@@ -53,7 +53,7 @@ namespace VODM824329
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM417897()
+        public PlayerControl()
         {
             InitializeComponent();
         }
@@ -160,7 +160,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM168164(ALRAVEX.VODM327784 VODM866632, DALDEVIA.VODM318736.VODM107138 esm)
+        public void SetContext(ALRAVEX.VODM327784 VODM866632, DALDEVIA.VODM318736.VODM107138 esm)
         {
             this.tocFilePath = esm.tocFile();
         }
@@ -171,7 +171,7 @@ namespace VODM824329
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM170424(DALDEVIA.VODM318736.VODM107138 esm)
+        public void ApplySubstance(DALDEVIA.VODM318736.VODM107138 esm)
         {
             this.tocFilePath = esm.tocFile();
         }
@@ -351,7 +351,7 @@ namespace VODM824329
             this.playerView.ResetThreshold += new VODM525326.VODM378249(this.OnThresholdReset);
             this.playerView.SetRereadEndPosition += new VODM525326.VODM958690(this.OnRereadEndSet);
             // 
-            // VODM417897
+            // PlayerControl
             // 
             this.Controls.Add(this.playerView);
             this.Name = "CTLPLAYER";

@@ -16,7 +16,7 @@ using FENNOZA;
 
 namespace VODM238421
 {
-    public partial class VODM657338 : Form
+    public partial class AttachmentDialog : Form
     {
         #region 字段
 
@@ -256,7 +256,7 @@ namespace VODM238421
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM657338(ALRAVEX.VODM327784 VODM866632)
+        public AttachmentDialog(ALRAVEX.VODM327784 VODM866632)
         {
             this.InitializeComponent();
             this.m_Check = new ALRAVEX.VODM116122();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace VODM180365
 {
-    partial class VODM780309
+    partial class PlayerShell
     {
         public delegate void VODM884524(object sender, FENNOZA.VODM456951 e);
 
@@ -65,12 +65,12 @@ namespace VODM180365
             // 
             this.iCtrl.TextView.ContextMenu = null; // Mono gives a text box its own edit menu, which would come first
             this.iCtrl.TextView.ContextMenuStrip = this.typeMenu;
-            this.iCtrl.ProgressSelectionChanged += new VODM780309.VODM884524(this.MediaView_ProgressSelectionChanged);
-            this.iCtrl.NewSolutionPage += new VODM780309.VODM515291(this.MediaView_NewSolutionPage);
-            this.iCtrl.ReplaceAttachment += new VODM780309.VODM515291(this.MediaView_ReplaceAttachment);
-            this.iCtrl.AttachmentChanged += new VODM780309.VODM515291(this.MediaView_AttachmentChanged);
+            this.iCtrl.ProgressSelectionChanged += new PlayerShell.VODM884524(this.MediaView_ProgressSelectionChanged);
+            this.iCtrl.NewSolutionPage += new PlayerShell.VODM515291(this.MediaView_NewSolutionPage);
+            this.iCtrl.ReplaceAttachment += new PlayerShell.VODM515291(this.MediaView_ReplaceAttachment);
+            this.iCtrl.AttachmentChanged += new PlayerShell.VODM515291(this.MediaView_AttachmentChanged);
             // 
-            // VODM780309
+            // PlayerShell
             // 
             this.Controls.Add(this.Panel1);
             this.Name = "PlayerShell";

@@ -21,7 +21,7 @@ namespace VODM180365
     /// <summary>
     /// 播放器壳子控件 - 提供文件浏览和播放功能
     /// </summary>
-    public partial class VODM780309 : UserControl
+    public partial class PlayerShell : UserControl
     {
         #region 字段
 
@@ -34,9 +34,9 @@ namespace VODM180365
         private VODM922277.VODM885186 iCtrl;
         private DateTime SaveListTimeStamp = System.DateTime.Now;
         private DateTime lastFilterChangeTime = System.DateTime.Now; // 记录上次筛选变化的时间
-        private VODM780309.VODM884524 ProgressSelectionChangedEH;
-        private VODM780309.VODM515291 SolutionPageEH;
-        private VODM780309.VODM361650 AttachmentChangedEH;
+        private PlayerShell.VODM884524 ProgressSelectionChangedEH;
+        private PlayerShell.VODM515291 SolutionPageEH;
+        private PlayerShell.VODM361650 AttachmentChangedEH;
 
         #endregion 字段
 
@@ -66,7 +66,7 @@ namespace VODM180365
         /// 默认构造函数，系统常规题目
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM780309()
+        public PlayerShell()
         {
             this.InitializeComponent();
 
@@ -89,7 +89,7 @@ namespace VODM180365
         /// 带参构造函数，可指定题目类型
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM780309(VODM922277.VODM885186.VODM712110 eType = VODM922277.VODM885186.VODM712110.VODM747332)
+        public PlayerShell(VODM922277.VODM885186.VODM712110 eType = VODM922277.VODM885186.VODM712110.VODM747332)
         {
             this.InitializeComponent();
 
@@ -186,7 +186,7 @@ namespace VODM180365
                 // 初始化目标情况管理器 - 直接访问控件的公共属性，而不是通过反射
                 if (iCtrl.CurrentProblemManager == null)
                 {
-                    iCtrl.CurrentProblemManager = new VODM780309.VODM958737();
+                    iCtrl.CurrentProblemManager = new PlayerShell.VODM958737();
                 }
 
                 // 直接设置媒体视图
@@ -290,7 +290,7 @@ namespace VODM180365
         /// 列表选择切换事件
         /// </summary>
         [Category("ProgressEvent"), Description("_TTsh_10")]
-        public event VODM780309.VODM884524 VODM622584
+        public event PlayerShell.VODM884524 VODM622584
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -308,7 +308,7 @@ namespace VODM180365
         /// 题解页事件
         /// </summary>
         [Category("ProgressEvent"), Description("_TTsh_10")]
-        public event VODM780309.VODM515291 VODM020299
+        public event PlayerShell.VODM515291 VODM020299
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
@@ -326,7 +326,7 @@ namespace VODM180365
         /// 附件修改事件
         /// </summary>
         [Category("ProgressEvent"), Description("_TTsh_10")]
-        public event VODM780309.VODM361650 VODM679712
+        public event PlayerShell.VODM361650 VODM679712
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add

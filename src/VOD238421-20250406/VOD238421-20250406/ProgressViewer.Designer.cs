@@ -1,6 +1,6 @@
 namespace VODM238421
 {
-    partial class VODM542709
+    partial class ProgressViewer
     {
         public delegate void VODM710694(object sender, FENNOZA.VODM456951 e);
 
@@ -20,7 +20,7 @@ namespace VODM238421
             this.autoSaveTimer.Interval = 60000;
             this.autoSaveTimer.Tick += new System.EventHandler(this.OnSaveCheck);
             // 
-            // VODM542709
+            // ProgressViewer
             // 
             this.Name = "ProgressViewer";
             this.Size = new System.Drawing.Size(600, 400);

@@ -23,7 +23,7 @@ namespace VODM238421
     /// <summary>
     /// 题目进度查看器主窗体
     /// </summary>
-    public partial class VODM542709 : UserControl
+    public partial class ProgressViewer : UserControl
     {
         #region 属性和字段
 
@@ -46,9 +46,9 @@ namespace VODM238421
         private List<DALDEVIA.VODM994283.CTeamItem> m_Teams;
         private DateTime m_LastAutoSaveTime = DateTime.MinValue; // 记录上次自动保存时间
 
-        private VODM542709.VODM710694 m_ProgressSelectionChanged;
-        private VODM542709.VODM761647 m_NewSolutionPage;
-        private VODM542709.AttachmentChangedEventHandler m_AttachmentChanged;
+        private ProgressViewer.VODM710694 m_ProgressSelectionChanged;
+        private ProgressViewer.VODM761647 m_NewSolutionPage;
+        private ProgressViewer.AttachmentChangedEventHandler m_AttachmentChanged;
 
         #region 界面控件
 
@@ -98,7 +98,7 @@ namespace VODM238421
         /// <summary>
         /// 构造函数
         /// </summary>
-        public VODM542709()
+        public ProgressViewer()
         {
             InitializeComponent();
         }
@@ -109,7 +109,7 @@ namespace VODM238421
         /// 设置比赛上下文
         /// </summary>
         /// <param name="VODM866632">目标情况</param>
-        public void VODM168164(ALRAVEX.VODM327784 VODM866632)
+        public void SetContext(ALRAVEX.VODM327784 VODM866632)
         {
             // 保存比赛参数
             this.m_TargetSituation = VODM866632;
@@ -122,7 +122,7 @@ namespace VODM238421
         /// 显示指定的文件
         /// </summary>
         /// <param name="note">要显示的文件</param>
-        public void VODM538410(ALRAVEX.VODM480423 note)
+        public void ShowNote(ALRAVEX.VODM480423 note)
         {
             // 设置标志：文件是否已修改，以决定是否要保存
             m_Modified = this.m_TargetSituation != null && IsNoteModified();
@@ -287,7 +287,7 @@ namespace VODM238421
         /// 文件列表选择改变事件
         /// </summary>
         [Category("ProgressEvent"), Description("_TTsh_10")]
-        public event VODM542709.VODM710694 VODM036034
+        public event ProgressViewer.VODM710694 VODM036034
         {
             add { m_ProgressSelectionChanged += value; }
             remove { m_ProgressSelectionChanged -= value; }
@@ -301,7 +301,7 @@ namespace VODM238421
         /// <summary>
         /// 新建题解页事件
         /// </summary>
-        public event VODM542709.VODM761647 VODM281050
+        public event ProgressViewer.VODM761647 VODM281050
         {
             add { m_NewSolutionPage += value; }
             remove { m_NewSolutionPage -= value; }
@@ -316,7 +316,7 @@ namespace VODM238421
         /// 文件修改事件
         /// </summary>
         [Category("ProgressEvent"), Description("_TTsh_10")]
-        public event VODM542709.AttachmentChangedEventHandler VODM242839
+        public event ProgressViewer.AttachmentChangedEventHandler VODM242839
         {
             add { m_AttachmentChanged += value; }
             remove { m_AttachmentChanged -= value; }

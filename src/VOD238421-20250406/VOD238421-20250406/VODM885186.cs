@@ -26,15 +26,15 @@ namespace VODM922277
             MediaView.LoadCompleted += delegate { if (AttachmentChanged != null) AttachmentChanged(this, new FENNOZA.VODM630248(MediaView, MediaView.ImageLocation)); };
         }
 
-        public event VODM180365.VODM780309.VODM884524 ProgressSelectionChanged;
+        public event VODM180365.PlayerShell.VODM884524 ProgressSelectionChanged;
 
-        public event VODM180365.VODM780309.VODM515291 NewSolutionPage;
+        public event VODM180365.PlayerShell.VODM515291 NewSolutionPage;
 
-        public event VODM180365.VODM780309.VODM515291 ReplaceAttachment;
+        public event VODM180365.PlayerShell.VODM515291 ReplaceAttachment;
 
-        public event VODM180365.VODM780309.VODM515291 AttachmentChanged;
+        public event VODM180365.PlayerShell.VODM515291 AttachmentChanged;
 
-        public VODM180365.VODM780309.VODM958737 CurrentProblemManager { get; set; }
+        public VODM180365.PlayerShell.VODM958737 CurrentProblemManager { get; set; }
 
         private Control currentView;
 

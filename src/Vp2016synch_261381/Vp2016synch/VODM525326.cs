@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace VODM525326
 {
-	public partial class VODM650130 : System.Windows.Forms.UserControl
+	public partial class CourseReviewPlayer : System.Windows.Forms.UserControl
 	{
 #region  Fields
 
@@ -27,7 +27,7 @@ namespace VODM525326
 		private decimal m_decRecordPlayTime = 0;
 
 		private VODM188535 m_reviewNotes;
-		private VODM741987 m_questionMarks;
+		private QuestionMarkOrganizer m_questionMarks;
 		private VODM619818 m_dataSource;
 		private MELVIZO.VODM642833.VODM511434 m_rereadStartMark;
 		private MELVIZO.VODM642833.VODM511434 m_rereadEndMark;
@@ -139,7 +139,7 @@ namespace VODM525326
         #region Load
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM650130()
+        public CourseReviewPlayer()
 		{
             //
             // Required for Windows.Forms Class Composition Designer support
@@ -162,7 +162,7 @@ namespace VODM525326
 		/// <param name="esm"></param>
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM168164(VODM327784 VODM866632, 
+        public void SetContext(VODM327784 VODM866632, 
             VODM480423 note, VODM107138 esm)
 		{
             this.VODM536822();
@@ -182,7 +182,7 @@ namespace VODM525326
 
 			VODM408399();
 
-			m_questionMarks = new VODM741987();
+			m_questionMarks = new QuestionMarkOrganizer();
 			VODM553929();
 
             m_dataSource = new VODM619818.VODM936513();
@@ -194,7 +194,7 @@ namespace VODM525326
 
 		[System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM170424(VODM107138 esm)
+        public void ApplySubstance(VODM107138 esm)
 		{
 		}
 

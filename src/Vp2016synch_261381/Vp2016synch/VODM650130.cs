@@ -6,7 +6,7 @@ using FENNOZA;
 
 namespace VODM525326
 {
-	public partial class VODM650130
+	public partial class CourseReviewPlayer
 	{
 		/// <summary>
 		/// 文档搜索：数据源及其变化
@@ -78,7 +78,7 @@ namespace VODM525326
 		/// </summary>
 		private void VODM553929()
 		{
-			m_questionMarks.VODM168164(m_course, VODM432616, false);
+			m_questionMarks.SetContext(m_course, VODM432616, false);
 		}
 
 		/// <summary>

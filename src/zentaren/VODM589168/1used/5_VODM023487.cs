@@ -15,7 +15,7 @@ using VODM545729;
 
 namespace WELVATEC
 {
-    public partial class VODM251832 : UserControl
+    public partial class MediaImageInfoPanel : UserControl
     {
         #region VODM189927
         private bool stateFlag = false;
@@ -56,14 +56,14 @@ namespace WELVATEC
         #endregion
 
         #region VODM739408
-        public VODM251832()
+        public MediaImageInfoPanel()
         {
             InitializeComponent();
         }
 
-        public VODM643438 VODM422604(VODM763141 vmc, bool bEdit)
+        public ImageButtonData VODM422604(VODM763141 vmc, bool bEdit)
         {
-            VODM643438 img = null;
+            ImageButtonData img = null;
 
             VODM587156 d = new VODM587156();
             d.Edit = bEdit;
@@ -72,11 +72,11 @@ namespace WELVATEC
 
             if (d.DialogResult == DialogResult.OK)
             {
-                img = new VODM643438();
-                img.VODM305423 = d.VODM643438.VODM305423; ;
-                img.VODM981054 = d.VODM643438.VODM981054;
-                img.VODM439859 = d.VODM643438.VODM439859;
-                img.VODM053878 = d.VODM643438.VODM053878;
+                img = new ImageButtonData();
+                img.VODM305423 = d.ImageButtonData.VODM305423; ;
+                img.VODM981054 = d.ImageButtonData.VODM981054;
+                img.ResourceKind = d.ImageButtonData.ResourceKind;
+                img.ImageBytes = d.ImageButtonData.ImageBytes;
                 RefreshView(img);
             }
             d.Close();
@@ -89,15 +89,15 @@ namespace WELVATEC
         {
         }
 
-        private VODM643438 CreateImage(string a, string b, byte[] c)
+        private ImageButtonData CreateImage(string a, string b, byte[] c)
         {
             return null;
         }
 
-        private void RefreshView(VODM643438 img)
+        private void RefreshView(ImageButtonData img)
         {
             labelName.Text = img.VODM305423;
-            labelSize.Text = img.VODM053878 == null ? "" : (img.VODM053878.Length / 1024.0).ToString("0.0") + " KB";
+            labelSize.Text = img.ImageBytes == null ? "" : (img.ImageBytes.Length / 1024.0).ToString("0.0") + " KB";
         }
         #endregion
 

@@ -16,7 +16,7 @@ using WELVATEC;
 namespace WELVATEC
 {
     //图像按钮
-    public class VODM643438        
+    public class ImageButtonData        
     {
         private String mediaName = "";
         private String hash = "";
@@ -36,30 +36,30 @@ namespace WELVATEC
             set { hash = value; }
         }
 
-        public byte[] VODM053878
+        public byte[] ImageBytes
         {
             get { return data; }
             set { data = value; }
         }
 
-        public VODM039673 VODM439859
+        public VODM039673 ResourceKind
         {
             get { return resource; }
             set { resource = value; }
         }
 
-        public VODM643438()
+        public ImageButtonData()
         {
         }
 
-        public VODM643438(string strMediaName, string strHash, VODM039673 wrs)
+        public ImageButtonData(string strMediaName, string strHash, VODM039673 wrs)
         {
             mediaName = strMediaName;
             hash = strHash;
             resource = wrs;
         }
 
-        public VODM643438(string strMediaName, string strHash, byte[] dbs)
+        public ImageButtonData(string strMediaName, string strHash, byte[] dbs)
         {
             mediaName = strMediaName;
             hash = strHash;

@@ -11,7 +11,7 @@ using FENNOZA;
 
 namespace WELVATEC
 {
-    public partial class VODM950253 : UserControl
+    public partial class MaterialLibraryPanel : UserControl
     {
         private System.ComponentModel.IContainer components = null;
         public VODM292764 VODM923645;
@@ -99,11 +99,11 @@ namespace WELVATEC
             this.VODM147510.VODM509624 = true;
             this.VODM147510.Name = "VODM147510";
             //
-            // VODM950253
+            // MaterialLibraryPanel
             //
             this.Controls.Add(this.VODM147510);
             this.Controls.Add(this.VODM923645);
-            this.Name = "VODM950253";
+            this.Name = "MaterialLibraryPanel";
             this.Size = new System.Drawing.Size(400, 500);
             this.ResumeLayout(false);
 
@@ -113,7 +113,7 @@ namespace WELVATEC
         #endregion
 
         #region 管理素材库
-        public VODM950253()
+        public MaterialLibraryPanel()
         {
             InitializeComponent();
 

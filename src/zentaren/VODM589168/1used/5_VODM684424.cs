@@ -12,7 +12,7 @@ using System.ServiceModel;
 
 namespace WELVATEC
 {
-    public partial class VODM656336 : UserControl
+    public partial class CaptionPanel : UserControl
     {
         private IContainer components = null;
         private System.Windows.Forms.Timer hideTimer;
@@ -96,11 +96,11 @@ namespace WELVATEC
             this.toolStrip.ItemClicked += new ToolStripItemClickedEventHandler(this.OnButtonClicked);
             this.toolStrip.MouseEnter += new EventHandler(this.OnMenuOpening);
             //
-            // VODM656336
+            // CaptionPanel
             //
             this.Controls.Add(this.VODM527156);
             this.Controls.Add(this.toolStrip);
-            this.Name = "VODM656336";
+            this.Name = "CaptionPanel";
             this.Size = new Size(400, 28);
             this.ResumeLayout(false);
         }
@@ -139,12 +139,12 @@ namespace WELVATEC
         #endregion
 
         #region VODM252436
-        public VODM656336()
+        public CaptionPanel()
         {
             InitializeComponent();
         }
 
-        public VODM656336(String preText, String text, String postText, VODM717007 arrow, EventHandler arrowClick) : this()
+        public CaptionPanel(String preText, String text, String postText, VODM717007 arrow, EventHandler arrowClick) : this()
         {
             firstText = preText;
             secondText = text;

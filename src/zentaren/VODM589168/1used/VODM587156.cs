@@ -74,7 +74,7 @@ namespace WELVATEC
         /// <summary>
         /// 选中的图片
         /// </summary>
-        public VODM643438 VODM643438 { get; private set; }
+        public ImageButtonData ImageButtonData { get; private set; }
 
         private void OnBrowseClick(object sender, EventArgs e)
         {
@@ -104,8 +104,8 @@ namespace WELVATEC
             VODM039673 resource = new VODM039673();
             resource.VODM632824 = path;
             resource.VODM040617 = File.GetLastWriteTime(path);
-            VODM643438 = new VODM643438(Path.GetFileName(path), hash.ToString(), data);
-            VODM643438.VODM439859 = resource;
+            ImageButtonData = new ImageButtonData(Path.GetFileName(path), hash.ToString(), data);
+            ImageButtonData.ResourceKind = resource;
             DialogResult = DialogResult.OK;
         }
     }
