@@ -10,7 +10,7 @@ using VODM929925 = VODM545729.VODM607533;
 
 namespace VODM545729
 {
-	public class VODM304477
+	public class VmhHeader
 	{
 		#region defs
 
@@ -50,15 +50,15 @@ namespace VODM545729
 
 		public string VODM789516;
 
-		public VODM388776 VODM195450;
+		public CaptionFormatSet Formats;
 
-		public List<VODM461080> VODM263679;
+		public List<VmhLinkItem> LinkItems;
 
 		#endregion
 		
 		#region Свойства
 
-		public FENNOZA.VODM470887 VODM592340
+		public FENNOZA.VODM470887 HeaderIndex
 		{
 			get;
 			set;
@@ -88,7 +88,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM929592
+		public string Title
 		{
 			get
 			{
@@ -100,7 +100,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM297135
+		public string RootUrl
 		{
 			get
 			{
@@ -117,7 +117,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM545405
+		public string VmhName
 		{
 			get
 			{
@@ -129,7 +129,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM162873
+		public string Folder
 		{
 			get
 			{
@@ -141,7 +141,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM696158
+		public string Url
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM047459
+		public string LinkName
 		{
 			get
 			{
@@ -184,11 +184,11 @@ namespace VODM545729
 			}
 			set
 			{
-				this.linkName = VODM304477.VODM272378(value);
+				this.linkName = VmhHeader.EscapeLink(value);
 			}
 		}
 
-		public string VODM260448
+		public string DisplayName
 		{
 			get
 			{
@@ -204,7 +204,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM410433
+		public string Description
 		{
 			get
 			{
@@ -216,7 +216,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM697827
+		public string Comment
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM604568
+		public string HostName
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace VODM545729
 			}
 		}
 
-		public DateTime VODM954734
+		public DateTime Timestamp
 		{
 			get
 			{
@@ -252,7 +252,7 @@ namespace VODM545729
 			}
 		}
 
-		// key and value of a header used as a JSON entry by the note store (VODM063720, VODM157008)
+		// key and value of a header used as a JSON entry by the note store (LinkNote, LinkNoteStore)
 		public string VODM265397 { get; set; }
 
 		public string VODM628603 { get; set; }
@@ -260,13 +260,13 @@ namespace VODM545729
 		#endregion
 		#region Инициализация методов
 
-		public VODM304477()
+		public VmhHeader()
 		{
 			this.InitializeMembers();
 			this.title = "";
 		}
 
-		public VODM304477(string strServer, int port)
+		public VmhHeader(string strServer, int port)
 		{
 			this.InitializeMembers();
 			this.title = "";
@@ -274,7 +274,7 @@ namespace VODM545729
 			this.hostName += ":" + port;
 		}
 
-		public VODM304477(string strHelpInstance, int nPort, string strTopicName = "")
+		public VmhHeader(string strHelpInstance, int nPort, string strTopicName = "")
 		{
 			this.InitializeMembers();
 			this.title = "";
@@ -295,83 +295,83 @@ namespace VODM545729
 			}
 		}
 
-		public VODM304477(VODM304477 vheader, bool bClone = false)
+		public VmhHeader(VmhHeader vheader, bool bClone = false)
 		{
 			this.InitializeMembers();
-			if (vheader.VODM592340 == null)
+			if (vheader.HeaderIndex == null)
 			{
 			}
 			else if (vheader.VODM617423 == 221)
 			{
-				this.VODM592340 = VODM941980.VODM943899() as VODM490591;
+				this.HeaderIndex = VODM941980.VODM943899() as VODM490591;
 			}
 			else
 			{
-				this.VODM592340 = VODM941980.VODM943899() as VODM461775;
-				this.VODM592340.VODM437200(vheader.VODM617423);
-				this.VODM592340.VODM898810(vheader.VODM871536);
+				this.HeaderIndex = VODM941980.VODM943899() as VODM461775;
+				this.HeaderIndex.VODM437200(vheader.VODM617423);
+				this.HeaderIndex.VODM898810(vheader.VODM871536);
 			}
 			if (bClone)
 			{
-				if (vheader.VODM929592 != null)
+				if (vheader.Title != null)
 				{
-					this.VODM929592 = vheader.VODM929592;
+					this.Title = vheader.Title;
 				}
 				this.VODM617423 = vheader.VODM617423;
 				this.VODM871536 = vheader.VODM871536;
-				this.VODM297135 = vheader.VODM297135;
-				this.VODM545405 = vheader.VODM545405;
-				this.VODM162873 = vheader.VODM162873;
+				this.RootUrl = vheader.RootUrl;
+				this.VmhName = vheader.VmhName;
+				this.Folder = vheader.Folder;
 				this.url = vheader.url;
-				this.SetLinkName(vheader.VODM047459);
-				this.VODM410433 = vheader.VODM410433;
-				this.VODM697827 = vheader.VODM697827;
-				this.VODM604568 = vheader.VODM604568;
-				this.VODM954734 = vheader.VODM954734;
-				this.VODM260448 = vheader.displayName;
+				this.SetLinkName(vheader.LinkName);
+				this.Description = vheader.Description;
+				this.Comment = vheader.Comment;
+				this.HostName = vheader.HostName;
+				this.Timestamp = vheader.Timestamp;
+				this.DisplayName = vheader.displayName;
 			}
 		}
 
-		public VODM304477(VODM164238 vheader)
+		public VmhHeader(VmhHeader31 vheader)
 		{
 			this.InitializeMembers();
-			this.VODM592340 = VODM941980.VODM943899();
+			this.HeaderIndex = VODM941980.VODM943899();
 			this.VODM617423 = 4;
 			this.VODM871536 = 64L;
-			this.VODM929592 = vheader.VODM929592;
-			this.VODM696158 = vheader.VODM696158 ?? "";
-			this.rootUrl = vheader.VODM297135 ?? "";
-			this.VODM162873 = vheader.VODM162873;
-			this.VODM545405 = vheader.VODM545405;
-			this.SetLinkName(vheader.VODM047459 ?? "");
-			this.displayName = vheader.VODM260448 ?? "";
-			this.VODM410433 = vheader.VODM410433 ?? "";
-			this.VODM697827 = vheader.VODM697827 ?? "";
-			this.SetHostName(vheader.VODM604568);
-			this.VODM954734 = vheader.VODM954734;
-			if (vheader.VODM195450 != null)
+			this.Title = vheader.Title;
+			this.Url = vheader.Url ?? "";
+			this.rootUrl = vheader.RootUrl ?? "";
+			this.Folder = vheader.Folder;
+			this.VmhName = vheader.VmhName;
+			this.SetLinkName(vheader.LinkName ?? "");
+			this.displayName = vheader.DisplayName ?? "";
+			this.Description = vheader.Description ?? "";
+			this.Comment = vheader.Comment ?? "";
+			this.SetHostName(vheader.HostName);
+			this.Timestamp = vheader.Timestamp;
+			if (vheader.Formats != null)
 			{
-				this.VODM195450 = new VODM388776(vheader.VODM195450);
+				this.Formats = new CaptionFormatSet(vheader.Formats);
 			}
-			for (int i = 0; vheader.VODM678838 != null && i < vheader.VODM678838.Count; i++)
+			for (int i = 0; vheader.LinkItems != null && i < vheader.LinkItems.Count; i++)
 			{
-				this.VODM263679.Add(new VODM461080(vheader.VODM678838[i], i));
+				this.LinkItems.Add(new VmhLinkItem(vheader.LinkItems[i], i));
 			}
 			if (string.IsNullOrEmpty(this.rootUrl))
 			{
-				this.VODM162873 = this.VODM696158.Replace("/", "\\");
+				this.Folder = this.Url.Replace("/", "\\");
 			}
 			else
 			{
 				int startIndex = ((!this.rootUrl.EndsWith("/")) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
-				if (!this.VODM696158.EndsWith("/") && this.VODM696158.Length > startIndex)
+				if (!this.Url.EndsWith("/") && this.Url.Length > startIndex)
 				{
-					string vODM = this.VODM696158;
+					string vODM = this.Url;
 					if (vODM.EndsWith("."))
 					{
 						vODM = vODM.Remove(vODM.Length - 1, 1);
 					}
-					this.VODM162873 = vODM.Substring(startIndex, vODM.Length - startIndex).Replace("/", "\\") + "\\";
+					this.Folder = vODM.Substring(startIndex, vODM.Length - startIndex).Replace("/", "\\") + "\\";
 				}
 			}
 		}
@@ -379,7 +379,7 @@ namespace VODM545729
 		private void InitializeMembers()
 		{
 			this.headerIndex = new VODM461773();
-			this.VODM592340 = null;
+			this.HeaderIndex = null;
 			this.title = null;
 			this.hostName = VODM334335.VODM426213;
 			this.linkName = "";
@@ -390,9 +390,9 @@ namespace VODM545729
 			this.url = "";
 			this.VODM553218 = "VODM480748";
 			this.VODM789516 = "VODM480748";
-			this.VODM195450 = new VODM388776();
+			this.Formats = new CaptionFormatSet();
 			this.checkedTime = DateTime.Now;
-			this.VODM263679 = new List<VODM461080>();
+			this.LinkItems = new List<VmhLinkItem>();
 			this.generatedId = VODM335786.VODM508589();
 		}
 
@@ -403,7 +403,7 @@ namespace VODM545729
 		/// </summary>
 		private void CheckSimpleHeader()
 		{
-			if (this.VODM592340 == null)
+			if (this.HeaderIndex == null)
 			{
 				throw new Exception("VodmHeaderIndex is null");
 			}
@@ -450,7 +450,7 @@ namespace VODM545729
 		#endregion
 		#region Публичные статические методы
 
-		public static string VODM272378(string strLinkString)
+		public static string EscapeLink(string strLinkString)
 		{
 			string text = strLinkString;
 			text = text.Replace("%", "%25");
@@ -466,9 +466,9 @@ namespace VODM545729
 		public int VODM961563()
 		{
 			int result = 0;
-			if (this.VODM592340 != null && this.VODM592340.VODM618071() != 221)
+			if (this.HeaderIndex != null && this.HeaderIndex.VODM618071() != 221)
 			{
-				result = this.VODM592340.VODM360558();
+				result = this.HeaderIndex.VODM360558();
 			}
 			return result;
 		}
@@ -483,16 +483,16 @@ namespace VODM545729
 			return this.headerSize;
 		}
 
-		public int VODM264358()
+		public int GetLinkItemCount()
 		{
-			return this.VODM263679.Count;
+			return this.LinkItems.Count;
 		}
 
 		public int VODM023034()
 		{
-			for (int num = 0; num < 64 && num < this.VODM263679.Count; num++)
+			for (int num = 0; num < 64 && num < this.LinkItems.Count; num++)
 			{
-				if (this.VODM263679[num].VODM554300)
+				if (this.LinkItems[num].VODM554300)
 				{
 					return num;
 				}
@@ -500,45 +500,45 @@ namespace VODM545729
 			return 0;
 		}
 
-		public VODM461080 VODM951925()
+		public VmhLinkItem VODM951925()
 		{
-			if (this.VODM263679.Count <= 64)
+			if (this.LinkItems.Count <= 64)
 			{
 				return null;
 			}
-			return this.VODM263679[64];
+			return this.LinkItems[64];
 		}
 
-		public VODM461080 VODM507655()
+		public VmhLinkItem VODM507655()
 		{
-			if (this.VODM263679.Count <= 10)
+			if (this.LinkItems.Count <= 10)
 			{
 				return null;
 			}
-			return this.VODM263679[10];
+			return this.LinkItems[10];
 		}
 
-		public VODM461080 VODM340248()
+		public VmhLinkItem VODM340248()
 		{
-			if (this.VODM263679.Count <= 1)
+			if (this.LinkItems.Count <= 1)
 			{
 				return null;
 			}
-			return this.VODM263679[1];
+			return this.LinkItems[1];
 		}
 
-		public VODM461080 VODM941507()
+		public VmhLinkItem VODM941507()
 		{
-			if (this.VODM263679.Count <= 13)
+			if (this.LinkItems.Count <= 13)
 			{
 				return null;
 			}
-			return this.VODM263679[13];
+			return this.LinkItems[13];
 		}
 
 		public bool VODM825175()
 		{
-			if (this.VODM263679.Count <= 16)
+			if (this.LinkItems.Count <= 16)
 			{
 				throw new Exception(MA6xlN40TZUv0QneQ.iba1VhiidXo7C(36784));
 			}
@@ -547,7 +547,7 @@ namespace VODM545729
 
 		public bool VODM649851()
 		{
-			if (this.VODM263679.Count <= 21)
+			if (this.LinkItems.Count <= 21)
 			{
 				throw new Exception(KARjiQ3TNVw8.oXkARuGi3RQ6V(33043));
 			}
@@ -556,7 +556,7 @@ namespace VODM545729
 
 		public void VODM726682(VODM455371 vpd)
 		{
-			if (this.VODM263679.Count <= 31)
+			if (this.LinkItems.Count <= 31)
 			{
 				throw new Exception(NyqAV0ztcFr5.BDMAVQ7KRE9(27932));
 			}
@@ -564,7 +564,7 @@ namespace VODM545729
 
 		public bool VODM097107()
 		{
-			if (this.VODM263679.Count <= 22)
+			if (this.LinkItems.Count <= 22)
 			{
 				throw new Exception(MA6xlN40TZUv0QneQ.iba1VhiidXo7C(24580));
 			}
@@ -573,7 +573,7 @@ namespace VODM545729
 
 		public bool VODM257128()
 		{
-			if (this.VODM263679.Count <= 17)
+			if (this.LinkItems.Count <= 17)
 			{
 				throw new Exception(NyqAV0ztcFr5.BDMAVQ7KRE9(27932));
 			}
@@ -587,7 +587,7 @@ namespace VODM545729
 
 		public void VODM265611(bool bRepeat)
 		{
-			if (this.VODM263679.Count <= 18)
+			if (this.LinkItems.Count <= 18)
 			{
 				throw new Exception(KARjiQ3TNVw8.oXkARuGi3RQ6V(38718));
 			}
@@ -600,9 +600,9 @@ namespace VODM545729
 		public int VODM925778()
 		{
 			int result = 0;
-			for (int i = 0; i < this.VODM263679.Count; i++)
+			for (int i = 0; i < this.LinkItems.Count; i++)
 			{
-				if (this.VODM263679[i].VODM554300)
+				if (this.LinkItems[i].VODM554300)
 				{
 					result = i;
 					break;
@@ -611,34 +611,34 @@ namespace VODM545729
 			return result;
 		}
 
-		public int VODM331632(string strLinkFind)
+		public int FindLinkIndex(string strLinkFind)
 		{
-			if (this.VODM263679 == null || this.VODM263679.Count == 0)
+			if (this.LinkItems == null || this.LinkItems.Count == 0)
 			{
 				return -1;
 			}
 			int num = 0;
 			int num2 = -1;
-			int num3 = Math.Abs(strLinkFind.Length - (this.VODM263679[num].VODM829547?.Length ?? 0));
+			int num3 = Math.Abs(strLinkFind.Length - (this.LinkItems[num].SearchText?.Length ?? 0));
 			do
 			{
-				if (this.VODM263679[num].VODM829547?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0)
+				if (this.LinkItems[num].SearchText?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0)
 				{
 					List<VODM607533> list = new List<VODM607533>();
-					list.Add(this.VODM263679[num].VODM090427);
+					list.Add(this.LinkItems[num].LinkInfo);
 					int k = num;
-					while (this.VODM263679[k].VODM652987 > 0 && list.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[k].VODM652987)
+					while (this.LinkItems[k].ParentOffset > 0 && list.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[k].ParentOffset)
 					{
-						list.Add(this.VODM263679[(int)this.VODM263679[k].VODM652987].VODM525803);
-						k = (int)this.VODM263679[k].VODM652987;
+						list.Add(this.LinkItems[(int)this.LinkItems[k].ParentOffset].VODM525803);
+						k = (int)this.LinkItems[k].ParentOffset;
 					}
-					if (this.VODM263679[k].VODM652987 < 0L)
+					if (this.LinkItems[k].ParentOffset < 0L)
 					{
-						MessageBox.Show(WaVSfnDoSf7l.IdzIbTkz32pqK(8568) + this.VODM263679[k].VODM090427?.VODM396360);
+						MessageBox.Show(WaVSfnDoSf7l.IdzIbTkz32pqK(8568) + this.LinkItems[k].LinkInfo?.VODM396360);
 					}
 					if (list.Count > 0)
 					{
-						list.Sort(VODM304477.CompareByLinkLength);
+						list.Sort(VmhHeader.CompareByLinkLength);
 						for (int i = 0; i < list.Count; i++)
 						{
 							if (i != 0)
@@ -647,7 +647,7 @@ namespace VODM545729
 							}
 							if (list[i] != null && list[i].VODM260381 == strLinkFind)
 							{
-								if (num2 == -1 || num3 < Math.Abs(this.VODM263679[num].VODM829547.Length - strLinkFind.Length))
+								if (num2 == -1 || num3 < Math.Abs(this.LinkItems[num].SearchText.Length - strLinkFind.Length))
 								{
 									num2 = num;
 								}
@@ -661,7 +661,7 @@ namespace VODM545729
 					break;
 				}
 			}
-			while (num < this.VODM263679.Count);
+			while (num < this.LinkItems.Count);
 			return num2;
 		}
 
@@ -670,29 +670,29 @@ namespace VODM545729
 			return (b?.VODM260381?.Length ?? -1) - (a?.VODM260381?.Length ?? -1);
 		}
 
-		public List<VODM607533> VODM150024(string strLinkFind)
+		public List<VODM607533> FindLinkChain(string strLinkFind)
 		{
-			if (this.VODM263679 == null || this.VODM263679.Count == 0)
+			if (this.LinkItems == null || this.LinkItems.Count == 0)
 			{
 				return null;
 			}
 			int num = 0;
 			int num2 = -1;
 			List<VODM607533> lST = null;
-			for (; num < this.VODM263679.Count; num++)
+			for (; num < this.LinkItems.Count; num++)
 			{
-				if (!(this.VODM263679[num].VODM829547?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0))
+				if (!(this.LinkItems[num].SearchText?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0))
 				{
 					continue;
 				}
 				lST = new List<VODM607533>();
-				lST.Add(this.VODM263679[num].VODM090427);
-				while (this.VODM263679[num].VODM652987 > 0 && lST.Count <= this.VODM263679.Count && this.VODM263679.Count > (int)this.VODM263679[num].VODM652987)
+				lST.Add(this.LinkItems[num].LinkInfo);
+				while (this.LinkItems[num].ParentOffset > 0 && lST.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[num].ParentOffset)
 				{
-					lST.Add(this.VODM263679[(int)this.VODM263679[num].VODM652987].VODM525803);
-					num = (int)this.VODM263679[num].VODM652987;
+					lST.Add(this.LinkItems[(int)this.LinkItems[num].ParentOffset].VODM525803);
+					num = (int)this.LinkItems[num].ParentOffset;
 				}
-				lST.Sort(VODM304477.CompareByLinkLength);
+				lST.Sort(VmhHeader.CompareByLinkLength);
 				int num4 = strLinkFind.Length + VODM334335.VODM426213.PadLeft(Math.Max(0, 100 - strLinkFind.Length)).Length;
 				int num5 = 0;
 				while (num5 < lST.Count && lST[num5] != null && lST[num5].VODM260381 != null && lST[num5].VODM260381.Length > num4)
@@ -713,7 +713,7 @@ namespace VODM545729
 			return lST;
 		}
 
-		public VODM461080 VODM029726(string strLinkFind, int nTitleLinkPosition = 0)
+		public VmhLinkItem FindLink(string strLinkFind, int nTitleLinkPosition = 0)
 		{
 			if (strLinkFind == null)
 			{
@@ -723,21 +723,21 @@ namespace VODM545729
 			{
 				throw new ArgumentException(KARjiQ3TNVw8.oXkARuGi3RQ6V(10718));
 			}
-			int num = this.VODM331632(strLinkFind);
+			int num = this.FindLinkIndex(strLinkFind);
 			if (num != -1)
 			{
-				return this.VODM263679[num];
+				return this.LinkItems[num];
 			}
 			return null;
 		}
-		public string VODM217513()
+		public string Serialize()
 		{
 			string text = this.title + "\0";
 			text += this.linkName + "\0";
 			return text + this.displayName + "\0";
 		}
 
-		public void VODM759846(string strFindedHead)
+		public void Deserialize(string strFindedHead)
 		{
 			char[] value = "\0".ToCharArray();
 			string[] array = strFindedHead.ToString().Split(value, StringSplitOptions.None);
@@ -759,52 +759,52 @@ namespace VODM545729
 				this.linkName = "";
 				this.displayName = "";
 			}
-			this.VODM592340 = null;
+			this.HeaderIndex = null;
 		}
 
 		public void VODM662245()
 		{
-			if (this.VODM263679 != null && this.VODM263679.Count >= 64)
+			if (this.LinkItems != null && this.LinkItems.Count >= 64)
 			{
-				VODM221617.VODM303957(this.VODM263679, false);
+				VODM221617.VODM303957(this.LinkItems, false);
 			}
 		}
 
-		public List<VODM607533> VODM880271()
+		public List<VODM607533> GetLinkInfos()
 		{
-			return (from link in this.VODM263679
-				select link.VODM090427).ToList<VODM607533>();
+			return (from link in this.LinkItems
+				select link.LinkInfo).ToList<VODM607533>();
 		}
 
-		public void VODM646094(List<VODM607533> lst)
+		public void SetLinkInfos(List<VODM607533> lst)
 		{
-			for (int i = 0; i < this.VODM263679.Count; i++)
+			for (int i = 0; i < this.LinkItems.Count; i++)
 			{
-				this.VODM263679[i].VODM090427 = lst[i];
+				this.LinkItems[i].LinkInfo = lst[i];
 			}
 		}
 
-		public Point VODM224815(string strLinkFind)
+		public Point FindLinkLocation(string strLinkFind)
 		{
-			int num = this.VODM331632(strLinkFind);
+			int num = this.FindLinkIndex(strLinkFind);
 			if (num != -1)
 			{
-				return this.VODM263679[num].VODM090427.VODM479557;
+				return this.LinkItems[num].LinkInfo.VODM479557;
 			}
 			return new Point(-1, -1);
 		}
 
-		public string VODM511007(int nIndex)
+		public string GetLinkItemText(int nIndex)
 		{
-			if (this.VODM263679.Count <= nIndex)
+			if (this.LinkItems.Count <= nIndex)
 			{
 				return null;
 			}
-			return this.VODM263679[nIndex].VODM217513();
+			return this.LinkItems[nIndex].Serialize();
 		}
 		#endregion
 	}
-	public class VODM461080
+	public class VmhLinkItem
 	{
 		private int firstLength;
 
@@ -895,7 +895,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM162873
+		public string Folder
 		{
 			get
 			{
@@ -907,7 +907,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM297135
+		public string RootUrl
 		{
 			get
 			{
@@ -919,7 +919,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM696158
+		public string Url
 		{
 			get
 			{
@@ -931,7 +931,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM545405
+		public string VmhName
 		{
 			get
 			{
@@ -943,7 +943,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM047459
+		public string LinkName
 		{
 			get
 			{
@@ -955,7 +955,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM461754
+		public string LinkType
 		{
 			get
 			{
@@ -979,7 +979,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM831155
+		public string SourceLink
 		{
 			get
 			{
@@ -991,7 +991,7 @@ namespace VODM545729
 			}
 		}
 
-		public DateTime VODM954734
+		public DateTime Timestamp
 		{
 			get
 			{
@@ -1003,7 +1003,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM120108
+		public string LinkTarget
 		{
 			get
 			{
@@ -1015,7 +1015,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM374201
+		public string Link
 		{
 			get
 			{
@@ -1027,7 +1027,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM829547
+		public string SearchText
 		{
 			get
 			{
@@ -1039,7 +1039,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM957137
+		public string AlternateLink
 		{
 			get
 			{
@@ -1051,7 +1051,7 @@ namespace VODM545729
 			}
 		}
 
-		public VODM929925 VODM090427
+		public VODM929925 LinkInfo
 		{
 			get
 			{
@@ -1063,7 +1063,7 @@ namespace VODM545729
 			}
 		}
 
-		public long VODM652987
+		public long ParentOffset
 		{
 			get
 			{
@@ -1081,7 +1081,7 @@ namespace VODM545729
 			{
 				VODM607533 vODM = VODM598635.VODM924186(3);
 				vODM.VODM260381 = this.alternateLink;
-				vODM.VODM374201 = this.VODM374201;
+				vODM.Link = this.Link;
 				return vODM;
 			}
 		}
@@ -1097,101 +1097,101 @@ namespace VODM545729
 		#endregion
 		#region Инициализация методов
 
-		public VODM461080(VODM860678 vhi31, int nIndex)
+		public VmhLinkItem(VmhLinkItem31 vhi31, int nIndex)
 		{
 			this.VODM030049 = vhi31.VODM030049;
 			this.VODM558729 = vhi31.VODM558729;
 			this.VODM489510 = vhi31.VODM489510;
 			this.VODM755198 = vhi31.VODM755198;
-			this.VODM162873 = vhi31.VODM162873;
-			this.VODM297135 = vhi31.VODM297135;
-			this.VODM696158 = vhi31.VODM696158;
-			this.VODM545405 = vhi31.VODM545405;
-			this.VODM047459 = vhi31.VODM047459;
-			this.VODM461754 = vhi31.VODM461754 ?? "";
+			this.Folder = vhi31.Folder;
+			this.RootUrl = vhi31.RootUrl;
+			this.Url = vhi31.Url;
+			this.VmhName = vhi31.VmhName;
+			this.LinkName = vhi31.LinkName;
+			this.LinkType = vhi31.LinkType ?? "";
 			this.VODM981054 = vhi31.VODM981054 ?? "";
-			this.VODM831155 = vhi31.VODM831155;
-			this.VODM954734 = vhi31.VODM954734;
-			this.VODM120108 = "";
-			this.VODM374201 = vhi31.VODM374201 ?? "";
-			this.VODM829547 = vhi31.VODM829547;
-			this.VODM957137 = vhi31.VODM957137;
-			this.VODM652987 = vhi31.VODM652987;
+			this.SourceLink = vhi31.SourceLink;
+			this.Timestamp = vhi31.Timestamp;
+			this.LinkTarget = "";
+			this.Link = vhi31.Link ?? "";
+			this.SearchText = vhi31.SearchText;
+			this.AlternateLink = vhi31.AlternateLink;
+			this.ParentOffset = vhi31.ParentOffset;
 			this.VODM459856 = nIndex;
 		}
 
-		public VODM461080() : this(0, "", "", 0L, "")
+		public VmhLinkItem() : this(0, "", "", 0L, "")
 		{
 			this.VODM459856 = -1;
 		}
 
-		public VODM461080(int nLen, string strVmhName, string strMediaName, long loffset, string strLink)
+		public VmhLinkItem(int nLen, string strVmhName, string strMediaName, long loffset, string strLink)
 		{
 			this.VODM459856 = -1;
 			this.VODM030049 = nLen;
 			this.VODM558729 = nLen;
 			this.VODM489510 = nLen;
 			this.VODM755198 = nLen;
-			this.VODM162873 = "";
-			this.VODM297135 = "";
-			this.VODM696158 = "";
-			this.VODM545405 = strVmhName;
-			this.VODM047459 = strMediaName;
-			this.VODM461754 = "";
+			this.Folder = "";
+			this.RootUrl = "";
+			this.Url = "";
+			this.VmhName = strVmhName;
+			this.LinkName = strMediaName;
+			this.LinkType = "";
 			this.VODM981054 = "";
-			this.VODM120108 = "";
-			this.VODM374201 = strLink;
-			this.VODM829547 = strLink;
-			this.VODM957137 = "";
-			this.VODM831155 = strLink;
-			this.VODM954734 = DateTime.Now;
-			this.VODM652987 = loffset;
+			this.LinkTarget = "";
+			this.Link = strLink;
+			this.SearchText = strLink;
+			this.AlternateLink = "";
+			this.SourceLink = strLink;
+			this.Timestamp = DateTime.Now;
+			this.ParentOffset = loffset;
 		}
 
 		#endregion
 		#region Публичные методы
 
-		public string VODM217513()
+		public string Serialize()
 		{
 			string text = "";
-			string text2 = this.VODM374201.Replace("@t", "");
+			string text2 = this.Link.Replace("@t", "");
 			string text3 = (string.IsNullOrEmpty(this.alternateLink) ? text2 : this.alternateLink);
 			VODM042076 vODM = new VODM042076();
 			VODM688074 vODM2 = vODM.VODM881718(text3, out var _);
-			if (this.VODM461754.Length == 0)
+			if (this.LinkType.Length == 0)
 			{
-				this.VODM461754 = Interaction.IIf(vODM2 == VODM688074.VODM645631, vODM.VODM353958(), vODM.VODM534150()).ToString();
+				this.LinkType = Interaction.IIf(vODM2 == VODM688074.VODM645631, vODM.VODM353958(), vODM.VODM534150()).ToString();
 			}
 			if (this.VODM981054.Length == 0 && vODM2 == VODM688074.VODM156768)
 			{
 				this.VODM981054 = vODM.VODM557765();
 			}
-			if (this.VODM120108.Length == 0)
+			if (this.LinkTarget.Length == 0)
 			{
 				if (vODM2 == VODM688074.VODM645631)
 				{
-					this.VODM120108 = text2;
+					this.LinkTarget = text2;
 				}
 				if (vODM2 == VODM688074.VODM156768)
 				{
-					this.VODM120108 = text2;
+					this.LinkTarget = text2;
 				}
 				if (VODM334335.VODM025297 == vODM2)
 				{
-					this.VODM120108 = text2;
+					this.LinkTarget = text2;
 				}
 				if (VODM334335.VODM337060 == vODM2)
 				{
-					this.VODM120108 = text2;
+					this.LinkTarget = text2;
 				}
-				if (this.VODM120108.IndexOf("#", StringComparison.CurrentCultureIgnoreCase) == 0)
+				if (this.LinkTarget.IndexOf("#", StringComparison.CurrentCultureIgnoreCase) == 0)
 				{
-					this.VODM120108 = this.VODM120108.Remove(0, this.VODM120108.LastIndexOf("#", StringComparison.CurrentCultureIgnoreCase) + 1);
+					this.LinkTarget = this.LinkTarget.Remove(0, this.LinkTarget.LastIndexOf("#", StringComparison.CurrentCultureIgnoreCase) + 1);
 				}
 			}
-			if (this.VODM461754.Length != 0)
+			if (this.LinkType.Length != 0)
 			{
-				text += WaVSfnDoSf7l.IdzIbTkz32pqK(29939) + this.VODM461754;
+				text += WaVSfnDoSf7l.IdzIbTkz32pqK(29939) + this.LinkType;
 			}
 			if (this.VODM981054.Length != 0)
 			{
@@ -1201,13 +1201,13 @@ namespace VODM545729
 				}
 				text = text + NyqAV0ztcFr5.BDMAVQ7KRE9(26286) + this.VODM981054;
 			}
-			if (this.VODM120108.Length != 0)
+			if (this.LinkTarget.Length != 0)
 			{
 				if (text.Length != 0)
 				{
 					text += KARjiQ3TNVw8.oXkARuGi3RQ6V(1132);
 				}
-				text = text + MA6xlN40TZUv0QneQ.iba1VhiidXo7C(31816) + this.VODM120108;
+				text = text + MA6xlN40TZUv0QneQ.iba1VhiidXo7C(31816) + this.LinkTarget;
 			}
 			return text;
 		}
@@ -1215,29 +1215,29 @@ namespace VODM545729
 		#endregion
 		#region Дополнительные публичные методы
 
-		public VODM461080 VODM137803()
+		public VmhLinkItem Clone()
 		{
-			VODM461080 clone = new VODM461080();
+			VmhLinkItem clone = new VmhLinkItem();
 			clone.VODM459856 = this.VODM459856;
 			clone.VODM030049 = this.VODM030049;
 			clone.VODM558729 = this.VODM558729;
 			clone.VODM489510 = this.VODM489510;
 			clone.VODM755198 = this.VODM755198;
-			clone.VODM162873 = this.VODM162873;
-			clone.VODM297135 = this.VODM297135;
-			clone.VODM696158 = this.VODM696158;
-			clone.VODM545405 = this.VODM545405;
-			clone.VODM047459 = this.VODM047459;
-			clone.VODM461754 = this.VODM461754;
+			clone.Folder = this.Folder;
+			clone.RootUrl = this.RootUrl;
+			clone.Url = this.Url;
+			clone.VmhName = this.VmhName;
+			clone.LinkName = this.LinkName;
+			clone.LinkType = this.LinkType;
 			clone.VODM981054 = this.VODM981054;
-			clone.VODM831155 = this.VODM831155;
-			clone.VODM954734 = this.VODM954734;
-			clone.VODM120108 = this.VODM120108;
-			clone.VODM374201 = this.VODM374201;
-			clone.VODM829547 = this.VODM829547;
-			clone.VODM957137 = this.VODM957137;
-			clone.VODM090427 = this.VODM090427;
-			clone.VODM652987 = this.VODM652987;
+			clone.SourceLink = this.SourceLink;
+			clone.Timestamp = this.Timestamp;
+			clone.LinkTarget = this.LinkTarget;
+			clone.Link = this.Link;
+			clone.SearchText = this.SearchText;
+			clone.AlternateLink = this.AlternateLink;
+			clone.LinkInfo = this.LinkInfo;
+			clone.ParentOffset = this.ParentOffset;
 			return clone;
 		}
 
@@ -1247,12 +1247,12 @@ namespace VODM545729
 			this.VODM558729 = 0;
 			this.VODM489510 = 0;
 			this.VODM755198 = 0;
-			this.VODM374201 = VODM334335.VODM026623;
-			this.VODM829547 = VODM334335.VODM026623;
+			this.Link = VODM334335.VODM026623;
+			this.SearchText = VODM334335.VODM026623;
 		}
 		#endregion
 	}
-	public class VODM070194
+	public class CaptionFormat
 	{
 		private Color backColor;
 
@@ -1271,7 +1271,7 @@ namespace VODM545729
 		private string style;
 
 		#region Свойства
-		public Color VODM884539
+		public Color ForeColor
 		{
 			get
 			{
@@ -1283,7 +1283,7 @@ namespace VODM545729
 			}
 		}
 
-		public Color VODM948174
+		public Color BackColor
 		{
 			get
 			{
@@ -1319,7 +1319,7 @@ namespace VODM545729
 			}
 		}
 
-		public Font VODM383483
+		public Font Font
 		{
 			get
 			{
@@ -1343,7 +1343,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM083217
+		public string Text
 		{
 			get
 			{
@@ -1370,19 +1370,19 @@ namespace VODM545729
 		#endregion
 		#region Инициализация методов
 
-		public VODM070194(VODM139682 fci31)
+		public CaptionFormat(CaptionFormat31 fci31)
 		{
-			this.foreColor = fci31.VODM884539;
-			this.backColor = fci31.VODM948174;
+			this.foreColor = fci31.ForeColor;
+			this.backColor = fci31.BackColor;
 			this.spacingBefore = fci31.VODM579279;
 			this.spacingAfter = fci31.VODM921019;
-			this.font = fci31.VODM383483;
+			this.font = fci31.Font;
 			this.location = fci31.VODM887146;
-			this.text = fci31.VODM083217;
+			this.text = fci31.Text;
 			this.style = fci31.VODM305423;
 		}
 
-		public VODM070194()
+		public CaptionFormat()
 		{
 			this.style = MA6xlN40TZUv0QneQ.iba1VhiidXo7C(19513);
 			this.text = NyqAV0ztcFr5.BDMAVQ7KRE9(32834);
@@ -1391,24 +1391,24 @@ namespace VODM545729
 		#endregion
 		#region Публичные методы
 
-		public VODM070194 VODM137803()
+		public CaptionFormat Clone()
 		{
-			VODM070194 clone = new VODM070194();
-			clone.VODM884539 = this.foreColor;
-			clone.VODM948174 = this.backColor;
+			CaptionFormat clone = new CaptionFormat();
+			clone.ForeColor = this.foreColor;
+			clone.BackColor = this.backColor;
 			clone.VODM579279 = this.spacingBefore;
 			clone.VODM921019 = this.spacingAfter;
-			clone.VODM383483 = this.font;
+			clone.Font = this.font;
 			clone.VODM887146 = this.location;
-			clone.VODM083217 = this.text;
+			clone.Text = this.text;
 			clone.VODM305423 = this.style;
 			return clone;
 		}
 
 		/// <summary>
-		/// Reads the format written by VODM217513 (Base64, so that it holds no '|')
+		/// Reads the format written by Serialize (Base64, so that it holds no '|')
 		/// </summary>
-		public void VODM759846(string str)
+		public void Deserialize(string str)
 		{
 			string[] array = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(str)).Split('\0');
 			if (array.Length >= 8)
@@ -1424,7 +1424,7 @@ namespace VODM545729
 			}
 		}
 
-		public string VODM217513()
+		public string Serialize()
 		{
 			string str = string.Join("\0", new string[]
 			{
@@ -1441,33 +1441,33 @@ namespace VODM545729
 		}
 		#endregion
 	}
-	public class VODM388776
+	public class CaptionFormatSet
 	{
-		public VODM070194 VODM394954;
+		public CaptionFormat VODM394954;
 
-		public VODM070194 VODM256942;
+		public CaptionFormat VODM256942;
 
-		public VODM070194 VODM853793;
+		public CaptionFormat VODM853793;
 
-		public VODM070194 VODM725363;
+		public CaptionFormat VODM725363;
 
-		public VODM070194 VODM969766;
+		public CaptionFormat VODM969766;
 
-		public VODM070194 VODM851579;
+		public CaptionFormat VODM851579;
 
 		#region Инициализация методов
 
-		public VODM388776(VODM734348 fc31)
+		public CaptionFormatSet(CaptionFormatSet31 fc31)
 		{
-			this.VODM394954 = new VODM070194(fc31.VODM394954);
-			this.VODM256942 = new VODM070194(fc31.VODM256942);
-			this.VODM853793 = new VODM070194(fc31.VODM853793);
-			this.VODM725363 = new VODM070194(fc31.VODM725363);
-			this.VODM969766 = new VODM070194(fc31.VODM969766);
-			this.VODM851579 = new VODM070194(fc31.VODM851579);
+			this.VODM394954 = new CaptionFormat(fc31.VODM394954);
+			this.VODM256942 = new CaptionFormat(fc31.VODM256942);
+			this.VODM853793 = new CaptionFormat(fc31.VODM853793);
+			this.VODM725363 = new CaptionFormat(fc31.VODM725363);
+			this.VODM969766 = new CaptionFormat(fc31.VODM969766);
+			this.VODM851579 = new CaptionFormat(fc31.VODM851579);
 		}
 
-		public VODM388776()
+		public CaptionFormatSet()
 		{
 			this.VODM394954 = VODM062921.VODM924186();
 			this.VODM256942 = VODM062921.VODM924186();
@@ -1480,37 +1480,37 @@ namespace VODM545729
 		#endregion
 		#region Публичные методы
 
-		public VODM388776 VODM137803()
+		public CaptionFormatSet Clone()
 		{
-			VODM388776 clone = new VODM388776();
+			CaptionFormatSet clone = new CaptionFormatSet();
 			if (this.VODM394954 != null)
 			{
-				clone.VODM394954 = this.VODM394954.VODM137803();
+				clone.VODM394954 = this.VODM394954.Clone();
 			}
 			if (this.VODM256942 != null)
 			{
-				clone.VODM256942 = this.VODM256942.VODM137803();
+				clone.VODM256942 = this.VODM256942.Clone();
 			}
 			if (this.VODM853793 != null)
 			{
-				clone.VODM853793 = this.VODM853793.VODM137803();
+				clone.VODM853793 = this.VODM853793.Clone();
 			}
 			if (this.VODM725363 != null)
 			{
-				clone.VODM725363 = this.VODM725363.VODM137803();
+				clone.VODM725363 = this.VODM725363.Clone();
 			}
 			if (this.VODM969766 != null)
 			{
-				clone.VODM969766 = this.VODM969766.VODM137803();
+				clone.VODM969766 = this.VODM969766.Clone();
 			}
 			if (this.VODM851579 != null)
 			{
-				clone.VODM851579 = this.VODM851579.VODM137803();
+				clone.VODM851579 = this.VODM851579.Clone();
 			}
 			return clone;
 		}
 
-		public void VODM759846(string str64)
+		public void Deserialize(string str64)
 		{
 			string[] array = str64.ToString().Split('|');
 			if (array != null && array.Length >= 6)
@@ -1521,18 +1521,18 @@ namespace VODM545729
 				this.VODM725363 = VODM062921.VODM924186();
 				this.VODM969766 = VODM062921.VODM924186();
 				this.VODM851579 = VODM062921.VODM924186();
-				this.VODM394954.VODM759846(array[0].ToString());
-				this.VODM256942.VODM759846(array[1].ToString());
-				this.VODM853793.VODM759846(array[2].ToString());
-				this.VODM725363.VODM759846(array[3].ToString());
-				this.VODM969766.VODM759846(array[4].ToString());
-				this.VODM851579.VODM759846(array[5].ToString());
+				this.VODM394954.Deserialize(array[0].ToString());
+				this.VODM256942.Deserialize(array[1].ToString());
+				this.VODM853793.Deserialize(array[2].ToString());
+				this.VODM725363.Deserialize(array[3].ToString());
+				this.VODM969766.Deserialize(array[4].ToString());
+				this.VODM851579.Deserialize(array[5].ToString());
 			}
 		}
 
-		public string VODM217513()
+		public string Serialize()
 		{
-			return this.VODM394954.VODM217513() + "|" + this.VODM256942.VODM217513() + "|" + this.VODM853793.VODM217513() + "|" + this.VODM725363.VODM217513() + "|" + this.VODM969766.VODM217513() + "|" + this.VODM851579.VODM217513() + "|";
+			return this.VODM394954.Serialize() + "|" + this.VODM256942.Serialize() + "|" + this.VODM853793.Serialize() + "|" + this.VODM725363.Serialize() + "|" + this.VODM969766.Serialize() + "|" + this.VODM851579.Serialize() + "|";
 		}
 		#endregion
 	}

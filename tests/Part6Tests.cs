@@ -13,58 +13,58 @@ namespace Tests
 	// Part 6: VMH headers and link items, caption formats, settings and note store, Word to CHM
 	public class Part6Tests
 	{
-		private static VODM304477 HeaderWithLinks(params string[] links)
+		private static VmhHeader HeaderWithLinks(params string[] links)
 		{
-			VODM304477 header = new VODM304477();
+			VmhHeader header = new VmhHeader();
 			foreach (string link in links)
 			{
-				header.VODM263679.Add(new VODM461080(1, "vmh", "media", 0, link));
+				header.LinkItems.Add(new VmhLinkItem(1, "vmh", "media", 0, link));
 			}
-			header.VODM646094(links.Select((link, i) => new VODM607533 { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
+			header.SetLinkInfos(links.Select((link, i) => new VODM607533 { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
 			return header;
 		}
 
 		[Fact]
 		public void HeaderEscapesUrlAndLinkNameAndCutsTheRoot()
 		{
-			VODM304477 header = new VODM304477();
-			header.VODM929592 = "Help";
-			header.VODM297135 = "C:\\help";
-			header.VODM696158 = "C:\\help\\my page%.htm";
-			header.VODM047459 = "a b'(c);";
-			Assert.Equal("my%20page%25.htm", header.VODM696158);
-			Assert.Equal("a%20b%27%28c%29%3B", header.VODM047459);
-			Assert.Equal("a%20b%27%28c%29%3B", header.VODM260448);
-			Assert.Throws<NotSupportedException>(() => header.VODM297135 = new string('x', 251));
+			VmhHeader header = new VmhHeader();
+			header.Title = "Help";
+			header.RootUrl = "C:\\help";
+			header.Url = "C:\\help\\my page%.htm";
+			header.LinkName = "a b'(c);";
+			Assert.Equal("my%20page%25.htm", header.Url);
+			Assert.Equal("a%20b%27%28c%29%3B", header.LinkName);
+			Assert.Equal("a%20b%27%28c%29%3B", header.DisplayName);
+			Assert.Throws<NotSupportedException>(() => header.RootUrl = new string('x', 251));
 		}
 
 		[Fact]
 		public void HelpInstanceStringAndServerCtorAreKept()
 		{
-			VODM304477 header = new VODM304477("host\\intro.htm\\Introduction\\Guide", 0, "");
-			Assert.Equal("host", header.VODM604568);
-			Assert.Equal("Guide\0intro.htm\0Introduction\0", header.VODM217513());
-			Assert.Equal("", new VODM304477("host\\only", 0, "").VODM047459);
-			Assert.Equal("srv:8080", new VODM304477("srv", 8080).VODM604568);
+			VmhHeader header = new VmhHeader("host\\intro.htm\\Introduction\\Guide", 0, "");
+			Assert.Equal("host", header.HostName);
+			Assert.Equal("Guide\0intro.htm\0Introduction\0", header.Serialize());
+			Assert.Equal("", new VmhHeader("host\\only", 0, "").LinkName);
+			Assert.Equal("srv:8080", new VmhHeader("srv", 8080).HostName);
 		}
 
 		[Fact]
 		public void CloneCopiesEveryFieldOnce()
 		{
-			VODM304477 header = new VODM304477();
-			header.VODM297135 = "C:\\help";
-			header.VODM696158 = "C:\\help\\a b.htm";
-			header.VODM047459 = "x y";
-			header.VODM260448 = "Shown";
-			header.VODM929592 = "T";
-			VODM304477 clone = new VODM304477(header, true);
-			Assert.Null(clone.VODM592340);
-			Assert.Equal(new[] { "C:\\help\\", "a%20b.htm" }, new[] { clone.VODM297135, clone.VODM696158 });
-			Assert.Equal("T\0x%20y\0Shown\0", new VODM304477(clone, true).VODM217513());
-			header.VODM592340 = VODM941980.VODM943899();
+			VmhHeader header = new VmhHeader();
+			header.RootUrl = "C:\\help";
+			header.Url = "C:\\help\\a b.htm";
+			header.LinkName = "x y";
+			header.DisplayName = "Shown";
+			header.Title = "T";
+			VmhHeader clone = new VmhHeader(header, true);
+			Assert.Null(clone.HeaderIndex);
+			Assert.Equal(new[] { "C:\\help\\", "a%20b.htm" }, new[] { clone.RootUrl, clone.Url });
+			Assert.Equal("T\0x%20y\0Shown\0", new VmhHeader(clone, true).Serialize());
+			header.HeaderIndex = VODM941980.VODM943899();
 			header.VODM617423 = 4;
 			header.VODM871536 = 64;
-			VODM304477 indexed = new VODM304477(header, true);
+			VmhHeader indexed = new VmhHeader(header, true);
 			Assert.Equal(4, indexed.VODM961563());
 			Assert.Equal(64, indexed.VODM871536);
 		}
@@ -72,136 +72,136 @@ namespace Tests
 		[Fact]
 		public void UpgradeCarriesTheOldHeaderItsItemsAndFormats()
 		{
-			VODM164238 old = new VODM164238("", 0);
-			old.VODM929592 = "Old";
-			old.VODM297135 = "http://host/help";
-			old.VODM696158 = "http://host/help/sub/page.htm";
-			old.VODM047459 = "link";
-			old.VODM260448 = "Display";
-			old.VODM604568 = "host";
-			old.VODM195450 = new VODM734348();
-			old.VODM195450.VODM256942.VODM884539 = Color.Red;
-			old.VODM678838 = new List<VODM860678> { new VODM860678 { VODM030049 = 5, VODM374201 = "a.htm", VODM829547 = "a.htm" } };
-			VODM304477 header = new VODM304477(old);
-			Assert.Equal("Old\0link\0Display\0", header.VODM217513());
-			Assert.Equal(new[] { "host", "sub\\page.htm\\" }, new[] { header.VODM604568, header.VODM162873 });
-			Assert.Equal(Color.Red.ToArgb(), header.VODM195450.VODM256942.VODM884539.ToArgb());
-			Assert.Equal(5, header.VODM263679[0].VODM030049);
-			Assert.Equal("type=topic; target=a.htm", header.VODM511007(0));
-			VODM304477 parsed = new VODM304477(new VODM164238("host\\p.htm\\disp\\Title", 0) { VODM195450 = new VODM734348(new VODM979198()) });
-			Assert.Equal(new[] { "host", "Title\0p.htm\0disp\0" }, new[] { parsed.VODM604568, parsed.VODM217513() });
-			Assert.Equal("Default", parsed.VODM195450.VODM851579.VODM305423);
+			VmhHeader31 old = new VmhHeader31("", 0);
+			old.Title = "Old";
+			old.RootUrl = "http://host/help";
+			old.Url = "http://host/help/sub/page.htm";
+			old.LinkName = "link";
+			old.DisplayName = "Display";
+			old.HostName = "host";
+			old.Formats = new CaptionFormatSet31();
+			old.Formats.VODM256942.ForeColor = Color.Red;
+			old.LinkItems = new List<VmhLinkItem31> { new VmhLinkItem31 { VODM030049 = 5, Link = "a.htm", SearchText = "a.htm" } };
+			VmhHeader header = new VmhHeader(old);
+			Assert.Equal("Old\0link\0Display\0", header.Serialize());
+			Assert.Equal(new[] { "host", "sub\\page.htm\\" }, new[] { header.HostName, header.Folder });
+			Assert.Equal(Color.Red.ToArgb(), header.Formats.VODM256942.ForeColor.ToArgb());
+			Assert.Equal(5, header.LinkItems[0].VODM030049);
+			Assert.Equal("type=topic; target=a.htm", header.GetLinkItemText(0));
+			VmhHeader parsed = new VmhHeader(new VmhHeader31("host\\p.htm\\disp\\Title", 0) { Formats = new CaptionFormatSet31(new VODM979198()) });
+			Assert.Equal(new[] { "host", "Title\0p.htm\0disp\0" }, new[] { parsed.HostName, parsed.Serialize() });
+			Assert.Equal("Default", parsed.Formats.VODM851579.VODM305423);
 		}
 
 		[Fact]
 		public void HeaderStringRoundTripsEmptyFields()
 		{
-			VODM304477 header = new VODM304477();
-			header.VODM047459 = "intro.htm";
-			VODM304477 back = new VODM304477();
-			back.VODM929592 = "stale";
-			back.VODM759846(header.VODM217513());
-			Assert.Equal("\0intro.htm\0\0", back.VODM217513());
+			VmhHeader header = new VmhHeader();
+			header.LinkName = "intro.htm";
+			VmhHeader back = new VmhHeader();
+			back.Title = "stale";
+			back.Deserialize(header.Serialize());
+			Assert.Equal("\0intro.htm\0\0", back.Serialize());
 			back.VODM546838("Title\0\0\0");
-			Assert.Equal("Title", back.VODM929592);
+			Assert.Equal("Title", back.Title);
 		}
 
 		[Fact]
 		public void FindLinkReturnsTheMatchingItem()
 		{
-			VODM304477 header = HeaderWithLinks("a.htm", "b.htm", "c.htm");
-			Assert.Same(header.VODM263679[1], header.VODM029726("b.htm"));
-			Assert.Equal(new Point(2, 7), header.VODM224815("c.htm"));
-			Assert.Null(header.VODM029726("none.htm"));
-			Assert.Equal(new Point(-1, -1), header.VODM224815("none.htm"));
-			Assert.Equal("b.htm", header.VODM150024("b.htm").Single().VODM260381);
-			Assert.Equal(3, header.VODM880271().Count);
-			Assert.Throws<ArgumentNullException>(() => header.VODM029726(null));
-			Assert.Throws<ArgumentException>(() => header.VODM029726(""));
-			header.VODM263679[2].VODM652987 = 1;
-			Assert.Equal("b.htm", header.VODM150024("c.htm")[1].VODM374201);
-			Assert.Equal(new Point(2, 7), header.VODM224815("c.htm"));
-			Assert.Same(header.VODM263679[2], header.VODM029726("c.htm"));
-			header.VODM263679.Add(new VODM461080());
-			Assert.Equal("type=topic", header.VODM511007(3));
+			VmhHeader header = HeaderWithLinks("a.htm", "b.htm", "c.htm");
+			Assert.Same(header.LinkItems[1], header.FindLink("b.htm"));
+			Assert.Equal(new Point(2, 7), header.FindLinkLocation("c.htm"));
+			Assert.Null(header.FindLink("none.htm"));
+			Assert.Equal(new Point(-1, -1), header.FindLinkLocation("none.htm"));
+			Assert.Equal("b.htm", header.FindLinkChain("b.htm").Single().VODM260381);
+			Assert.Equal(3, header.GetLinkInfos().Count);
+			Assert.Throws<ArgumentNullException>(() => header.FindLink(null));
+			Assert.Throws<ArgumentException>(() => header.FindLink(""));
+			header.LinkItems[2].ParentOffset = 1;
+			Assert.Equal("b.htm", header.FindLinkChain("c.htm")[1].Link);
+			Assert.Equal(new Point(2, 7), header.FindLinkLocation("c.htm"));
+			Assert.Same(header.LinkItems[2], header.FindLink("c.htm"));
+			header.LinkItems.Add(new VmhLinkItem());
+			Assert.Equal("type=topic", header.GetLinkItemText(3));
 		}
 
 		[Fact]
 		public void FindLinkStopsOnCyclesAndBadParentsAndSkipsUnsetFields()
 		{
-			VODM304477 header = HeaderWithLinks("a.htm", "b.htm", "c.htm");
-			header.VODM263679[1].VODM652987 = 2;
-			header.VODM263679[2].VODM652987 = 1;
-			header.VODM263679[0].VODM652987 = 99;
-			Assert.Same(header.VODM263679[1], header.VODM029726("b.htm"));
-			Assert.NotNull(header.VODM150024("c.htm"));
-			Assert.Same(header.VODM263679[0], header.VODM029726("a.htm"));
-			VODM304477 unset = new VODM304477();
-			unset.VODM263679.Add(new VODM461080());
-			unset.VODM263679.Add(new VODM461080(1, "v", "m", 0, "x.htm"));
-			Assert.Null(unset.VODM029726("x.htm"));
-			unset.VODM263679.Add(new VODM461080(1, "v", "m", 0, new string('y', 150)));
-			Assert.NotNull(unset.VODM150024(new string('y', 150)));
+			VmhHeader header = HeaderWithLinks("a.htm", "b.htm", "c.htm");
+			header.LinkItems[1].ParentOffset = 2;
+			header.LinkItems[2].ParentOffset = 1;
+			header.LinkItems[0].ParentOffset = 99;
+			Assert.Same(header.LinkItems[1], header.FindLink("b.htm"));
+			Assert.NotNull(header.FindLinkChain("c.htm"));
+			Assert.Same(header.LinkItems[0], header.FindLink("a.htm"));
+			VmhHeader unset = new VmhHeader();
+			unset.LinkItems.Add(new VmhLinkItem());
+			unset.LinkItems.Add(new VmhLinkItem(1, "v", "m", 0, "x.htm"));
+			Assert.Null(unset.FindLink("x.htm"));
+			unset.LinkItems.Add(new VmhLinkItem(1, "v", "m", 0, new string('y', 150)));
+			Assert.NotNull(unset.FindLinkChain(new string('y', 150)));
 		}
 
 		[Fact]
 		public void ItemCountGuardsIndexedAccessorsAndSort()
 		{
-			VODM304477 header = new VODM304477();
+			VmhHeader header = new VmhHeader();
 			for (int i = 0; i < 17; i++)
 			{
-				header.VODM263679.Add(new VODM461080(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
 			}
 			Assert.True(header.VODM825175());
 			Assert.Throws<Exception>(() => header.VODM257128());
 			Assert.Throws<Exception>(() => header.VODM265611(true));
-			Assert.Same(header.VODM263679[13], header.VODM941507());
+			Assert.Same(header.LinkItems[13], header.VODM941507());
 			Assert.Null(header.VODM951925());
 			for (int i = 17; i < 64; i++)
 			{
-				header.VODM263679.Add(new VODM461080(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
 			}
 			header.VODM662245();
-			Assert.Equal("63.htm", header.VODM263679[0].VODM374201);
-			Assert.Equal(header.VODM263679.Select(item => item.VODM459856).OrderBy(n => n), header.VODM263679.Select(item => item.VODM459856));
+			Assert.Equal("63.htm", header.LinkItems[0].Link);
+			Assert.Equal(header.LinkItems.Select(item => item.VODM459856).OrderBy(n => n), header.LinkItems.Select(item => item.VODM459856));
 		}
 
 		[Fact]
 		public void LinkItemBuildsItsTypeParamTargetString()
 		{
-			VODM461080 item = new VODM461080(3, "vmh", "media", 0, "page.htm?id=4");
-			Assert.Equal("type=link; param=id=4; target=page.htm?id=4", item.VODM217513());
-			VODM461080 anchor = new VODM461080(3, "vmh", "media", 0, "#part");
-			Assert.Equal("type=topic; target=part", anchor.VODM217513());
-			VODM461080 clone = anchor.VODM137803();
+			VmhLinkItem item = new VmhLinkItem(3, "vmh", "media", 0, "page.htm?id=4");
+			Assert.Equal("type=link; param=id=4; target=page.htm?id=4", item.Serialize());
+			VmhLinkItem anchor = new VmhLinkItem(3, "vmh", "media", 0, "#part");
+			Assert.Equal("type=topic; target=part", anchor.Serialize());
+			VmhLinkItem clone = anchor.Clone();
 			anchor.VODM496097();
-			Assert.Equal(new object[] { "#part", 3, "", 0 }, new object[] { clone.VODM374201, clone.VODM030049, anchor.VODM374201, anchor.VODM030049 });
-			Assert.Equal("#part", clone.VODM525803.VODM374201);
+			Assert.Equal(new object[] { "#part", 3, "", 0 }, new object[] { clone.Link, clone.VODM030049, anchor.Link, anchor.VODM030049 });
+			Assert.Equal("#part", clone.VODM525803.Link);
 		}
 
 		[Fact]
 		public void CaptionFormatsWriteParseCloneAndUpgrade()
 		{
-			VODM388776 formats = new VODM388776();
-			formats.VODM853793.VODM884539 = Color.Yellow;
-			formats.VODM853793.VODM083217 = "a|b;c";
+			CaptionFormatSet formats = new CaptionFormatSet();
+			formats.VODM853793.ForeColor = Color.Yellow;
+			formats.VODM853793.Text = "a|b;c";
 			formats.VODM853793.VODM887146 = new Point(3, -4);
-			formats.VODM853793.VODM383483 = new Font(FontFamily.GenericSansSerif, 12f);
-			string text = formats.VODM217513();
+			formats.VODM853793.Font = new Font(FontFamily.GenericSansSerif, 12f);
+			string text = formats.Serialize();
 			Assert.Equal(7, text.Split('|').Length);
-			VODM388776 back = new VODM388776();
-			back.VODM759846(text);
-			Assert.Equal(Color.Yellow.ToArgb(), back.VODM853793.VODM884539.ToArgb());
-			Assert.Equal("a|b;c", back.VODM853793.VODM083217);
+			CaptionFormatSet back = new CaptionFormatSet();
+			back.Deserialize(text);
+			Assert.Equal(Color.Yellow.ToArgb(), back.VODM853793.ForeColor.ToArgb());
+			Assert.Equal("a|b;c", back.VODM853793.Text);
 			Assert.Equal(new Point(3, -4), back.VODM853793.VODM887146);
-			Assert.Equal(12f, back.VODM853793.VODM383483.Size);
+			Assert.Equal(12f, back.VODM853793.Font.Size);
 			Assert.Equal("Default", back.VODM394954.VODM305423);
-			VODM388776 clone = back.VODM137803();
-			clone.VODM853793.VODM083217 = "changed";
-			Assert.Equal("a|b;c", back.VODM853793.VODM083217);
-			VODM734348 old = new VODM734348();
+			CaptionFormatSet clone = back.Clone();
+			clone.VODM853793.Text = "changed";
+			Assert.Equal("a|b;c", back.VODM853793.Text);
+			CaptionFormatSet31 old = new CaptionFormatSet31();
 			old.VODM851579.VODM579279 = 9;
-			Assert.Equal(9, new VODM388776(old).VODM851579.VODM579279);
+			Assert.Equal(9, new CaptionFormatSet(old).VODM851579.VODM579279);
 		}
 
 		[Fact]
@@ -212,18 +212,18 @@ namespace Tests
 			Assert.False(settings.VODM629066);
 			Assert.True(settings.VODM720631);
 			Assert.Equal(FENNOZA.VODM049852.VODM237953, settings.VODM359776);
-			VODM157008 notes = new VODM157008();
-			notes.VODM285564("a.htm", "{\\rtf1 A}");
-			notes.VODM285564("b.htm", "{\\rtf1 B}");
-			VODM157008 loaded = new VODM157008(notes.VODM217513());
-			Assert.Equal("{\\rtf1 B}", loaded.VODM671719("b.htm"));
-			Assert.Equal(2, loaded.VODM454317());
-			loaded.VODM524304();
-			loaded.VODM759846(notes.VODM217513());
-			Assert.Equal("{\\rtf1 A}", loaded.VODM671719("a.htm"));
-			Assert.Equal("", loaded.VODM671719("c.htm"));
+			LinkNoteStore notes = new LinkNoteStore();
+			notes.AddNote("a.htm", "{\\rtf1 A}");
+			notes.AddNote("b.htm", "{\\rtf1 B}");
+			LinkNoteStore loaded = new LinkNoteStore(notes.Serialize());
+			Assert.Equal("{\\rtf1 B}", loaded.FindRtf("b.htm"));
+			Assert.Equal(2, loaded.GetNoteCount());
+			loaded.ClearNotes();
+			loaded.Deserialize(notes.Serialize());
+			Assert.Equal("{\\rtf1 A}", loaded.FindRtf("a.htm"));
+			Assert.Equal("", loaded.FindRtf("c.htm"));
 			VODM930521 media = new VODM930521("f.wmv");
-			VODM930521 copy = media.VODM137803();
+			VODM930521 copy = media.Clone();
 			copy.VODM261431 = "g.wmv";
 			Assert.Equal("f.wmv", media.VODM261431);
 		}

@@ -5,9 +5,9 @@ namespace VODM545729
 		/// <summary>
 		/// Creates a caption format with the default values
 		/// </summary>
-		public static VODM070194 VODM924186()
+		public static CaptionFormat VODM924186()
 		{
-			return new VODM070194(new VODM139682());
+			return new CaptionFormat(new CaptionFormat31());
 		}
 	}
 }

@@ -7,19 +7,19 @@ namespace VODM545729
 	/// </summary>
 	public static class VODM079522
 	{
-		public static readonly Color VODM884539 = Color.White;
+		public static readonly Color ForeColor = Color.White;
 
-		public static readonly Color VODM948174 = Color.Black;
+		public static readonly Color BackColor = Color.Black;
 
 		public static readonly int VODM579279 = 0;
 
 		public static readonly int VODM921019 = 0;
 
-		public static readonly Font VODM383483 = null;
+		public static readonly Font Font = null;
 
 		public static readonly Point VODM887146 = Point.Empty;
 
-		public static readonly string VODM083217 = NyqAV0ztcFr5.BDMAVQ7KRE9(32834);
+		public static readonly string Text = NyqAV0ztcFr5.BDMAVQ7KRE9(32834);
 
 		public static readonly string VODM305423 = MA6xlN40TZUv0QneQ.iba1VhiidXo7C(19513);
 	}

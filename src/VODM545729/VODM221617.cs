@@ -8,9 +8,9 @@ namespace VODM545729
 		/// <summary>
 		/// Sorts the link items of a header by their index in the header (stable), descending if asked
 		/// </summary>
-		public static void VODM303957(List<VODM461080> lst, bool bDescending)
+		public static void VODM303957(List<VmhLinkItem> lst, bool bDescending)
 		{
-			List<VODM461080> sorted = (bDescending ? lst.OrderByDescending(item => item.VODM459856) : lst.OrderBy(item => item.VODM459856)).ToList();
+			List<VmhLinkItem> sorted = (bDescending ? lst.OrderByDescending(item => item.VODM459856) : lst.OrderBy(item => item.VODM459856)).ToList();
 			lst.Clear();
 			lst.AddRange(sorted);
 		}

@@ -9,6 +9,6 @@ namespace VODM545729
 	{
 		public static readonly VODM544215 VODM096677 = new VODM544215();
 
-		public DateTime VODM954734 = DateTime.MinValue;
+		public DateTime Timestamp = DateTime.MinValue;
 	}
 }

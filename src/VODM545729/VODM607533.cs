@@ -10,7 +10,7 @@ namespace VODM545729
 	{
 		public string VODM260381 { get; set; }
 
-		public string VODM374201 { get; set; }
+		public string Link { get; set; }
 
 		public string FileName { get; set; }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace VODM545729
 {
-    public class VODM164238
+    public class VmhHeader31
     {
         private int index;
         private FENNOZA.VODM470887 mainWindow;
@@ -21,10 +21,10 @@ namespace VODM545729
         private string text10;
         private string text11;
         private DateTime timeStamp;
-        public VODM734348 VODM195450;
-        public List<VODM860678> VODM678838;
+        public CaptionFormatSet31 Formats;
+        public List<VmhLinkItem31> LinkItems;
 
-        public FENNOZA.VODM470887 VODM592340
+        public FENNOZA.VODM470887 HeaderIndex
         {
             get { return mainWindow; }
             set { mainWindow = value; }
@@ -49,63 +49,63 @@ namespace VODM545729
         {
             get { return text1; }
         }
-        public string VODM929592
+        public string Title
         {
             get { return text2; }
             set { text2 = value; }
         }
-        public string VODM297135
+        public string RootUrl
         {
             get { return text3; }
             set { text3 = value; }
         }
-        public string VODM545405
+        public string VmhName
         {
             get { return text4; }
             set { text4 = value; }
         }
-        public string VODM162873
+        public string Folder
         {
             get { return text5; }
             set { text5 = value; }
         }
-        public string VODM696158
+        public string Url
         {
             get { return text6; }
             set { text6 = value; }
         }
-        public string VODM047459
+        public string LinkName
         {
             get { return text7; }
             set { text7 = value; }
         }
-        public string VODM260448
+        public string DisplayName
         {
             get { return text8; }
             set { text8 = value; }
         }
-        public string VODM410433
+        public string Description
         {
             get { return text9; }
             set { text9 = value; }
         }
-        public string VODM697827
+        public string Comment
         {
             get { return text10; }
             set { text10 = value; }
         }
-        public string VODM604568
+        public string HostName
         {
             get { return text11; }
             set { text11 = value; }
         }
-        public DateTime VODM954734
+        public DateTime Timestamp
         {
             get { return timeStamp; }
             set { timeStamp = value; }
         }
 
-        public VODM164238(string VODM095341, int VODM526572, string VODM180418 = "")
+        public VmhHeader31(string VODM095341, int VODM526572, string VODM180418 = "")
         {
             string[] array = VODM095341.Split(new string[] { VODM334335.VODM426213, VODM334335.VODM973756 }, StringSplitOptions.RemoveEmptyEntries);
             if (array.Length >= 3)
@@ -119,10 +119,10 @@ namespace VODM545729
             text1 = VODM180418;
         }
 
-        public VODM164238(VODM977466 vheader)
+        public VmhHeader31(VODM977466 vheader)
         {
         }
-        public void VODM759846(string strFindedHead)
+        public void Deserialize(string strFindedHead)
         {
         }
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace VODM545729
 {
-    public class VODM860678
+    public class VmhLinkItem31
     {
         private int index;
         private long offset;
@@ -48,32 +48,32 @@ namespace VODM545729
             get { return number3; }
             set { number3 = value; }
         }
-        public string VODM162873
+        public string Folder
         {
             get { return text1; }
             set { text1 = value; }
         }
-        public string VODM297135
+        public string RootUrl
         {
             get { return text2; }
             set { text2 = value; }
         }
-        public string VODM696158
+        public string Url
         {
             get { return text3; }
             set { text3 = value; }
         }
-        public string VODM545405
+        public string VmhName
         {
             get { return text4; }
             set { text4 = value; }
         }
-        public string VODM047459
+        public string LinkName
         {
             get { return text5; }
             set { text5 = value; }
         }
-        public string VODM461754
+        public string LinkType
         {
             get { return text6; }
             set { text6 = value; }
@@ -83,12 +83,12 @@ namespace VODM545729
             get { return text7; }
             set { text7 = value; }
         }
-        public string VODM831155
+        public string SourceLink
         {
             get { return text8; }
             set { text8 = value; }
         }
-        public DateTime VODM954734
+        public DateTime Timestamp
         {
             get { return timeStamp; }
             set { timeStamp = value; }
@@ -98,17 +98,17 @@ namespace VODM545729
             get { return itemData; }
             set { itemData = value; }
         }
-        public string VODM374201
+        public string Link
         {
             get { return text9; }
             set { text9 = value; }
         }
-        public string VODM829547
+        public string SearchText
         {
             get { return text10; }
             set { text10 = value; }
         }
-        public string VODM957137
+        public string AlternateLink
         {
             get { return text11; }
             set { text11 = value; }
@@ -118,19 +118,19 @@ namespace VODM545729
             get { return lines; }
             set { lines = value; }
         }
-        public long VODM652987
+        public long ParentOffset
         {
             get { return offset; }
             set { offset = value; }
         }
-        public VODM860678(VODM748186 vhi30)
+        public VmhLinkItem31(VODM748186 vhi30)
         {
         }
-        public VODM860678()
+        public VmhLinkItem31()
         {
         }
 
-        public void VODM759846(string value, long loffset)
+        public void Deserialize(string value, long loffset)
         {
         }
     }

@@ -53,7 +53,7 @@ namespace VODM545729
         {
         }
 
-        public void VODM759846(string value, string strMediaName)
+        public void Deserialize(string value, string strMediaName)
         {
         }
     }

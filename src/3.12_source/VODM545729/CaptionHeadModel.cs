@@ -13,11 +13,11 @@ namespace VODM545729
         private string text4;
         private string text5;
         private string text6;
-        private DateTime updateTime = VODM544215.VODM096677.VODM954734;
+        private DateTime updateTime = VODM544215.VODM096677.Timestamp;
         private string extraText;
 
-        public VODM093983 VODM195450;
-        public List<VODM617512> VODM678838;
+        public VODM093983 Formats;
+        public List<VODM617512> LinkItems;
 
         public int VODM871536
         {
@@ -25,49 +25,49 @@ namespace VODM545729
             set { streamOffset = value; }
         }
 
-        public string VODM604568
+        public string HostName
         {
             get { return text1; }
             set { text1 = value; }
         }
 
-        public string VODM297135
+        public string RootUrl
         {
             get { return text2; }
             set { text2 = value; }
         }
 
-        public string VODM545405
+        public string VmhName
         {
             get { return text3; }
             set { text3 = value; }
         }
 
-        public string VODM162873
+        public string Folder
         {
             get { return text4; }
             set { text4 = value; }
         }
 
-        public string VODM696158
+        public string Url
         {
             get { return text5; }
             set { text5 = value; }
         }
 
-        public string VODM047459
+        public string LinkName
         {
             get { return text6; }
             set { text6 = value; }
         }
 
-        public string VODM260448
+        public string DisplayName
         {
             get { return extraText; }
             set { extraText = value; }
         }
 
-        public DateTime VODM954734
+        public DateTime Timestamp
         {
             get { return updateTime; }
             set { updateTime = value; }
@@ -81,7 +81,7 @@ namespace VODM545729
         {
         }
 
-        public void VODM759846(int nHeadMaxLen, string strFindedHead)
+        public void Deserialize(int nHeadMaxLen, string strFindedHead)
         {
         }
     }
@@ -101,7 +101,7 @@ namespace VODM545729
         private string text6;
         private string text7;
         private string text8;
-        private DateTime updateTime = VODM544215.VODM096677.VODM954734;
+        private DateTime updateTime = VODM544215.VODM096677.Timestamp;
         private VODM185519 attribute;
         private string text9;
         private string text10;
@@ -126,43 +126,43 @@ namespace VODM545729
             set { number2 = value; }
         }
 
-        public int VODM592340
+        public int HeaderIndex
         {
             get { return number3; }
             set { number3 = value; }
         }
 
-        public string VODM162873
+        public string Folder
         {
             get { return text1; }
             set { text1 = value; }
         }
 
-        public string VODM297135
+        public string RootUrl
         {
             get { return text2; }
             set { text2 = value; }
         }
 
-        public string VODM696158
+        public string Url
         {
             get { return text3; }
             set { text3 = value; }
         }
 
-        public string VODM260448
+        public string DisplayName
         {
             get { return text4; }
             set { text4 = value; }
         }
 
-        public string VODM047459
+        public string LinkName
         {
             get { return text5; }
             set { text5 = value; }
         }
 
-        public string VODM461754
+        public string LinkType
         {
             get { return text6; }
             set { text6 = value; }
@@ -174,13 +174,13 @@ namespace VODM545729
             set { text7 = value; }
         }
 
-        public string VODM831155
+        public string SourceLink
         {
             get { return text8; }
             set { text8 = value; }
         }
 
-        public DateTime VODM954734
+        public DateTime Timestamp
         {
             get { return updateTime; }
             set { updateTime = value; }
@@ -192,19 +192,19 @@ namespace VODM545729
             set { attribute = value; }
         }
 
-        public string VODM374201
+        public string Link
         {
             get { return text9; }
             set { text9 = value; }
         }
 
-        public string VODM829547
+        public string SearchText
         {
             get { return text10; }
             set { text10 = value; }
         }
 
-        public string VODM957137
+        public string AlternateLink
         {
             get { return text11; }
             set { text11 = value; }
@@ -216,7 +216,7 @@ namespace VODM545729
             set { items = value; }
         }
 
-        public long VODM652987
+        public long ParentOffset
         {
             get { return offset; }
             set { offset = value; }
@@ -235,7 +235,7 @@ namespace VODM545729
         {
         }
 
-        public void VODM759846(string value, long loffset)
+        public void Deserialize(string value, long loffset)
         {
         }
     }

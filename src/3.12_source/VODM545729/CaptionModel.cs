@@ -2,24 +2,24 @@ using System.Drawing;
 
 namespace VODM545729
 {
-    public class VODM139682
+    public class CaptionFormat31
     {
-        private Color primaryColor = VODM079522.VODM884539;
-        private Color secondaryColor = VODM079522.VODM948174;
+        private Color primaryColor = VODM079522.ForeColor;
+        private Color secondaryColor = VODM079522.BackColor;
         private int firstValue = VODM079522.VODM579279;
         private int secondValue = VODM079522.VODM921019;
-        private Font font = VODM079522.VODM383483;
+        private Font font = VODM079522.Font;
         private Point location = VODM079522.VODM887146;
-        private string firstText = VODM079522.VODM083217;
+        private string firstText = VODM079522.Text;
         private string secondText = VODM079522.VODM305423;
 
-        public Color VODM884539
+        public Color ForeColor
         {
             get { return primaryColor; }
             set { primaryColor = value; }
         }
 
-        public Color VODM948174
+        public Color BackColor
         {
             get { return secondaryColor; }
             set { secondaryColor = value; }
@@ -37,7 +37,7 @@ namespace VODM545729
             set { secondValue = value; }
         }
 
-        public Font VODM383483
+        public Font Font
         {
             get { return font; }
             set { font = value; }
@@ -49,7 +49,7 @@ namespace VODM545729
             set { location = value; }
         }
 
-        public string VODM083217
+        public string Text
         {
             get { return firstText; }
             set { firstText = value; }
@@ -61,43 +61,43 @@ namespace VODM545729
             set { secondText = value; }
         }
 
-        public VODM139682(VODM123017 fci)
+        public CaptionFormat31(VODM123017 fci)
         {
         }
 
-        public VODM139682()
+        public CaptionFormat31()
         {
         }
 
-        public void VODM759846(string str)
+        public void Deserialize(string str)
         {
         }
     }
 
-    public class VODM734348
+    public class CaptionFormatSet31
     {
-        public VODM139682 VODM394954;
-        public VODM139682 VODM256942;
-        public VODM139682 VODM853793;
-        public VODM139682 VODM725363;
-        public VODM139682 VODM969766;
-        public VODM139682 VODM851579;
+        public CaptionFormat31 VODM394954;
+        public CaptionFormat31 VODM256942;
+        public CaptionFormat31 VODM853793;
+        public CaptionFormat31 VODM725363;
+        public CaptionFormat31 VODM969766;
+        public CaptionFormat31 VODM851579;
 
-        public VODM734348(VODM979198 fc) : this()
+        public CaptionFormatSet31(VODM979198 fc) : this()
         {
         }
 
-        public VODM734348()
+        public CaptionFormatSet31()
         {
-            VODM394954 = new VODM139682();
-            VODM256942 = new VODM139682();
-            VODM853793 = new VODM139682();
-            VODM725363 = new VODM139682();
-            VODM969766 = new VODM139682();
-            VODM851579 = new VODM139682();
+            VODM394954 = new CaptionFormat31();
+            VODM256942 = new CaptionFormat31();
+            VODM853793 = new CaptionFormat31();
+            VODM725363 = new CaptionFormat31();
+            VODM969766 = new CaptionFormat31();
+            VODM851579 = new CaptionFormat31();
         }
 
-        public void VODM759846(string str64)
+        public void Deserialize(string str64)
         {
         }
     }

@@ -25,29 +25,29 @@ namespace VODM545729
             VODM851579 = new VODM784294();
         }
 
-        public void VODM759846(string str64)
+        public void Deserialize(string str64)
         {
         }
     }
 
     public class VODM784294
     {
-        private Color primaryColor = VODM079522.VODM884539;
-        private Color secondaryColor = VODM079522.VODM948174;
+        private Color primaryColor = VODM079522.ForeColor;
+        private Color secondaryColor = VODM079522.BackColor;
         private int firstValue = VODM079522.VODM579279;
         private int secondValue = VODM079522.VODM921019;
-        private Font font = VODM079522.VODM383483;
+        private Font font = VODM079522.Font;
         private Point location = VODM079522.VODM887146;
-        private string firstText = VODM079522.VODM083217;
+        private string firstText = VODM079522.Text;
         private string secondText = VODM079522.VODM305423;
 
-        public Color VODM884539
+        public Color ForeColor
         {
             get { return primaryColor; }
             set { primaryColor = value; }
         }
 
-        public Color VODM948174
+        public Color BackColor
         {
             get { return secondaryColor; }
             set { secondaryColor = value; }
@@ -65,7 +65,7 @@ namespace VODM545729
             set { secondValue = value; }
         }
 
-        public Font VODM383483
+        public Font Font
         {
             get { return font; }
             set { font = value; }
@@ -77,7 +77,7 @@ namespace VODM545729
             set { location = value; }
         }
 
-        public string VODM083217
+        public string Text
         {
             get { return firstText; }
             set { firstText = value; }
@@ -97,7 +97,7 @@ namespace VODM545729
         {
         }
 
-        public void VODM759846(string str)
+        public void Deserialize(string str)
         {
         }
     }
@@ -155,7 +155,7 @@ namespace VODM545729
         {
         }
 
-        public void VODM759846(string value, string strMediaName)
+        public void Deserialize(string value, string strMediaName)
         {
         }
     }

@@ -828,7 +828,7 @@ private bool flag1;
                 this.text2 = value;
             }
         }
-        public string VODM697827
+        public string Comment
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -854,7 +854,7 @@ private bool flag1;
                 this.text4 = value;
             }
         }
-        public string VODM545405
+        public string VmhName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -867,7 +867,7 @@ private bool flag1;
                 this.text5 = value;
             }
         }
-        public string VODM162873
+        public string Folder
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -880,7 +880,7 @@ private bool flag1;
                 this.text6 = value;
             }
         }
-        public string VODM696158
+        public string Url
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -893,7 +893,7 @@ private bool flag1;
                 this.text7 = value;
             }
         }
-        public string VODM047459
+        public string LinkName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -906,7 +906,7 @@ private bool flag1;
                 this.text8 = value;
             }
         }
-        public string VODM604568
+        public string HostName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -919,7 +919,7 @@ private bool flag1;
                 this.text9 = value;
             }
         }
-        public string VODM929592
+        public string Title
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -945,7 +945,7 @@ private bool flag1;
                 this.fullName = value;
             }
         }
-        public DateTime VODM954734
+        public DateTime Timestamp
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -974,7 +974,7 @@ private bool flag1;
             this.createdTime = DateTime.Now;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM432217(VODM304477 vmh)
+        public void VODM432217(VmhHeader vmh)
         {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -992,7 +992,7 @@ private bool flag1;
         {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM930521 VODM137803()
+        public VODM930521 Clone()
         {
             return (VODM930521)this.MemberwiseClone();
         }
@@ -1002,85 +1002,85 @@ private bool flag1;
             return true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM217513()
+        public string Serialize()
         {
             return null;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM759846(string strCombine)
+        public void Deserialize(string strCombine)
         {
         }
     }
-    public class VODM063720
+    public class LinkNote
     {
-public string VODM397601;
-        public string VODM629069;
+public string Link;
+        public string Rtf;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM063720()
+        public LinkNote()
         {
-            this.VODM397601 = "";
-            this.VODM629069 = "";
+            this.Link = "";
+            this.Rtf = "";
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM063720(string strvrdi)
+        public LinkNote(string strvrdi)
         {
-            List<VODM304477> list = JsonConvert.DeserializeObject<List<VODM304477>>(strvrdi);
-            foreach (VODM304477 entry in list)
+            List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrdi);
+            foreach (VmhHeader entry in list)
             {
                 if (entry.VODM265397 == "1")
-                    this.VODM397601 = entry.VODM628603;
+                    this.Link = entry.VODM628603;
                 else if (entry.VODM265397 == "2")
-                    this.VODM629069 = entry.VODM628603;
+                    this.Rtf = entry.VODM628603;
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM063720(VODM063720 item)
+        public LinkNote(LinkNote item)
         {
-            this.VODM397601 = item.VODM397601;
-            this.VODM629069 = item.VODM629069;
+            this.Link = item.Link;
+            this.Rtf = item.Rtf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM063720(string strLink, string strRtf)
+        public LinkNote(string strLink, string strRtf)
         {
-            this.VODM397601 = strLink;
-            this.VODM629069 = strRtf;
+            this.Link = strLink;
+            this.Rtf = strRtf;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM217513()
+        public string Serialize()
         {
             string str;
-            string text = JsonConvert.SerializeObject(new VODM304477()
+            string text = JsonConvert.SerializeObject(new VmhHeader()
             {
                 VODM265397 = "1",
-                VODM628603 = this.VODM397601
+                VODM628603 = this.Link
             });
-            string text2 = JsonConvert.SerializeObject(new VODM304477
+            string text2 = JsonConvert.SerializeObject(new VmhHeader
             {
                 VODM265397 = "2",
-                VODM628603 = this.VODM629069
+                VODM628603 = this.Rtf
             });
             str = string.Concat("[", text, ",", text2, "]");
             return str;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM759846(string strvrdi)
+        public void Deserialize(string strvrdi)
         {
-            this.VODM397601 = "";
-            this.VODM629069 = "";
-            List<VODM304477> list = JsonConvert.DeserializeObject<List<VODM304477>>(strvrdi);
-            foreach (VODM304477 entry in list)
+            this.Link = "";
+            this.Rtf = "";
+            List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrdi);
+            foreach (VmhHeader entry in list)
             {
                 if (entry.VODM265397 == "1")
-                    this.VODM397601 = entry.VODM628603;
+                    this.Link = entry.VODM628603;
                 else if (entry.VODM265397 == "2")
-                    this.VODM629069 = entry.VODM628603;
+                    this.Rtf = entry.VODM628603;
             }
         }
     }
-    public class VODM157008
+    public class LinkNoteStore
     {
-private List<VODM063720> items;
-        public List<VODM063720> VODM703824
+private List<LinkNote> items;
+        public List<LinkNote> Notes
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -1089,79 +1089,79 @@ private List<VODM063720> items;
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM157008()
+        public LinkNoteStore()
         {
-            this.items = new List<VODM063720>();
+            this.items = new List<LinkNote>();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM157008(VODM157008 vrd)
+        public LinkNoteStore(LinkNoteStore vrd)
         {
-            this.items = new List<VODM063720>();
-            foreach (VODM063720 current in vrd.items)
+            this.items = new List<LinkNote>();
+            foreach (LinkNote current in vrd.items)
             {
-                this.items.Add(new VODM063720(current));
+                this.items.Add(new LinkNote(current));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM157008(string strvrd)
+        public LinkNoteStore(string strvrd)
         {
-            List<VODM304477> list = JsonConvert.DeserializeObject<List<VODM304477>>(strvrd);
-            this.items = new List<VODM063720>();
-            foreach (VODM304477 current in list)
+            List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrd);
+            this.items = new List<LinkNote>();
+            foreach (VmhHeader current in list)
             {
-                this.items.Add(new VODM063720(current.VODM628603));
+                this.items.Add(new LinkNote(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM217513()
+        public string Serialize()
         {
-            List<VODM304477> list = new List<VODM304477>();
-            foreach (VODM063720 current in this.items)
+            List<VmhHeader> list = new List<VmhHeader>();
+            foreach (LinkNote current in this.items)
             {
-                VODM304477 item = new VODM304477
+                VmhHeader item = new VmhHeader
                 {
-					VODM628603 = current.VODM217513()
+					VODM628603 = current.Serialize()
 				};
                 list.Add(item);
             }
             return JsonConvert.SerializeObject(list);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM759846(string strvrd)
+        public void Deserialize(string strvrd)
         {
-            List<VODM304477> list = JsonConvert.DeserializeObject<List<VODM304477>>(strvrd);
+            List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrd);
             this.items.Clear();
-            foreach (VODM304477 current in list)
+            foreach (VmhHeader current in list)
             {
-                this.items.Add(new VODM063720(current.VODM628603));
+                this.items.Add(new LinkNote(current.VODM628603));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM671719(string strLink)
+        public string FindRtf(string strLink)
         {
             string text = "";
-            foreach (VODM063720 current in this.items)
+            foreach (LinkNote current in this.items)
             {
-                if (current.VODM397601 == strLink)
+                if (current.Link == strLink)
                 {
-                    text = current.VODM629069;
+                    text = current.Rtf;
                     break;
                 }
             }
             return text;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM285564(string strLink, string strRtf)
+        public void AddNote(string strLink, string strRtf)
         {
-            this.items.Add(new VODM063720(strLink, strRtf));
+            this.items.Add(new LinkNote(strLink, strRtf));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM524304()
+        public void ClearNotes()
         {
             this.items.Clear();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int VODM454317()
+        public int GetNoteCount()
         {
             return this.items.Count;
         }

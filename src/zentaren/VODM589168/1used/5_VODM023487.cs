@@ -117,7 +117,7 @@ namespace WELVATEC
         #endregion
 
         #region VODM151408
-        public VODM388776 VODM329417(string strImageHash)
+        public CaptionFormatSet VODM329417(string strImageHash)
         {
             return null;
         }
