@@ -6,7 +6,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
 using Microsoft.VisualBasic;
-using VODM929925 = VODM545729.VODM607533;
 
 namespace VODM545729
 {
@@ -160,7 +159,7 @@ namespace VODM545729
 					value = value.Replace(" ", "%20");
 					if (value.IndexOf(this.rootUrl, StringComparison.CurrentCultureIgnoreCase) == 0 && value.Length > this.rootUrl.Length)
 					{
-						int num = ((!this.rootUrl.EndsWith("/") && !this.rootUrl.EndsWith(VODM334335.VODM973756)) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
+						int num = ((!this.rootUrl.EndsWith("/") && !this.rootUrl.EndsWith(VmhConstants.PathSeparator)) ? (this.rootUrl.Length + 1) : this.rootUrl.Length);
 						value = value.Substring(num, value.Length - num);
 					}
 				}
@@ -280,8 +279,8 @@ namespace VODM545729
 			this.title = "";
 			string[] array = strHelpInstance.ToString().Split(new string[]
 			{
-				VODM334335.VODM426213,
-				VODM334335.VODM973756
+				VmhConstants.VODM426213,
+				VmhConstants.PathSeparator
 			}, StringSplitOptions.RemoveEmptyEntries);
 			if (array != null && array.Length >= 3)
 			{
@@ -381,7 +380,7 @@ namespace VODM545729
 			this.headerIndex = new VODM461773();
 			this.HeaderIndex = null;
 			this.title = null;
-			this.hostName = VODM334335.VODM426213;
+			this.hostName = VmhConstants.VODM426213;
 			this.linkName = "";
 			this.rootUrl = "";
 			this.displayName = "";
@@ -418,7 +417,7 @@ namespace VODM545729
 			{
 				this.rootUrl = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 			}
-			if (!this.rootUrl.EndsWith(VODM334335.VODM973756))
+			if (!this.rootUrl.EndsWith(VmhConstants.PathSeparator))
 			{
 				this.rootUrl += "\\";
 			}
@@ -444,7 +443,7 @@ namespace VODM545729
 			this.hostName = value;
 			if (this.hostName == null)
 			{
-				this.hostName = VODM334335.VODM426213;
+				this.hostName = VmhConstants.VODM426213;
 			}
 		}
 		#endregion
@@ -624,7 +623,7 @@ namespace VODM545729
 			{
 				if (this.LinkItems[num].SearchText?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0)
 				{
-					List<VODM607533> list = new List<VODM607533>();
+					List<LinkInfo> list = new List<LinkInfo>();
 					list.Add(this.LinkItems[num].LinkInfo);
 					int k = num;
 					while (this.LinkItems[k].ParentOffset > 0 && list.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[k].ParentOffset)
@@ -665,12 +664,12 @@ namespace VODM545729
 			return num2;
 		}
 
-		private static int CompareByLinkLength(VODM607533 a, VODM607533 b)
+		private static int CompareByLinkLength(LinkInfo a, LinkInfo b)
 		{
 			return (b?.VODM260381?.Length ?? -1) - (a?.VODM260381?.Length ?? -1);
 		}
 
-		public List<VODM607533> FindLinkChain(string strLinkFind)
+		public List<LinkInfo> FindLinkChain(string strLinkFind)
 		{
 			if (this.LinkItems == null || this.LinkItems.Count == 0)
 			{
@@ -678,14 +677,14 @@ namespace VODM545729
 			}
 			int num = 0;
 			int num2 = -1;
-			List<VODM607533> lST = null;
+			List<LinkInfo> lST = null;
 			for (; num < this.LinkItems.Count; num++)
 			{
 				if (!(this.LinkItems[num].SearchText?.IndexOf(strLinkFind, StringComparison.CurrentCultureIgnoreCase) >= 0))
 				{
 					continue;
 				}
-				lST = new List<VODM607533>();
+				lST = new List<LinkInfo>();
 				lST.Add(this.LinkItems[num].LinkInfo);
 				while (this.LinkItems[num].ParentOffset > 0 && lST.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[num].ParentOffset)
 				{
@@ -693,7 +692,7 @@ namespace VODM545729
 					num = (int)this.LinkItems[num].ParentOffset;
 				}
 				lST.Sort(VmhHeader.CompareByLinkLength);
-				int num4 = strLinkFind.Length + VODM334335.VODM426213.PadLeft(Math.Max(0, 100 - strLinkFind.Length)).Length;
+				int num4 = strLinkFind.Length + VmhConstants.VODM426213.PadLeft(Math.Max(0, 100 - strLinkFind.Length)).Length;
 				int num5 = 0;
 				while (num5 < lST.Count && lST[num5] != null && lST[num5].VODM260381 != null && lST[num5].VODM260381.Length > num4)
 				{
@@ -770,13 +769,13 @@ namespace VODM545729
 			}
 		}
 
-		public List<VODM607533> GetLinkInfos()
+		public List<LinkInfo> GetLinkInfos()
 		{
 			return (from link in this.LinkItems
-				select link.LinkInfo).ToList<VODM607533>();
+				select link.LinkInfo).ToList<LinkInfo>();
 		}
 
-		public void SetLinkInfos(List<VODM607533> lst)
+		public void SetLinkInfos(List<LinkInfo> lst)
 		{
 			for (int i = 0; i < this.LinkItems.Count; i++)
 			{
@@ -842,7 +841,7 @@ namespace VODM545729
 
 		private string alternateLink;
 
-		private VODM929925 linkInfo;
+		private LinkInfo linkInfo;
 
 		public int VODM459856;
 
@@ -1051,7 +1050,7 @@ namespace VODM545729
 			}
 		}
 
-		public VODM929925 LinkInfo
+		public LinkInfo LinkInfo
 		{
 			get
 			{
@@ -1075,11 +1074,11 @@ namespace VODM545729
 			}
 		}
 
-		public VODM607533 VODM525803
+		public LinkInfo VODM525803
 		{
 			get
 			{
-				VODM607533 vODM = VODM598635.VODM924186(3);
+				LinkInfo vODM = LinkInfoFactory.Create(3);
 				vODM.VODM260381 = this.alternateLink;
 				vODM.Link = this.Link;
 				return vODM;
@@ -1176,11 +1175,11 @@ namespace VODM545729
 				{
 					this.LinkTarget = text2;
 				}
-				if (VODM334335.VODM025297 == vODM2)
+				if (VmhConstants.VODM025297 == vODM2)
 				{
 					this.LinkTarget = text2;
 				}
-				if (VODM334335.VODM337060 == vODM2)
+				if (VmhConstants.VODM337060 == vODM2)
 				{
 					this.LinkTarget = text2;
 				}
@@ -1247,8 +1246,8 @@ namespace VODM545729
 			this.VODM558729 = 0;
 			this.VODM489510 = 0;
 			this.VODM755198 = 0;
-			this.Link = VODM334335.VODM026623;
-			this.SearchText = VODM334335.VODM026623;
+			this.Link = VmhConstants.VODM026623;
+			this.SearchText = VmhConstants.VODM026623;
 		}
 		#endregion
 	}
@@ -1469,12 +1468,12 @@ namespace VODM545729
 
 		public CaptionFormatSet()
 		{
-			this.VODM394954 = VODM062921.VODM924186();
-			this.VODM256942 = VODM062921.VODM924186();
-			this.VODM853793 = VODM062921.VODM924186();
-			this.VODM725363 = VODM062921.VODM924186();
-			this.VODM969766 = VODM062921.VODM924186();
-			this.VODM851579 = VODM062921.VODM924186();
+			this.VODM394954 = CaptionFormatFactory.Create();
+			this.VODM256942 = CaptionFormatFactory.Create();
+			this.VODM853793 = CaptionFormatFactory.Create();
+			this.VODM725363 = CaptionFormatFactory.Create();
+			this.VODM969766 = CaptionFormatFactory.Create();
+			this.VODM851579 = CaptionFormatFactory.Create();
 		}
 
 		#endregion
@@ -1515,12 +1514,12 @@ namespace VODM545729
 			string[] array = str64.ToString().Split('|');
 			if (array != null && array.Length >= 6)
 			{
-				this.VODM394954 = VODM062921.VODM924186();
-				this.VODM256942 = VODM062921.VODM924186();
-				this.VODM853793 = VODM062921.VODM924186();
-				this.VODM725363 = VODM062921.VODM924186();
-				this.VODM969766 = VODM062921.VODM924186();
-				this.VODM851579 = VODM062921.VODM924186();
+				this.VODM394954 = CaptionFormatFactory.Create();
+				this.VODM256942 = CaptionFormatFactory.Create();
+				this.VODM853793 = CaptionFormatFactory.Create();
+				this.VODM725363 = CaptionFormatFactory.Create();
+				this.VODM969766 = CaptionFormatFactory.Create();
+				this.VODM851579 = CaptionFormatFactory.Create();
 				this.VODM394954.Deserialize(array[0].ToString());
 				this.VODM256942.Deserialize(array[1].ToString());
 				this.VODM853793.Deserialize(array[2].ToString());

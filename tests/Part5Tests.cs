@@ -236,9 +236,9 @@ namespace Tests
 				// each topic file is a script that notes it was opened (Mono runs the file itself when no shell handler opens it)
 				File.WriteAllText(dir + n + ".sh", "#!/bin/sh\necho " + n + " >> " + dir + "opened.txt\n");
 				System.Diagnostics.Process.Start("chmod", "+x " + dir + n + ".sh").WaitForExit();
-				toc.Add(new VODM545729.VODM607533 { VODM260381 = "Topic " + n, FileName = n + ".sh", VODM666813 = "" });
+				toc.Add(new VODM545729.LinkInfo { VODM260381 = "Topic " + n, FileName = n + ".sh", VODM666813 = "" });
 			}
-			toc.Add(new VODM545729.VODM607533 { VODM260381 = "Topic two, part 2", FileName = "two.sh", VODM666813 = "p2.htm" });
+			toc.Add(new VODM545729.LinkInfo { VODM260381 = "Topic two, part 2", FileName = "two.sh", VODM666813 = "p2.htm" });
 			return toc;
 		}
 
@@ -259,7 +259,7 @@ namespace Tests
 			{
 				nav.VODM454988(Toc(dir));
 				nav.VODM981494("three.sh"); // before the header is made
-				Assert.Equal("Topic three", Get<VODM545729.VODM607533>(nav, "currentEntry").VODM260381);
+				Assert.Equal("Topic three", Get<VODM545729.LinkInfo>(nav, "currentEntry").VODM260381);
 				nav.VODM223014(new VODM545729.VODM455371());
 				nav.VODM555844.VODM888399 = dir;
 				Assert.True(nav.VODM555844.Visible);
@@ -271,13 +271,13 @@ namespace Tests
 				var lv = Get<ListView>(nav, "lvTopics");
 				Assert.Equal(new[] { "Topic one", "Topic two", "Topic three", "Topic two, part 2" }, lv.Items.Cast<ListViewItem>().Select(i => i.Text));
 				var opened = new List<object>();
-				nav.VODM317590 += (s, e) => opened.Add(Get<VODM545729.VODM607533>(nav, "currentEntry"));
+				nav.VODM317590 += (s, e) => opened.Add(Get<VODM545729.LinkInfo>(nav, "currentEntry"));
 
 				var menu = lv.ContextMenuStrip;
 				Func<string, ToolStripMenuItem> item = name => (ToolStripMenuItem)menu.Items[name];
 				RightClick(lv, 0);
 				item("tsmiOpen").PerformClick();
-				Assert.Equal("Topic one", ((VODM545729.VODM607533)opened.Last()).VODM260381);
+				Assert.Equal("Topic one", ((VODM545729.LinkInfo)opened.Last()).VODM260381);
 
 				RightClick(lv, 2);
 				Assert.False(item("tsmiSeeAlso").Enabled);
@@ -286,13 +286,13 @@ namespace Tests
 				Assert.Equal("three", File.ReadAllText(dir + "opened.txt").Trim());
 
 				item("tsmiNextTopic").PerformClick();
-				Assert.Equal("Topic two", ((VODM545729.VODM607533)opened.Last()).VODM260381);
+				Assert.Equal("Topic two", ((VODM545729.LinkInfo)opened.Last()).VODM260381);
 				RightClick(lv, 1);
 				Assert.Equal(new[] { "Topic two, part 2" }, item("tsmiSeeAlso").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
 				item("tsmiNextTopic").PerformClick();
-				Assert.Equal("Topic three", ((VODM545729.VODM607533)opened.Last()).VODM260381);
+				Assert.Equal("Topic three", ((VODM545729.LinkInfo)opened.Last()).VODM260381);
 				item("tsmiPreviousTopic").PerformClick();
-				Assert.Equal("Topic two", ((VODM545729.VODM607533)opened.Last()).VODM260381);
+				Assert.Equal("Topic two", ((VODM545729.LinkInfo)opened.Last()).VODM260381);
 				item("tsmiSeeAlso").DropDownItems[0].PerformClick();
 				Assert.Equal(dir + "two.sh::/p2.htm", nav.VODM555844.VODM888441);
 

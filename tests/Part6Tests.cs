@@ -20,7 +20,7 @@ namespace Tests
 			{
 				header.LinkItems.Add(new VmhLinkItem(1, "vmh", "media", 0, link));
 			}
-			header.SetLinkInfos(links.Select((link, i) => new VODM607533 { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
+			header.SetLinkInfos(links.Select((link, i) => new LinkInfo { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
 			return header;
 		}
 

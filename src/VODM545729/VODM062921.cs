@@ -1,11 +1,11 @@
 namespace VODM545729
 {
-	public static class VODM062921
+	public static class CaptionFormatFactory
 	{
 		/// <summary>
 		/// Creates a caption format with the default values
 		/// </summary>
-		public static CaptionFormat VODM924186()
+		public static CaptionFormat Create()
 		{
 			return new CaptionFormat(new CaptionFormat31());
 		}

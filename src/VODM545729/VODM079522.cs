@@ -5,7 +5,7 @@ namespace VODM545729
 	/// <summary>
 	/// Default values of a caption format
 	/// </summary>
-	public static class VODM079522
+	public static class CaptionFormatDefaults
 	{
 		public static readonly Color ForeColor = Color.White;
 

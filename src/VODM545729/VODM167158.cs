@@ -5,7 +5,7 @@ namespace VODM545729.Word2CHM
 	/// <summary>
 	/// Children of a CHM table-of-contents node
 	/// </summary>
-	public class VODM167158 : List<VODM679817>
+	public class TocNodeList : List<VODM679817>
 	{
 	}
 }

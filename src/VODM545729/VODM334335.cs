@@ -3,13 +3,13 @@ namespace VODM545729
 	/// <summary>
 	/// Constants of the VMH headers
 	/// </summary>
-	public static class VODM334335
+	public static class VmhConstants
 	{
 		// default host name and separator of a help instance string
 		public static readonly string VODM426213 = "";
 
 		// path separator of the header's folders
-		public static readonly string VODM973756 = "\\";
+		public static readonly string PathSeparator = "\\";
 
 		// value of a reset link
 		public static readonly string VODM026623 = "";

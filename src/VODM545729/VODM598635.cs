@@ -1,13 +1,13 @@
 namespace VODM545729
 {
-	public static class VODM598635
+	public static class LinkInfoFactory
 	{
 		/// <summary>
 		/// Creates a new, empty link info
 		/// </summary>
-		public static VODM607533 VODM924186(int nKind)
+		public static LinkInfo Create(int nKind)
 		{
-			return new VODM607533();
+			return new LinkInfo();
 		}
 	}
 }

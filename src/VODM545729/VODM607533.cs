@@ -4,9 +4,8 @@ namespace VODM545729
 {
 	/// <summary>
 	/// Link info of a VMH link item: its link texts, the file it opens and its place on the page.
-	/// VODMObjects.Design.cs names it VODM929925 too (one type, joined there by a using alias).
 	/// </summary>
-	public class VODM607533
+	public class LinkInfo
 	{
 		public string VODM260381 { get; set; }
 

@@ -107,7 +107,7 @@ namespace VODM545729
 
         public VmhHeader31(string VODM095341, int VODM526572, string VODM180418 = "")
         {
-            string[] array = VODM095341.Split(new string[] { VODM334335.VODM426213, VODM334335.VODM973756 }, StringSplitOptions.RemoveEmptyEntries);
+            string[] array = VODM095341.Split(new string[] { VmhConstants.VODM426213, VmhConstants.PathSeparator }, StringSplitOptions.RemoveEmptyEntries);
             if (array.Length >= 3)
             {
                 text11 = array[0];

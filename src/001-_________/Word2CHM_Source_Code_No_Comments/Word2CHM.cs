@@ -23,7 +23,7 @@ namespace VODM545729.Word2CHM
         private string thirdText;
         private string fourthText;
         private VODM129878 stringItems;
-        private VODM167158 nodeItems;
+        private TocNodeList nodeItems;
         protected string VODM057851;
         private TreeView chmTreeView;
         private WebBrowser chmBrowser;
@@ -73,7 +73,7 @@ namespace VODM545729.Word2CHM
         }
         [XmlArrayItem("", typeof(VODM679817)), XmlArray]
         [Browsable(false)]
-        public VODM167158 VODM415301
+        public TocNodeList VODM415301
         {
             get { return nodeItems; }
             set { nodeItems = value; }
@@ -114,7 +114,7 @@ namespace VODM545729.Word2CHM
             thirdText = null;
             fourthText = null;
             stringItems = new VODM129878();
-            nodeItems = new VODM167158();
+            nodeItems = new TocNodeList();
             textList = new List<string>();
             VODM057851 = null;
         }
@@ -201,7 +201,7 @@ namespace VODM545729.Word2CHM
         // reads the Word file a: each heading starts a topic node, the text below it is the topic's body
         private void ProcessFile(string a)
         {
-            nodeItems = new VODM167158();
+            nodeItems = new TocNodeList();
             stringItems = new VODM129878();
             textList = new List<string>();
             List<VODM679817> levels = new List<VODM679817>();
@@ -224,7 +224,7 @@ namespace VODM545729.Word2CHM
                 VODM679817 node = new VODM679817();
                 node.VODM170560 = para.Text.Trim();
                 node.VODM120984 = FormatItem(textList.Count, "");
-                node.VODM415301 = new VODM167158();
+                node.VODM415301 = new TocNodeList();
                 while (levels.Count >= para.Level)
                 {
                     levels.RemoveAt(levels.Count - 1);
@@ -249,7 +249,7 @@ namespace VODM545729.Word2CHM
             chmTreeView.EndUpdate();
         }
         // carries the remarks of the previous conversion over to the nodes with the same link
-        private void CopyNodes(VODM167158 parentNodes, VODM167158 oldParentNodes)
+        private void CopyNodes(TocNodeList parentNodes, TocNodeList oldParentNodes)
         {
             foreach (VODM679817 node in parentNodes)
             {
@@ -261,9 +261,9 @@ namespace VODM545729.Word2CHM
                 CopyNodes(node.VODM415301, oldParentNodes);
             }
         }
-        private VODM679817 FindNode(VODM167158 hhchnode, string k3Index)
+        private VODM679817 FindNode(TocNodeList hhchnode, string k3Index)
         {
-            foreach (VODM679817 node in hhchnode ?? new VODM167158())
+            foreach (VODM679817 node in hhchnode ?? new TocNodeList())
             {
                 if (string.Equals(node.VODM120984, k3Index, StringComparison.OrdinalIgnoreCase))
                 {
@@ -294,7 +294,7 @@ namespace VODM545729.Word2CHM
             root.AppendChild(li);
         }
         // the nodes as a tree (contents file)
-        private void AppendNodes(XmlElement root, VODM167158 l)
+        private void AppendNodes(XmlElement root, TocNodeList l)
         {
             foreach (VODM679817 node in l)
             {
@@ -308,7 +308,7 @@ namespace VODM545729.Word2CHM
             }
         }
         // the nodes as one list (index file)
-        private void WriteNodes(VODM167158 l, XmlElement parentNode)
+        private void WriteNodes(TocNodeList l, XmlElement parentNode)
         {
             foreach (VODM679817 node in l)
             {
@@ -319,7 +319,7 @@ namespace VODM545729.Word2CHM
                 }
             }
         }
-        private void FillTreeNodes(VODM167158 l, TreeNode pn)
+        private void FillTreeNodes(TocNodeList l, TreeNode pn)
         {
             foreach (VODM679817 node in l)
             {
@@ -347,7 +347,7 @@ namespace VODM545729.Word2CHM
         // project (.hhp) that HTML Help Workshop compiles
         public string VODM769720(string strWordFilePathName)
         {
-            VODM167158 old = nodeItems;
+            TocNodeList old = nodeItems;
             ApplyPath(strWordFilePathName);
             ProcessFile(strWordFilePathName);
             CopyNodes(nodeItems, old);
@@ -388,7 +388,7 @@ namespace VODM545729.Word2CHM
             fourthFlag = project.fourthFlag;
             secondText = project.secondText;
             stringItems = project.stringItems ?? new VODM129878();
-            nodeItems = project.nodeItems ?? new VODM167158();
+            nodeItems = project.nodeItems ?? new TocNodeList();
             if (!string.IsNullOrEmpty(project.firstText))
             {
                 ApplyPath(project.firstText);
@@ -407,7 +407,7 @@ namespace VODM545729.Word2CHM
             fifthFlag = false;
             return strPath;
         }
-        public VODM167158 VODM762217()
+        public TocNodeList VODM762217()
         {
             return nodeItems;
         }

@@ -4,14 +4,14 @@ namespace VODM545729
 {
     public class CaptionFormat31
     {
-        private Color primaryColor = VODM079522.ForeColor;
-        private Color secondaryColor = VODM079522.BackColor;
-        private int firstValue = VODM079522.VODM579279;
-        private int secondValue = VODM079522.VODM921019;
-        private Font font = VODM079522.Font;
-        private Point location = VODM079522.VODM887146;
-        private string firstText = VODM079522.Text;
-        private string secondText = VODM079522.VODM305423;
+        private Color primaryColor = CaptionFormatDefaults.ForeColor;
+        private Color secondaryColor = CaptionFormatDefaults.BackColor;
+        private int firstValue = CaptionFormatDefaults.VODM579279;
+        private int secondValue = CaptionFormatDefaults.VODM921019;
+        private Font font = CaptionFormatDefaults.Font;
+        private Point location = CaptionFormatDefaults.VODM887146;
+        private string firstText = CaptionFormatDefaults.Text;
+        private string secondText = CaptionFormatDefaults.VODM305423;
 
         public Color ForeColor
         {

@@ -11,7 +11,7 @@ namespace ELBERIX.VODM677654
 
         private void InitializeTopicList()
         {
-            this.entries = new List<VODM607533>();
+            this.entries = new List<LinkInfo>();
             this.lvTopics = new ListView();
             this.lvTopics.Dock = DockStyle.Fill;
             this.lvTopics.FullRowSelect = true;
@@ -37,7 +37,7 @@ namespace ELBERIX.VODM677654
         }
 
         // The entry at a 1-based index (0: none)
-        private VODM607533 EntryAt(int index)
+        private LinkInfo EntryAt(int index)
         {
             return index > 0 && index <= this.entries.Count ? this.entries[index - 1] : null;
         }

@@ -32,8 +32,8 @@ namespace ELBERIX.VODM677654
         private ToolStripMenuItem tsmiOpen;
         private ToolStripSeparator tsPrintSeparator;
         private int currentIndex;
-        private VODM607533 currentEntry;
-        private List<VODM607533> entries;
+        private LinkInfo currentEntry;
+        private List<LinkInfo> entries;
         public System.Windows.Forms.ImageList VODM425971;
         private ToolStripSeparator tsOpenSeparator;
         private ToolStripMenuItem tsmiSeeAlso;
@@ -233,7 +233,7 @@ namespace ELBERIX.VODM677654
         private void AddContextMenuItems()
         {
             tsmiSeeAlso.DropDownItems.Clear();
-            VODM607533 entry = EntryAt(contextMenuIndex);
+            LinkInfo entry = EntryAt(contextMenuIndex);
             if (entry == null)
                 return;
             ToolStripMenuItem related = BuildRelatedTopicsMenu(entry, false, false);
@@ -245,14 +245,14 @@ namespace ELBERIX.VODM677654
         }
 
         // The see-also topics of an entry: the other topics of the same file
-        private ToolStripMenuItem BuildRelatedTopicsMenu(VODM607533 entry, bool includeContents, bool includePath)
+        private ToolStripMenuItem BuildRelatedTopicsMenu(LinkInfo entry, bool includeContents, bool includePath)
         {
             ToolStripMenuItem menu = new ToolStripMenuItem(entry.VODM260381);
-            foreach (VODM607533 other in entries)
+            foreach (LinkInfo other in entries)
             {
                 if (other == entry || other.FileName != entry.FileName)
                     continue;
-                VODM607533 target = other;
+                LinkInfo target = other;
                 menu.DropDownItems.Add(other.VODM260381, null, delegate { VODM605764(target); });
             }
             return menu;
@@ -278,7 +278,7 @@ namespace ELBERIX.VODM677654
         /// Opens the selected items when the enter key is pressed
         /// </summary>
         /// <param name="item">Selected item</param>
-        public void VODM605764(VODM607533 item)
+        public void VODM605764(LinkInfo item)
         {
             currentIndex = entries.IndexOf(item) + 1;
             currentEntry = item;
@@ -320,7 +320,7 @@ namespace ELBERIX.VODM677654
             entries.Clear();
             lvTopics.BeginUpdate();
             lvTopics.Items.Clear();
-            foreach (VODM607533 entry in tocItems)
+            foreach (LinkInfo entry in tocItems)
             {
                 if (filter != null && !filter.IsMatch(entry))
                     continue;
@@ -339,7 +339,7 @@ namespace ELBERIX.VODM677654
         public void VODM981494(string URL)
         {
             string current = VODM555844 == null ? null : VODM555844.VODM888441;
-            foreach (VODM607533 entry in entries)
+            foreach (LinkInfo entry in entries)
             {
                 if (entry.FileName == URL || VODM555844 != null && VODM555844.VODM415835(entry.FileName, entry.VODM666813) == URL)
                 {
@@ -355,7 +355,7 @@ namespace ELBERIX.VODM677654
         /// Locates the specified topic where the current topic 'cai' is located.
         /// </summary>
         /// <param name="cai">Current topic</param>
-        public void VODM705663(VODM607533 cai)
+        public void VODM705663(LinkInfo cai)
         {
             int index = entries.IndexOf(cai);
             if (index < 0)

@@ -9,13 +9,13 @@ namespace ELBERIX.VODM677654
     /// </summary>
     public class VODM988796
     {
-        public VODM988796(VODM607533 entry, int index)
+        public VODM988796(LinkInfo entry, int index)
         {
             this.Entry = entry;
             this.Index = index;
         }
 
-        public VODM607533 Entry { get; private set; }
+        public LinkInfo Entry { get; private set; }
 
         public int Index { get; private set; }
     }
@@ -23,7 +23,7 @@ namespace ELBERIX.VODM677654
     /// <summary>
     /// Table of contents items
     /// </summary>
-    public class VODM270899 : List<VODM607533>
+    public class VODM270899 : List<LinkInfo>
     {
     }
 
@@ -39,7 +39,7 @@ namespace ELBERIX.VODM677654
             this.text = text;
         }
 
-        public bool IsMatch(VODM607533 entry)
+        public bool IsMatch(LinkInfo entry)
         {
             return string.IsNullOrEmpty(text) || (entry.VODM260381 ?? string.Empty).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0;
         }

@@ -565,7 +565,7 @@ private VODM679817 parent;
         private string title;
         private string link;
         private string remark;
-        private VODM167158 children;
+        private TocNodeList children;
         [XmlIgnore]
         [Browsable(false)]
         public virtual VODM679817 VODM115839
@@ -639,7 +639,7 @@ private VODM679817 parent;
             }
         }
         [XmlArray, XmlArrayItem(typeof(VODM679817)), Browsable(false)]
-        public VODM167158 VODM415301
+        public TocNodeList VODM415301
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
