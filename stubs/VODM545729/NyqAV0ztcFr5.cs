@@ -1,5 +1,5 @@
 // Stand-in for the obfuscator's string table NyqAV0ztcFr5 (outside code that cannot be had):
-// one stable readable text per id used by VODMObjects.Design.cs, "string <id>" for any other id.
+// one stable readable text per id used by VODM545729/VmhObjects.cs, "string <id>" for any other id.
 namespace VODM545729
 {
 	internal static class NyqAV0ztcFr5
