@@ -3,7 +3,6 @@ using System.Data.Odbc;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using System.Security.Principal;
 using System.Xml.Serialization;
 using System.Web;
@@ -53,12 +52,10 @@ private int intOption1;
         public bool VODM055213;
         public FENNOZA.VODM049852 VODM359776
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.mode;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.mode = value;
@@ -66,12 +63,10 @@ private int intOption1;
         }
         public int VODM954984
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption1 = value;
@@ -79,12 +74,10 @@ private int intOption1;
         }
         public int VODM149257
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption2 = value;
@@ -92,12 +85,10 @@ private int intOption1;
         }
         public int VODM077540
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption3 = value;
@@ -105,12 +96,10 @@ private int intOption1;
         }
         public int VODM202945
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption4;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption4 = value;
@@ -118,12 +107,10 @@ private int intOption1;
         }
         public int VODM272596
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption5;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption5 = value;
@@ -131,12 +118,10 @@ private int intOption1;
         }
         public int VODM544448
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption6;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption6 = value;
@@ -144,12 +129,10 @@ private int intOption1;
         }
         public int VODM406245
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption7;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption7 = value;
@@ -157,12 +140,10 @@ private int intOption1;
         }
         public int VODM832805
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption8;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption8 = value;
@@ -170,12 +151,10 @@ private int intOption1;
         }
         public int VODM630856
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption10;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption10 = value;
@@ -183,12 +162,10 @@ private int intOption1;
         }
         public int VODM252100
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption11;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption11 = value;
@@ -196,12 +173,10 @@ private int intOption1;
         }
         public int VODM655520
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption12;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption12 = value;
@@ -209,12 +184,10 @@ private int intOption1;
         }
         public int VODM460413
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption13;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption13 = value;
@@ -222,12 +195,10 @@ private int intOption1;
         }
         public int VODM911567
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.intOption9;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.intOption9 = value;
@@ -235,12 +206,10 @@ private int intOption1;
         }
         public bool VODM629066
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption1 = value;
@@ -248,12 +217,10 @@ private int intOption1;
         }
         public bool VODM720631
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption2 = value;
@@ -261,12 +228,10 @@ private int intOption1;
         }
         public bool VODM713427
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption3 = value;
@@ -274,12 +239,10 @@ private int intOption1;
         }
         public bool VODM828270
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption4;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption4 = value;
@@ -287,12 +250,10 @@ private int intOption1;
         }
         public bool VODM029385
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption5;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption5 = value;
@@ -300,12 +261,10 @@ private int intOption1;
         }
         public bool VODM346926
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption6;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption6 = value;
@@ -313,12 +272,10 @@ private int intOption1;
         }
         public bool VODM897179
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption7;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption7 = value;
@@ -326,12 +283,10 @@ private int intOption1;
         }
         public bool VODM548060
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption8;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption8 = value;
@@ -339,12 +294,10 @@ private int intOption1;
         }
         public bool VODM357940
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption9;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption9 = value;
@@ -352,12 +305,10 @@ private int intOption1;
         }
         public bool VODM649851
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption10;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption10 = value;
@@ -365,12 +316,10 @@ private int intOption1;
         }
         public bool VODM938741
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption11;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption11 = value;
@@ -378,12 +327,10 @@ private int intOption1;
         }
         public bool VODM609626
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption12;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption12 = value;
@@ -391,12 +338,10 @@ private int intOption1;
         }
         public bool VODM845003
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption13;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption13 = value;
@@ -404,12 +349,10 @@ private int intOption1;
         }
         public bool VODM551004
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption14;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption14 = value;
@@ -417,12 +360,10 @@ private int intOption1;
         }
         public bool VODM449237
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption15;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption15 = value;
@@ -430,12 +371,10 @@ private int intOption1;
         }
         public bool VODM686386
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption16;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption16 = value;
@@ -443,12 +382,10 @@ private int intOption1;
         }
         public bool VODM404999
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolOption17;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolOption17 = value;
@@ -456,12 +393,10 @@ private int intOption1;
         }
         public bool VODM198407
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.boolFlag;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.boolFlag = value;
@@ -469,7 +404,6 @@ private int intOption1;
         }
         public bool VODM899096
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return true;
@@ -477,7 +411,6 @@ private int intOption1;
         }
         public bool VODM440170
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return true;
@@ -485,7 +418,6 @@ private int intOption1;
         }
         public bool VODM436344
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return true;
@@ -493,7 +425,6 @@ private int intOption1;
         }
         public bool VODM646676
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return true;
@@ -501,12 +432,10 @@ private int intOption1;
         }
         public DateTime VODM399621
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.timestamp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.timestamp = value;
@@ -514,18 +443,15 @@ private int intOption1;
         }
         public VODM763141 VODM553884
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.linkedItem;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.linkedItem = value;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM455371()
         {
             this.intOption13 = 1000;
@@ -550,7 +476,6 @@ private int intOption1;
             this.mode = FENNOZA.VODM049852.VODM237953;
             this.timestamp = DateTime.Now;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM897642()
         {
         }
@@ -570,12 +495,10 @@ private VODM679817 parent;
         [Browsable(false)]
         public virtual VODM679817 VODM115839
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.parent;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.parent = value;
@@ -584,7 +507,6 @@ private VODM679817 parent;
         [Browsable(false)]
         public int VODM348486
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return 1;
@@ -593,7 +515,6 @@ private VODM679817 parent;
         [Browsable(false)]
         public int VODM377667
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return 1;
@@ -601,12 +522,10 @@ private VODM679817 parent;
         }
         public string VODM170560
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.title;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.title = value;
@@ -614,12 +533,10 @@ private VODM679817 parent;
         }
         public string VODM120984
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.link;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.link = value;
@@ -627,12 +544,10 @@ private VODM679817 parent;
         }
         public string VODM521976
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.remark;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.remark = value;
@@ -641,18 +556,15 @@ private VODM679817 parent;
         [XmlArray, XmlArrayItem(typeof(VODM679817)), Browsable(false)]
         public TocNodeList VODM415301
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.children;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.children = value;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
             return this.title;
@@ -687,12 +599,10 @@ private bool flag1;
         public string VODM323212;
         public bool VODM751532
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.flag1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.flag1 = value;
@@ -700,12 +610,10 @@ private bool flag1;
         }
         public bool VODM230466
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.flag2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.flag2 = value;
@@ -713,12 +621,10 @@ private bool flag1;
         }
         public bool VODM899159
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.flag3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.flag3 = value;
@@ -726,12 +632,10 @@ private bool flag1;
         }
         public bool VODM668776
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.flag4;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.flag4 = value;
@@ -739,12 +643,10 @@ private bool flag1;
         }
         public bool VODM855298
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.flag5;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.flag5 = value;
@@ -752,12 +654,10 @@ private bool flag1;
         }
         public int VODM120716
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.number1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.number1 = value;
@@ -765,12 +665,10 @@ private bool flag1;
         }
         public int VODM906557
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.number2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.number2 = value;
@@ -778,12 +676,10 @@ private bool flag1;
         }
         public int VODM280963
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.number3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.number3 = value;
@@ -791,12 +687,10 @@ private bool flag1;
         }
         public long VODM871536
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.longValue;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.longValue = value;
@@ -804,12 +698,10 @@ private bool flag1;
         }
         public string VODM780463
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text1;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text1 = value;
@@ -817,12 +709,10 @@ private bool flag1;
         }
         public string VODM190358
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text2;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text2 = value;
@@ -830,12 +720,10 @@ private bool flag1;
         }
         public string Comment
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text3;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text3 = value;
@@ -843,12 +731,10 @@ private bool flag1;
         }
         public string VODM143460
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text4;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text4 = value;
@@ -856,12 +742,10 @@ private bool flag1;
         }
         public string VmhName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text5;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text5 = value;
@@ -869,12 +753,10 @@ private bool flag1;
         }
         public string Folder
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text6;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text6 = value;
@@ -882,12 +764,10 @@ private bool flag1;
         }
         public string Url
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text7;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text7 = value;
@@ -895,12 +775,10 @@ private bool flag1;
         }
         public string LinkName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text8;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text8 = value;
@@ -908,12 +786,10 @@ private bool flag1;
         }
         public string HostName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text9;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text9 = value;
@@ -921,12 +797,10 @@ private bool flag1;
         }
         public string Title
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.text10;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.text10 = value;
@@ -934,12 +808,10 @@ private bool flag1;
         }
         public string VODM261431
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.fullName;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.fullName = value;
@@ -947,18 +819,15 @@ private bool flag1;
         }
         public DateTime Timestamp
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.createdTime;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 this.createdTime = value;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM930521()
         {
             this.flag1 = false;
@@ -967,17 +836,14 @@ private bool flag1;
             this.flag4 = false;
             this.flag5 = false;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM930521(string strFullName)
         {
             this.fullName = strFullName;
             this.createdTime = DateTime.Now;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM432217(VmhHeader vmh)
         {
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int VODM775779(VODM930521 item)
         {
             int num = 0;
@@ -987,26 +853,21 @@ private bool flag1;
             }
             return num;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM075578(VODM930521 item)
         {
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM930521 Clone()
         {
             return (VODM930521)this.MemberwiseClone();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool VODM864129()
         {
             return true;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string Serialize()
         {
             return null;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void Deserialize(string strCombine)
         {
         }
@@ -1015,13 +876,11 @@ private bool flag1;
     {
 public string Link;
         public string Rtf;
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNote()
         {
             this.Link = "";
             this.Rtf = "";
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNote(string strvrdi)
         {
             List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrdi);
@@ -1033,22 +892,18 @@ public string Link;
                     this.Rtf = entry.VODM628603;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNote(LinkNote item)
         {
             this.Link = item.Link;
             this.Rtf = item.Rtf;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNote(string strLink, string strRtf)
         {
             this.Link = strLink;
             this.Rtf = strRtf;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string Serialize()
         {
-            string str;
             string text = JsonConvert.SerializeObject(new VmhHeader()
             {
                 VODM265397 = "1",
@@ -1059,10 +914,8 @@ public string Link;
                 VODM265397 = "2",
                 VODM628603 = this.Rtf
             });
-            str = string.Concat("[", text, ",", text2, "]");
-            return str;
+            return string.Concat("[", text, ",", text2, "]");
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void Deserialize(string strvrdi)
         {
             this.Link = "";
@@ -1082,18 +935,15 @@ public string Link;
 private List<LinkNote> items;
         public List<LinkNote> Notes
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return this.items;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNoteStore()
         {
             this.items = new List<LinkNote>();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNoteStore(LinkNoteStore vrd)
         {
             this.items = new List<LinkNote>();
@@ -1102,7 +952,6 @@ private List<LinkNote> items;
                 this.items.Add(new LinkNote(current));
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LinkNoteStore(string strvrd)
         {
             List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrd);
@@ -1112,7 +961,6 @@ private List<LinkNote> items;
                 this.items.Add(new LinkNote(current.VODM628603));
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string Serialize()
         {
             List<VmhHeader> list = new List<VmhHeader>();
@@ -1126,7 +974,6 @@ private List<LinkNote> items;
             }
             return JsonConvert.SerializeObject(list);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void Deserialize(string strvrd)
         {
             List<VmhHeader> list = JsonConvert.DeserializeObject<List<VmhHeader>>(strvrd);
@@ -1136,7 +983,6 @@ private List<LinkNote> items;
                 this.items.Add(new LinkNote(current.VODM628603));
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string FindRtf(string strLink)
         {
             string text = "";
@@ -1150,17 +996,14 @@ private List<LinkNote> items;
             }
             return text;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddNote(string strLink, string strRtf)
         {
             this.items.Add(new LinkNote(strLink, strRtf));
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void ClearNotes()
         {
             this.items.Clear();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetNoteCount()
         {
             return this.items.Count;

@@ -277,14 +277,14 @@ namespace VODM545729
 		{
 			this.InitializeMembers();
 			this.title = "";
-			string[] array = strHelpInstance.ToString().Split(new string[]
+			string[] array = strHelpInstance.Split(new string[]
 			{
 				VmhConstants.VODM426213,
 				VmhConstants.PathSeparator
 			}, StringSplitOptions.RemoveEmptyEntries);
 			if (array != null && array.Length >= 3)
 			{
-				this.hostName = array[0].ToString();
+				this.hostName = array[0];
 				this.linkName = array[1];
 				this.displayName = array[2];
 				if (array.Length >= 4)
@@ -739,10 +739,10 @@ namespace VODM545729
 		public void Deserialize(string strFindedHead)
 		{
 			char[] value = "\0".ToCharArray();
-			string[] array = strFindedHead.ToString().Split(value, StringSplitOptions.None);
+			string[] array = strFindedHead.Split(value, StringSplitOptions.None);
 			if (array != null && array.Length >= 3)
 			{
-				this.title = array[0].ToString() ?? "";
+				this.title = array[0] ?? "";
 				this.linkName = array[1];
 				this.displayName = array[2];
 			}
@@ -751,10 +751,10 @@ namespace VODM545729
 		public void VODM546838(string strHeadTitle)
 		{
 			char[] value = "\0".ToCharArray();
-			string[] array = strHeadTitle.ToString().Split(value, StringSplitOptions.None);
+			string[] array = strHeadTitle.Split(value, StringSplitOptions.None);
 			if (array != null && array.Length >= 3)
 			{
-				this.title = array[0].ToString() ?? "";
+				this.title = array[0] ?? "";
 				this.linkName = "";
 				this.displayName = "";
 			}
@@ -772,7 +772,7 @@ namespace VODM545729
 		public List<LinkInfo> GetLinkInfos()
 		{
 			return (from link in this.LinkItems
-				select link.LinkInfo).ToList<LinkInfo>();
+				select link.LinkInfo).ToList();
 		}
 
 		public void SetLinkInfos(List<LinkInfo> lst)
@@ -1511,7 +1511,7 @@ namespace VODM545729
 
 		public void Deserialize(string str64)
 		{
-			string[] array = str64.ToString().Split('|');
+			string[] array = str64.Split('|');
 			if (array != null && array.Length >= 6)
 			{
 				this.VODM394954 = CaptionFormatFactory.Create();
@@ -1520,12 +1520,12 @@ namespace VODM545729
 				this.VODM725363 = CaptionFormatFactory.Create();
 				this.VODM969766 = CaptionFormatFactory.Create();
 				this.VODM851579 = CaptionFormatFactory.Create();
-				this.VODM394954.Deserialize(array[0].ToString());
-				this.VODM256942.Deserialize(array[1].ToString());
-				this.VODM853793.Deserialize(array[2].ToString());
-				this.VODM725363.Deserialize(array[3].ToString());
-				this.VODM969766.Deserialize(array[4].ToString());
-				this.VODM851579.Deserialize(array[5].ToString());
+				this.VODM394954.Deserialize(array[0]);
+				this.VODM256942.Deserialize(array[1]);
+				this.VODM853793.Deserialize(array[2]);
+				this.VODM725363.Deserialize(array[3]);
+				this.VODM969766.Deserialize(array[4]);
+				this.VODM851579.Deserialize(array[5]);
 			}
 		}
 
