@@ -250,7 +250,7 @@ namespace Tests
 				form.Controls.Add(tree);
 				VODM138043 project = new VODM138043(tree, browser);
 				form.Show();
-				string hhp = project.VODM769720(WordFile(folder));
+				string hhp = project.ConvertWordFile(WordFile(folder));
 				Application.DoEvents();
 				string output = Path.Combine(folder, "Guide_chm");
 				Assert.Equal(Path.Combine(output, "Guide.hhp"), hhp);
@@ -261,23 +261,23 @@ namespace Tests
 				Assert.Contains("<p>Hello &amp; welcome</p>", File.ReadAllText(Path.Combine(output, "0000.htm")));
 				Assert.Equal(new[] { "Start", "Use" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 				Assert.Equal("Install", tree.Nodes[0].Nodes[0].Text);
-				Assert.Same(project.VODM762217()[0], project.VODM216426("0001.htm").VODM115839);
+				Assert.Same(project.GetNodes()[0], project.FindNodeByLink("0001.htm").VODM115839);
 				tree.SelectedNode = tree.Nodes[0].Nodes[0];
 				Application.DoEvents();
 				Assert.EndsWith("0001.htm", browser.Url.ToString());
 				Assert.StartsWith("Install", browser.Text);
 
-				project.VODM762217()[1].VODM521976 = "remark";
-				string xml = project.VODM605529(Path.Combine(folder, "Guide.w2c"));
+				project.GetNodes()[1].VODM521976 = "remark";
+				string xml = project.SaveProject(Path.Combine(folder, "Guide.w2c"));
 				VODM138043 reopened = new VODM138043(new TreeView(), browser);
-				Assert.Equal(Path.Combine(folder, "Guide.xml"), reopened.VODM255554(xml));
-				Assert.Equal("Install", reopened.VODM762217()[0].VODM415301[0].VODM170560);
-				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
-				reopened.VODM769720(Path.Combine(folder, "Guide.xml"));
-				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
+				Assert.Equal(Path.Combine(folder, "Guide.xml"), reopened.OpenProject(xml));
+				Assert.Equal("Install", reopened.GetNodes()[0].VODM415301[0].VODM170560);
+				Assert.Equal("remark", reopened.FindNodeByLink("0002.htm").VODM521976);
+				reopened.ConvertWordFile(Path.Combine(folder, "Guide.xml"));
+				Assert.Equal("remark", reopened.FindNodeByLink("0002.htm").VODM521976);
 				string intro = Path.Combine(folder, "Intro.xml");
 				File.WriteAllText(intro, File.ReadAllText(Path.Combine(folder, "Guide.xml")).Replace("<w:body>", "<w:body><w:p><w:r><w:t>Before</w:t></w:r></w:p>"));
-				project.VODM769720(intro);
+				project.ConvertWordFile(intro);
 				Assert.Equal(new[] { "Intro", "Start", "Use" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 				Assert.Contains("<p>Before</p>", File.ReadAllText(Path.Combine(folder, "Intro_chm", "0000.htm")));
 			}

@@ -16,18 +16,18 @@ namespace VODM545729.Word2CHM
         private bool firstFlag;
         private bool secondFlag;
         private bool thirdFlag;
-        private bool fourthFlag;
-        private bool fifthFlag;
+        private bool displayCompileProgress;
+        private bool modified;
         private string firstText;
         private string secondText;
         private string thirdText;
         private string fourthText;
-        private VODM129878 stringItems;
+        private VODM129878 projectFiles;
         private TocNodeList nodeItems;
-        protected string VODM057851;
+        protected string OutputFolder;
         private TreeView chmTreeView;
         private WebBrowser chmBrowser;
-        private System.Collections.Generic.List<string> textList;
+        private System.Collections.Generic.List<string> topicBodies;
         [DefaultValue(true)]
         public bool VODM770010
         {
@@ -49,14 +49,14 @@ namespace VODM545729.Word2CHM
         [DefaultValue(true)]
         public bool VODM316886
         {
-            get { return fourthFlag; }
-            set { fourthFlag = value; }
+            get { return displayCompileProgress; }
+            set { displayCompileProgress = value; }
         }
         [XmlIgnore]
         public bool VODM467865
         {
-            get { return fifthFlag; }
-            set { fifthFlag = value; }
+            get { return modified; }
+            set { modified = value; }
         }
         [XmlElement, Bindable(false)]
         public string VODM114099
@@ -83,8 +83,8 @@ namespace VODM545729.Word2CHM
         [Browsable(false)]
         public VODM129878 VODM757043
         {
-            get { return stringItems; }
-            set { stringItems = value; }
+            get { return projectFiles; }
+            set { projectFiles = value; }
         }
         [Browsable(false)]
         public string VODM043350
@@ -107,22 +107,22 @@ namespace VODM545729.Word2CHM
             firstFlag = true;
             secondFlag = true;
             thirdFlag = true;
-            fourthFlag = true;
-            fifthFlag = false;
+            displayCompileProgress = true;
+            modified = false;
             firstText = null;
             secondText = null;
             thirdText = null;
             fourthText = null;
-            stringItems = new VODM129878();
+            projectFiles = new VODM129878();
             nodeItems = new TocNodeList();
-            textList = new List<string>();
-            VODM057851 = null;
+            topicBodies = new List<string>();
+            OutputFolder = null;
         }
         // the Word file of the project and the folder beside it that receives the help files
         private void ApplyPath(string path)
         {
             firstText = path;
-            VODM057851 = CombineText(Path.GetDirectoryName(Path.GetFullPath(path)), Path.GetFileNameWithoutExtension(path) + "_chm", true);
+            OutputFolder = CombineText(Path.GetDirectoryName(Path.GetFullPath(path)), Path.GetFileNameWithoutExtension(path) + "_chm", true);
             if (string.IsNullOrEmpty(secondText))
             {
                 secondText = Path.GetFileNameWithoutExtension(path);
@@ -187,12 +187,12 @@ namespace VODM545729.Word2CHM
             sb.Append("Contents file=" + c + "\r\n");
             sb.Append("Index file=" + Path.GetFileNameWithoutExtension(c) + ".hhk\r\n");
             sb.Append("Default topic=" + d + "\r\n");
-            sb.Append("Display compile progress=" + (fourthFlag ? "Yes" : "No") + "\r\n");
+            sb.Append("Display compile progress=" + (displayCompileProgress ? "Yes" : "No") + "\r\n");
             sb.Append("Full-text search=" + (firstFlag ? "Yes" : "No") + "\r\n");
             sb.Append("Binary TOC=" + (secondFlag ? "Yes" : "No") + "\r\n");
             sb.Append("Binary Index=" + (thirdFlag ? "Yes" : "No") + "\r\n");
             sb.Append("Title=" + b + "\r\n\r\n[FILES]\r\n");
-            foreach (string file in stringItems)
+            foreach (string file in projectFiles)
             {
                 sb.Append(file + "\r\n");
             }
@@ -202,8 +202,8 @@ namespace VODM545729.Word2CHM
         private void ProcessFile(string a)
         {
             nodeItems = new TocNodeList();
-            stringItems = new VODM129878();
-            textList = new List<string>();
+            projectFiles = new VODM129878();
+            topicBodies = new List<string>();
             List<VODM679817> levels = new List<VODM679817>();
             List<WordParagraph> paras = WordDocument.Read(a);
             WordParagraph first = paras.Find(p => p.Text.Trim().Length > 0);
@@ -215,15 +215,15 @@ namespace VODM545729.Word2CHM
             {
                 if (para.Level == 0 || para.Text.Trim().Length == 0)
                 {
-                    if (textList.Count > 0 && para.Text.Trim().Length > 0)
+                    if (topicBodies.Count > 0 && para.Text.Trim().Length > 0)
                     {
-                        textList[textList.Count - 1] += "<p>" + System.Web.HttpUtility.HtmlEncode(para.Text) + "</p>\r\n";
+                        topicBodies[topicBodies.Count - 1] += "<p>" + System.Web.HttpUtility.HtmlEncode(para.Text) + "</p>\r\n";
                     }
                     continue;
                 }
                 VODM679817 node = new VODM679817();
                 node.VODM170560 = para.Text.Trim();
-                node.VODM120984 = FormatItem(textList.Count, "");
+                node.VODM120984 = FormatItem(topicBodies.Count, "");
                 node.VODM415301 = new TocNodeList();
                 while (levels.Count >= para.Level)
                 {
@@ -232,8 +232,8 @@ namespace VODM545729.Word2CHM
                 node.VODM115839 = levels.Count > 0 ? levels[levels.Count - 1] : null;
                 (node.VODM115839 == null ? nodeItems : node.VODM115839.VODM415301).Add(node);
                 levels.Add(node);
-                stringItems.Add(node.VODM120984);
-                textList.Add("");
+                projectFiles.Add(node.VODM120984);
+                topicBodies.Add("");
             }
         }
         private void RefreshTree()
@@ -345,16 +345,16 @@ namespace VODM545729.Word2CHM
         }
         // converts the Word file into the topic, contents, index and project files of a CHM; returns the
         // project (.hhp) that HTML Help Workshop compiles
-        public string VODM769720(string strWordFilePathName)
+        public string ConvertWordFile(string strWordFilePathName)
         {
             TocNodeList old = nodeItems;
             ApplyPath(strWordFilePathName);
             ProcessFile(strWordFilePathName);
             CopyNodes(nodeItems, old);
             Encoding encoding = new UTF8Encoding(false);
-            for (int i = 0; i < textList.Count; i++)
+            for (int i = 0; i < topicBodies.Count; i++)
             {
-                WriteItemFile(i, VODM057851, FindNode(nodeItems, FormatItem(i, "")).VODM170560, textList[i], i > 0 ? FormatItem(i - 1, "") : "", i + 1 < textList.Count ? FormatItem(i + 1, "") : "", encoding);
+                WriteItemFile(i, OutputFolder, FindNode(nodeItems, FormatItem(i, "")).VODM170560, topicBodies[i], i > 0 ? FormatItem(i - 1, "") : "", i + 1 < topicBodies.Count ? FormatItem(i + 1, "") : "", encoding);
             }
             string name = Path.GetFileNameWithoutExtension(strWordFilePathName);
             foreach (string ext in new string[] { ".hhc", ".hhk" })
@@ -370,44 +370,44 @@ namespace VODM545729.Word2CHM
                 {
                     WriteNodes(nodeItems, ul);
                 }
-                File.WriteAllText(Path.Combine(VODM057851, name + ext), "<HTML>\r\n<BODY>\r\n" + doc.OuterXml + "\r\n</BODY>\r\n</HTML>\r\n", encoding);
+                File.WriteAllText(Path.Combine(OutputFolder, name + ext), "<HTML>\r\n<BODY>\r\n" + doc.OuterXml + "\r\n</BODY>\r\n</HTML>\r\n", encoding);
             }
-            fourthText = Path.Combine(VODM057851, name + ".hhp");
-            WriteFile(fourthText, secondText, name + ".hhc", stringItems.Count > 0 ? stringItems[0] : "", encoding);
-            fifthFlag = true;
+            fourthText = Path.Combine(OutputFolder, name + ".hhp");
+            WriteFile(fourthText, secondText, name + ".hhc", projectFiles.Count > 0 ? projectFiles[0] : "", encoding);
+            modified = true;
             RefreshTree();
             return fourthText;
         }
         // opens the project saved in strPath; returns its Word file
-        public string VODM255554(string strPath)
+        public string OpenProject(string strPath)
         {
             VODM138043 project = LoadFromFile(strPath);
             firstFlag = project.firstFlag;
             secondFlag = project.secondFlag;
             thirdFlag = project.thirdFlag;
-            fourthFlag = project.fourthFlag;
+            displayCompileProgress = project.displayCompileProgress;
             secondText = project.secondText;
-            stringItems = project.stringItems ?? new VODM129878();
+            projectFiles = project.projectFiles ?? new VODM129878();
             nodeItems = project.nodeItems ?? new TocNodeList();
             if (!string.IsNullOrEmpty(project.firstText))
             {
                 ApplyPath(project.firstText);
-                fourthText = Path.Combine(VODM057851, Path.GetFileNameWithoutExtension(firstText) + ".hhp");
+                fourthText = Path.Combine(OutputFolder, Path.GetFileNameWithoutExtension(firstText) + ".hhp");
             }
             thirdText = strPath;
-            fifthFlag = false;
+            modified = false;
             RefreshTree();
             return firstText;
         }
         // saves the project into strPath
-        public string VODM605529(string strPath)
+        public string SaveProject(string strPath)
         {
             SaveToFile(strPath);
             thirdText = strPath;
-            fifthFlag = false;
+            modified = false;
             return strPath;
         }
-        public TocNodeList VODM762217()
+        public TocNodeList GetNodes()
         {
             return nodeItems;
         }
@@ -415,16 +415,16 @@ namespace VODM545729.Word2CHM
         {
             return true; ;
         }
-        public VODM679817 VODM216426(string fileName)
+        public VODM679817 FindNodeByLink(string fileName)
         {
             return FindNode(nodeItems, fileName);
         }
         private void OnTreeAfterSelect(object sender, TreeViewEventArgs e)
         {
             VODM679817 node = e.Node.Tag as VODM679817;
-            if (node != null && chmBrowser != null && !string.IsNullOrEmpty(VODM057851))
+            if (node != null && chmBrowser != null && !string.IsNullOrEmpty(OutputFolder))
             {
-                chmBrowser.Navigate(new Uri(Path.Combine(VODM057851, node.VODM120984)));
+                chmBrowser.Navigate(new Uri(Path.Combine(OutputFolder, node.VODM120984)));
             }
         }
     }
