@@ -20,7 +20,7 @@ namespace Tests
 			{
 				header.LinkItems.Add(new VmhLinkItem(1, "vmh", "media", 0, link));
 			}
-			header.SetLinkInfos(links.Select((link, i) => new LinkInfo { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
+			header.SetLinkInfos(links.Select((link, i) => new LinkInfo { VODM260381 = link, Location = new Point(i, 7) }).ToList());
 			return header;
 		}
 
@@ -150,7 +150,7 @@ namespace Tests
 			VmhHeader header = new VmhHeader();
 			for (int i = 0; i < 17; i++)
 			{
-				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { Index = 100 - i });
 			}
 			Assert.True(header.VODM825175());
 			Assert.Throws<Exception>(() => header.VODM257128());
@@ -159,11 +159,11 @@ namespace Tests
 			Assert.Null(header.VODM951925());
 			for (int i = 17; i < 64; i++)
 			{
-				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { Index = 100 - i });
 			}
 			header.VODM662245();
 			Assert.Equal("63.htm", header.LinkItems[0].Link);
-			Assert.Equal(header.LinkItems.Select(item => item.VODM459856).OrderBy(n => n), header.LinkItems.Select(item => item.VODM459856));
+			Assert.Equal(header.LinkItems.Select(item => item.Index).OrderBy(n => n), header.LinkItems.Select(item => item.Index));
 		}
 
 		[Fact]
@@ -176,7 +176,7 @@ namespace Tests
 			VmhLinkItem clone = anchor.Clone();
 			anchor.VODM496097();
 			Assert.Equal(new object[] { "#part", 3, "", 0 }, new object[] { clone.Link, clone.VODM030049, anchor.Link, anchor.VODM030049 });
-			Assert.Equal("#part", clone.VODM525803.Link);
+			Assert.Equal("#part", clone.AlternateLinkInfo.Link);
 		}
 
 		[Fact]

@@ -17,6 +17,6 @@ namespace VODM545729
 
 		public string VODM396360 { get; set; }
 
-		public Point VODM479557 { get; set; }
+		public Point Location { get; set; }
 	}
 }

@@ -628,7 +628,7 @@ namespace VODM545729
 					int k = num;
 					while (this.LinkItems[k].ParentOffset > 0 && list.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[k].ParentOffset)
 					{
-						list.Add(this.LinkItems[(int)this.LinkItems[k].ParentOffset].VODM525803);
+						list.Add(this.LinkItems[(int)this.LinkItems[k].ParentOffset].AlternateLinkInfo);
 						k = (int)this.LinkItems[k].ParentOffset;
 					}
 					if (this.LinkItems[k].ParentOffset < 0L)
@@ -688,7 +688,7 @@ namespace VODM545729
 				lST.Add(this.LinkItems[num].LinkInfo);
 				while (this.LinkItems[num].ParentOffset > 0 && lST.Count <= this.LinkItems.Count && this.LinkItems.Count > (int)this.LinkItems[num].ParentOffset)
 				{
-					lST.Add(this.LinkItems[(int)this.LinkItems[num].ParentOffset].VODM525803);
+					lST.Add(this.LinkItems[(int)this.LinkItems[num].ParentOffset].AlternateLinkInfo);
 					num = (int)this.LinkItems[num].ParentOffset;
 				}
 				lST.Sort(VmhHeader.CompareByLinkLength);
@@ -765,7 +765,7 @@ namespace VODM545729
 		{
 			if (this.LinkItems != null && this.LinkItems.Count >= 64)
 			{
-				VODM221617.VODM303957(this.LinkItems, false);
+				LinkItemSorter.SortByIndex(this.LinkItems, false);
 			}
 		}
 
@@ -788,7 +788,7 @@ namespace VODM545729
 			int num = this.FindLinkIndex(strLinkFind);
 			if (num != -1)
 			{
-				return this.LinkItems[num].LinkInfo.VODM479557;
+				return this.LinkItems[num].LinkInfo.Location;
 			}
 			return new Point(-1, -1);
 		}
@@ -843,7 +843,7 @@ namespace VODM545729
 
 		private LinkInfo linkInfo;
 
-		public int VODM459856;
+		public int Index;
 
 		#region Свойства
 		public int VODM030049
@@ -1074,7 +1074,7 @@ namespace VODM545729
 			}
 		}
 
-		public LinkInfo VODM525803
+		public LinkInfo AlternateLinkInfo
 		{
 			get
 			{
@@ -1116,17 +1116,17 @@ namespace VODM545729
 			this.SearchText = vhi31.SearchText;
 			this.AlternateLink = vhi31.AlternateLink;
 			this.ParentOffset = vhi31.ParentOffset;
-			this.VODM459856 = nIndex;
+			this.Index = nIndex;
 		}
 
 		public VmhLinkItem() : this(0, "", "", 0L, "")
 		{
-			this.VODM459856 = -1;
+			this.Index = -1;
 		}
 
 		public VmhLinkItem(int nLen, string strVmhName, string strMediaName, long loffset, string strLink)
 		{
-			this.VODM459856 = -1;
+			this.Index = -1;
 			this.VODM030049 = nLen;
 			this.VODM558729 = nLen;
 			this.VODM489510 = nLen;
@@ -1217,7 +1217,7 @@ namespace VODM545729
 		public VmhLinkItem Clone()
 		{
 			VmhLinkItem clone = new VmhLinkItem();
-			clone.VODM459856 = this.VODM459856;
+			clone.Index = this.Index;
 			clone.VODM030049 = this.VODM030049;
 			clone.VODM558729 = this.VODM558729;
 			clone.VODM489510 = this.VODM489510;
