@@ -287,7 +287,7 @@ namespace Tests
 		[Fact]
 		public void FileNameDialogsKeepTheNameAndCheckIt()
 		{
-			using (VODM820368 correct = new VODM820368("my file.txt"))
+			using (FileNameCorrectForm correct = new FileNameCorrectForm("my file.txt"))
 			{
 				correct.Show();
 				Application.DoEvents();
@@ -297,7 +297,7 @@ namespace Tests
 				Assert.Equal(DialogResult.OK, correct.DialogResult);
 				Assert.Equal("newname.txt", correct.VODM894766.Text);
 			}
-			using (VODM791714 rename = new VODM791714("/tmp/old.htm"))
+			using (FileRenameForm rename = new FileRenameForm("/tmp/old.htm"))
 			{
 				rename.Show();
 				Application.DoEvents();
@@ -307,7 +307,7 @@ namespace Tests
 				rename.VODM030832.Text = "new.htm";
 				Assert.True(((Button)rename.AcceptButton).Enabled);
 			}
-			using (VODM204168 wave = new VODM204168("/tmp/a.wav", "abc"))
+			using (WaveFormDisplayForm wave = new WaveFormDisplayForm("/tmp/a.wav", "abc"))
 			{
 				wave.Show();
 				Application.DoEvents();

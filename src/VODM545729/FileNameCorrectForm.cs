@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace VODM545729
 {
-    public class VODM820368 : Form
+    public class FileNameCorrectForm : Form
     {
         private string fileName;
         private System.ComponentModel.IContainer components;
@@ -58,17 +58,17 @@ namespace VODM545729
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "VODM820368";
+            this.Name = "FileNameCorrectForm";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Correct the file name";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-        public VODM820368()
+        public FileNameCorrectForm()
         {
             InitializeComponent();
         }
-        public VODM820368(string strFileName)
+        public FileNameCorrectForm(string strFileName)
         {
             InitializeComponent();
             fileName = strFileName;
@@ -131,7 +131,7 @@ namespace VODM545729
         }
     }
 
-    public class VODM791714 : Form
+    public class FileRenameForm : Form
     {
         private string fileName;
         private string originalName;
@@ -181,17 +181,17 @@ namespace VODM545729
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "VODM791714";
+            this.Name = "FileRenameForm";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Rename the file";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-        public VODM791714()
+        public FileRenameForm()
         {
             InitializeComponent();
         }
-        public VODM791714(string strFileName)
+        public FileRenameForm(string strFileName)
         {
             InitializeComponent();
             fileName = strFileName;

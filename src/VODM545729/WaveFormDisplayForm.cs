@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace VODM545729
 {
-    public class VODM204168 : Form
+    public class WaveFormDisplayForm : Form
     {
         private System.ComponentModel.IContainer components;
 
@@ -111,14 +111,14 @@ namespace VODM545729
             this.ClientSize = new System.Drawing.Size(392, 147);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
-            this.Name = "VODM204168";
+            this.Name = "WaveFormDisplayForm";
             this.Text = "Waveform";
             this.Load += new EventHandler(this.OnFirstEvent);
             this.FormClosing += new FormClosingEventHandler(this.OnFormClosing);
             this.ResumeLayout(false);
         }
 
-        public VODM204168(string strFileFullPathName, string strHash)
+        public WaveFormDisplayForm(string strFileFullPathName, string strHash)
         {
             filePath = strFileFullPathName;
             hash = strHash;
