@@ -105,9 +105,9 @@ namespace VODM545729
             set { timeStamp = value; }
         }
 
-        public VmhHeader31(string VODM095341, int VODM526572, string VODM180418 = "")
+        public VmhHeader31(string strHelpInstance, int nPort, string strTopicName = "")
         {
-            string[] array = VODM095341.Split(new string[] { VmhConstants.VODM426213, VmhConstants.PathSeparator }, StringSplitOptions.RemoveEmptyEntries);
+            string[] array = strHelpInstance.Split(new string[] { VmhConstants.VODM426213, VmhConstants.PathSeparator }, StringSplitOptions.RemoveEmptyEntries);
             if (array.Length >= 3)
             {
                 text11 = array[0];
@@ -115,8 +115,8 @@ namespace VODM545729
                 text8 = array[2];
                 text2 = array.Length >= 4 ? array[3] : "";
             }
-            number = VODM526572;
-            text1 = VODM180418;
+            number = nPort;
+            text1 = strTopicName;
         }
 
         public VmhHeader31(VODM977466 vheader)

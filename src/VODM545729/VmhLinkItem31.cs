@@ -19,7 +19,7 @@ namespace VODM545729
         private string text7;
         private string text8;
         private DateTime timeStamp;
-        private VODM092678 itemData;
+        private CaptionAttribute31 itemData;
         private string text9;
         private string text10;
         private string text11;
@@ -93,7 +93,7 @@ namespace VODM545729
             get { return timeStamp; }
             set { timeStamp = value; }
         }
-        public VODM092678 VODM926498
+        public CaptionAttribute31 VODM926498
         {
             get { return itemData; }
             set { itemData = value; }

@@ -2,27 +2,27 @@ using System.Drawing;
 
 namespace VODM545729
 {
-    public class VODM093983
+    public class CaptionFormatSet312
     {
-        public VODM784294 VODM394954;
-        public VODM784294 VODM256942;
-        public VODM784294 VODM853793;
-        public VODM784294 VODM725363;
-        public VODM784294 VODM969766;
-        public VODM784294 VODM851579;
+        public CaptionFormat312 VODM394954;
+        public CaptionFormat312 VODM256942;
+        public CaptionFormat312 VODM853793;
+        public CaptionFormat312 VODM725363;
+        public CaptionFormat312 VODM969766;
+        public CaptionFormat312 VODM851579;
 
-        public VODM093983(VODM751847 fc)
+        public CaptionFormatSet312(VODM751847 fc)
         {
         }
 
-        public VODM093983()
+        public CaptionFormatSet312()
         {
-            VODM394954 = new VODM784294();
-            VODM256942 = new VODM784294();
-            VODM853793 = new VODM784294();
-            VODM725363 = new VODM784294();
-            VODM969766 = new VODM784294();
-            VODM851579 = new VODM784294();
+            VODM394954 = new CaptionFormat312();
+            VODM256942 = new CaptionFormat312();
+            VODM853793 = new CaptionFormat312();
+            VODM725363 = new CaptionFormat312();
+            VODM969766 = new CaptionFormat312();
+            VODM851579 = new CaptionFormat312();
         }
 
         public void Deserialize(string str64)
@@ -30,7 +30,7 @@ namespace VODM545729
         }
     }
 
-    public class VODM784294
+    public class CaptionFormat312
     {
         private Color primaryColor = CaptionFormatDefaults.ForeColor;
         private Color secondaryColor = CaptionFormatDefaults.BackColor;
@@ -89,11 +89,11 @@ namespace VODM545729
             set { secondText = value; }
         }
 
-        public VODM784294(VODM020696 fci)
+        public CaptionFormat312(VODM020696 fci)
         {
         }
 
-        public VODM784294()
+        public CaptionFormat312()
         {
         }
 
@@ -102,7 +102,7 @@ namespace VODM545729
         }
     }
 
-    public class VODM185519
+    public class CaptionAttribute312
     {
         private bool firstFlag = true;
         private bool secondFlag = true;
@@ -147,11 +147,11 @@ namespace VODM545729
             set { thirdNumber = value; }
         }
 
-        public VODM185519(VODM858428 cap)
+        public CaptionAttribute312(VODM858428 cap)
         {
         }
 
-        public VODM185519()
+        public CaptionAttribute312()
         {
         }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace VODM545729
 {
-    public class VODM792017
+    public class VmhHeader312
     {
         private string filePath;
         private int streamOffset;
@@ -16,8 +16,8 @@ namespace VODM545729
         private DateTime updateTime = VODM544215.VODM096677.Timestamp;
         private string extraText;
 
-        public VODM093983 Formats;
-        public List<VODM617512> LinkItems;
+        public CaptionFormatSet312 Formats;
+        public List<VmhLinkItem312> LinkItems;
 
         public int VODM871536
         {
@@ -73,11 +73,11 @@ namespace VODM545729
             set { updateTime = value; }
         }
 
-        public VODM792017(VODM552862 vheader)
+        public VmhHeader312(VODM552862 vheader)
         {
         }
 
-        public VODM792017(string VODM095341, int VODM526572, string VODM180418 = "")
+        public VmhHeader312(string strHelpInstance, int nPort, string strTopicName = "")
         {
         }
 
@@ -86,7 +86,7 @@ namespace VODM545729
         }
     }
 
-    public class VODM617512
+    public class VmhLinkItem312
     {
         private int length;
         private long offset;
@@ -102,7 +102,7 @@ namespace VODM545729
         private string text7;
         private string text8;
         private DateTime updateTime = VODM544215.VODM096677.Timestamp;
-        private VODM185519 attribute;
+        private CaptionAttribute312 attribute;
         private string text9;
         private string text10;
         private string text11;
@@ -186,7 +186,7 @@ namespace VODM545729
             set { updateTime = value; }
         }
 
-        public VODM185519 VODM926498
+        public CaptionAttribute312 VODM926498
         {
             get { return attribute; }
             set { attribute = value; }
@@ -222,16 +222,16 @@ namespace VODM545729
             set { offset = value; }
         }
 
-        public VODM617512(VODM157273 vhi, out VODM093983 fc)
+        public VmhLinkItem312(VODM157273 vhi, out CaptionFormatSet312 fc)
         {
-            fc = default(VODM093983);
+            fc = default(CaptionFormatSet312);
         }
 
-        public VODM617512()
+        public VmhLinkItem312()
         {
         }
 
-        public VODM617512(int nLen, string strVmhName, string strMediaName, long loffset, List<string> lstLink)
+        public VmhLinkItem312(int nLen, string strVmhName, string strMediaName, long loffset, List<string> lstLink)
         {
         }
 

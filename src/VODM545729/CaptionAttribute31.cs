@@ -1,6 +1,6 @@
 namespace VODM545729
 {
-    public class VODM092678
+    public class CaptionAttribute31
     {
         private bool firstFlag = VODM042904.VODM742014;
         private bool secondFlag = VODM042904.VODM134934;
@@ -45,11 +45,11 @@ namespace VODM545729
             set { thirdNumber = value; }
         }
 
-        public VODM092678(VODM284890 cap)
+        public CaptionAttribute31(VODM284890 cap)
         {
         }
 
-        public VODM092678()
+        public CaptionAttribute31()
         {
         }
 
