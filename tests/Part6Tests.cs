@@ -20,7 +20,7 @@ namespace Tests
 			{
 				header.LinkItems.Add(new VmhLinkItem(1, "vmh", "media", 0, link));
 			}
-			header.SetLinkInfos(links.Select((link, i) => new LinkInfo { VODM260381 = link, VODM479557 = new Point(i, 7) }).ToList());
+			header.SetLinkInfos(links.Select((link, i) => new LinkInfo { VODM260381 = link, Location = new Point(i, 7) }).ToList());
 			return header;
 		}
 
@@ -150,7 +150,7 @@ namespace Tests
 			VmhHeader header = new VmhHeader();
 			for (int i = 0; i < 17; i++)
 			{
-				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { Index = 100 - i });
 			}
 			Assert.True(header.VODM825175());
 			Assert.Throws<Exception>(() => header.VODM257128());
@@ -159,11 +159,11 @@ namespace Tests
 			Assert.Null(header.VODM951925());
 			for (int i = 17; i < 64; i++)
 			{
-				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { VODM459856 = 100 - i });
+				header.LinkItems.Add(new VmhLinkItem(i, "v", "m", 0, i + ".htm") { Index = 100 - i });
 			}
 			header.VODM662245();
 			Assert.Equal("63.htm", header.LinkItems[0].Link);
-			Assert.Equal(header.LinkItems.Select(item => item.VODM459856).OrderBy(n => n), header.LinkItems.Select(item => item.VODM459856));
+			Assert.Equal(header.LinkItems.Select(item => item.Index).OrderBy(n => n), header.LinkItems.Select(item => item.Index));
 		}
 
 		[Fact]
@@ -176,7 +176,7 @@ namespace Tests
 			VmhLinkItem clone = anchor.Clone();
 			anchor.VODM496097();
 			Assert.Equal(new object[] { "#part", 3, "", 0 }, new object[] { clone.Link, clone.VODM030049, anchor.Link, anchor.VODM030049 });
-			Assert.Equal("#part", clone.VODM525803.Link);
+			Assert.Equal("#part", clone.AlternateLinkInfo.Link);
 		}
 
 		[Fact]
@@ -250,7 +250,7 @@ namespace Tests
 				form.Controls.Add(tree);
 				VODM138043 project = new VODM138043(tree, browser);
 				form.Show();
-				string hhp = project.VODM769720(WordFile(folder));
+				string hhp = project.ConvertWordFile(WordFile(folder));
 				Application.DoEvents();
 				string output = Path.Combine(folder, "Guide_chm");
 				Assert.Equal(Path.Combine(output, "Guide.hhp"), hhp);
@@ -261,23 +261,23 @@ namespace Tests
 				Assert.Contains("<p>Hello &amp; welcome</p>", File.ReadAllText(Path.Combine(output, "0000.htm")));
 				Assert.Equal(new[] { "Start", "Use" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 				Assert.Equal("Install", tree.Nodes[0].Nodes[0].Text);
-				Assert.Same(project.VODM762217()[0], project.VODM216426("0001.htm").VODM115839);
+				Assert.Same(project.GetNodes()[0], project.FindNodeByLink("0001.htm").VODM115839);
 				tree.SelectedNode = tree.Nodes[0].Nodes[0];
 				Application.DoEvents();
 				Assert.EndsWith("0001.htm", browser.Url.ToString());
 				Assert.StartsWith("Install", browser.Text);
 
-				project.VODM762217()[1].VODM521976 = "remark";
-				string xml = project.VODM605529(Path.Combine(folder, "Guide.w2c"));
+				project.GetNodes()[1].VODM521976 = "remark";
+				string xml = project.SaveProject(Path.Combine(folder, "Guide.w2c"));
 				VODM138043 reopened = new VODM138043(new TreeView(), browser);
-				Assert.Equal(Path.Combine(folder, "Guide.xml"), reopened.VODM255554(xml));
-				Assert.Equal("Install", reopened.VODM762217()[0].Nodes[0].VODM170560);
-				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
-				reopened.VODM769720(Path.Combine(folder, "Guide.xml"));
-				Assert.Equal("remark", reopened.VODM216426("0002.htm").VODM521976);
+				Assert.Equal(Path.Combine(folder, "Guide.xml"), reopened.OpenProject(xml));
+				Assert.Equal("Install", reopened.GetNodes()[0].Nodes[0].VODM170560);
+				Assert.Equal("remark", reopened.FindNodeByLink("0002.htm").VODM521976);
+				reopened.ConvertWordFile(Path.Combine(folder, "Guide.xml"));
+				Assert.Equal("remark", reopened.FindNodeByLink("0002.htm").VODM521976);
 				string intro = Path.Combine(folder, "Intro.xml");
 				File.WriteAllText(intro, File.ReadAllText(Path.Combine(folder, "Guide.xml")).Replace("<w:body>", "<w:body><w:p><w:r><w:t>Before</w:t></w:r></w:p>"));
-				project.VODM769720(intro);
+				project.ConvertWordFile(intro);
 				Assert.Equal(new[] { "Intro", "Start", "Use" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 				Assert.Contains("<p>Before</p>", File.ReadAllText(Path.Combine(folder, "Intro_chm", "0000.htm")));
 			}
@@ -287,7 +287,7 @@ namespace Tests
 		[Fact]
 		public void FileNameDialogsKeepTheNameAndCheckIt()
 		{
-			using (VODM820368 correct = new VODM820368("my file.txt"))
+			using (FileNameCorrectForm correct = new FileNameCorrectForm("my file.txt"))
 			{
 				correct.Show();
 				Application.DoEvents();
@@ -297,7 +297,7 @@ namespace Tests
 				Assert.Equal(DialogResult.OK, correct.DialogResult);
 				Assert.Equal("newname.txt", correct.VODM894766.Text);
 			}
-			using (VODM791714 rename = new VODM791714("/tmp/old.htm"))
+			using (FileRenameForm rename = new FileRenameForm("/tmp/old.htm"))
 			{
 				rename.Show();
 				Application.DoEvents();
@@ -307,7 +307,7 @@ namespace Tests
 				rename.VODM030832.Text = "new.htm";
 				Assert.True(((Button)rename.AcceptButton).Enabled);
 			}
-			using (VODM204168 wave = new VODM204168("/tmp/a.wav", "abc"))
+			using (WaveFormDisplayForm wave = new WaveFormDisplayForm("/tmp/a.wav", "abc"))
 			{
 				wave.Show();
 				Application.DoEvents();
