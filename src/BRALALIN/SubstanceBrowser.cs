@@ -1017,7 +1017,7 @@ namespace BRALALIN
             VODM863716("intell", "Unknown");
             if (unionMedia != null)
             {
-                ((VODM511434)unionMedia).VODM009127();
+                unionMedia.VODM009127();
             }
         }
 

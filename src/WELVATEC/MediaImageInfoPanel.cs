@@ -73,7 +73,7 @@ namespace WELVATEC
             if (d.DialogResult == DialogResult.OK)
             {
                 img = new ImageButtonData();
-                img.VODM305423 = d.ImageButtonData.VODM305423; ;
+                img.VODM305423 = d.ImageButtonData.VODM305423;
                 img.VODM981054 = d.ImageButtonData.VODM981054;
                 img.ResourceKind = d.ImageButtonData.ResourceKind;
                 img.ImageBytes = d.ImageButtonData.ImageBytes;
