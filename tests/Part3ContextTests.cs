@@ -12,11 +12,11 @@ namespace Tests
 		public void DropTargetReportsItsRectanglesLeafAndAction()
 		{
 			var leaf = new VODM511434();
-			var target = new VODM615955(new Rectangle(1, 2, 3, 4), new Rectangle(5, 6, 7, 8), leaf, VODM615955.TargetActions.GroupBottom);
-			Assert.Equal(VODM615955.TargetActions.GroupBottom, target.Action);
-			Assert.Equal(new Rectangle(1, 2, 3, 4), target.VODM926831);
-			Assert.Equal(new Rectangle(5, 6, 7, 8), target.VODM702370);
-			Assert.Same(leaf, target.VODM769639);
+			var target = new DropTarget(new Rectangle(1, 2, 3, 4), new Rectangle(5, 6, 7, 8), leaf, DropTarget.TargetActions.GroupBottom);
+			Assert.Equal(DropTarget.TargetActions.GroupBottom, target.Action);
+			Assert.Equal(new Rectangle(1, 2, 3, 4), target.HotRect);
+			Assert.Equal(new Rectangle(5, 6, 7, 8), target.DrawRect);
+			Assert.Same(leaf, target.Leaf);
 		}
 
 		[Fact]

@@ -11,15 +11,15 @@ namespace Tests
 	{
 		class Busy : ContentManager.IFocusHolder
 		{
-			public bool LZQHafsU1m() { return false; }
+			public bool KeepChildFocus() { return false; }
 		}
 
-		static VODM370570 Manager(Form form, TextBox input)
+		static DockingManager Manager(Form form, TextBox input)
 		{
-			var manager = new VODM370570 { Dock = DockStyle.Fill, BackColor = Color.FromArgb(0, 128, 0) };
+			var manager = new DockingManager { Dock = DockStyle.Fill, BackColor = Color.FromArgb(0, 128, 0) };
 			var window = new VODM669912("Tools") { Dock = DockStyle.Top };
 			window.Controls.Add(input);
-			manager.VODM833319.Add(window);
+			manager.Items.Add(window);
 			form.Controls.Add(manager);
 			form.Show();
 			Application.DoEvents();
@@ -33,12 +33,12 @@ namespace Tests
 			{
 				var input = new TextBox();
 				var manager = Manager(form, input);
-				Assert.Equal(1, manager.VODM833319.Count);
-				Assert.Same(manager, manager.VODM833319[0].Parent);
+				Assert.Equal(1, manager.Items.Count);
+				Assert.Same(manager, manager.Items[0].Parent);
 
-				manager.VODM101642 = VODM092455.DockTop;
-				manager.VODM101642 = VODM092455.eVODMStyle_Office2003; // not a dock side: kept
-				Assert.Equal(VODM092455.DockTop, manager.VODM101642);
+				manager.Style = VODM092455.DockTop;
+				manager.Style = VODM092455.eVODMStyle_Office2003; // not a dock side: kept
+				Assert.Equal(VODM092455.DockTop, manager.Style);
 
 				manager.Focus();
 				Application.DoEvents();
@@ -58,14 +58,14 @@ namespace Tests
 		{
 			using (var form = new Form { Size = new Size(300, 200) })
 			{
-				var manager = new VODM370570 { Dock = DockStyle.Fill };
+				var manager = new DockingManager { Dock = DockStyle.Fill };
 				form.Controls.Add(manager);
 				form.Show();
 				Application.DoEvents();
 				var input = new TextBox();
 				var window = new VODM669912("Tools") { Dock = DockStyle.Top };
 				window.Controls.Add(input);
-				manager.VODM833319.Add(window);
+				manager.Items.Add(window);
 				manager.Focus();
 				Application.DoEvents();
 				Assert.True(input.Focused);
@@ -75,7 +75,7 @@ namespace Tests
 		[Fact]
 		public void ManagerKeepsTheFocusWhenTheFocusHolderSaysNo()
 		{
-			ContentManager.K2jHVaPaagUIR = new Busy();
+			ContentManager.CurrentFocusHolder = new Busy();
 			try
 			{
 				using (var form = new Form { Size = new Size(300, 200) })
@@ -89,7 +89,7 @@ namespace Tests
 			}
 			finally
 			{
-				ContentManager.K2jHVaPaagUIR = null;
+				ContentManager.CurrentFocusHolder = null;
 			}
 		}
 
@@ -98,8 +98,8 @@ namespace Tests
 		{
 			using (var form = new Form { Size = new Size(300, 240) })
 			{
-				var manager = new VODM370570 { BackColor = Color.FromArgb(0, 0, 200) };
-				var container = new VODM596012(manager) { Bounds = new Rectangle(0, 0, 200, 150) };
+				var manager = new DockingManager { BackColor = Color.FromArgb(0, 0, 200) };
+				var container = new FloatingWindowContainer(manager) { Bounds = new Rectangle(0, 0, 200, 150) };
 				int painted = 0;
 				container.VODM515181 += (s, e) => painted++;
 				form.Controls.Add(container);
@@ -123,7 +123,7 @@ namespace Tests
 		public void PopupShowsAtItsPointWithoutTakingTheFocus()
 		{
 			using (var form = new Form { Size = new Size(300, 200) })
-			using (var tip = new VODM674625(VODM092455.eVODMStyle_Office2003) { VODM868174 = "Drop here" })
+			using (var tip = new TooltipForm(VODM092455.eVODMStyle_Office2003) { Caption = "Drop here" })
 			{
 				var input = new TextBox();
 				form.Controls.Add(input);

@@ -9,7 +9,7 @@ namespace Tests
 	public class Part3FrameTests
 	{
 		// The frame as the program gets it, with a way to send it the mouse messages a user's click makes.
-		class Frame : VODM953723
+		class Frame : SkinnedForm
 		{
 			public void Click(Point pt)
 			{

@@ -11,7 +11,7 @@ namespace Tests
 		[Fact]
 		public void ToolStripPaintsWithTheThemeColours()
 		{
-			var table = new VODM835917(VODM893864.Orange);
+			var table = new ThemeColorTable(ColorTheme.Orange);
 			using (var form = new Form { Width = 300, Height = 120 })
 			{
 				var strip = new ToolStrip { Renderer = new ToolStripProfessionalRenderer(table), Dock = DockStyle.Top };
@@ -34,11 +34,11 @@ namespace Tests
 		[Fact]
 		public void DarkThemeAndTaskbarStyleTakeTheDarkPalette()
 		{
-			var dark = new VODM835917(VODM893864.DarkViolet);
+			var dark = new ThemeColorTable(ColorTheme.DarkViolet);
 			Assert.Equal(Color.FromArgb(20, 21, 23), dark.ToolStripGradientEnd);
 			Assert.Equal(Color.FromArgb(153, 51, 255), dark.ButtonSelectedBorder);
-			Assert.Equal(Color.FromArgb(30, 30, 30), VODM835917.VODM210964(VODM092455.eVODMStyle_ProfessionalWindowsTaskbar, VODM731380.Silver));
-			Assert.Equal(Color.FromArgb(246, 247, 248), VODM835917.VODM210964(VODM092455.eVODMStyle_Office2003, VODM731380.Silver));
+			Assert.Equal(Color.FromArgb(30, 30, 30), ThemeColorTable.VODM210964(VODM092455.eVODMStyle_ProfessionalWindowsTaskbar, OfficeColorVariant.Silver));
+			Assert.Equal(Color.FromArgb(246, 247, 248), ThemeColorTable.VODM210964(VODM092455.eVODMStyle_Office2003, OfficeColorVariant.Silver));
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Tests
 		[Fact]
 		public void WizardFormStepsThroughItsPagesShowsItsTitleAndFinishes()
 		{
-			using (var wizard = new VODM701339 { Text = "Setup", Size = new Size(664, 440), TitleMode = VODM701339.VODM844960.Steps })
+			using (var wizard = new WizardForm { Text = "Setup", Size = new Size(664, 440), TitleMode = WizardForm.WizardTitleMode.Steps })
 			{
 				var pages = wizard.WizardControlProperty.VODM585097.Controls;
 				pages.Add(new VODM997942 { Text = "Welcome" });
@@ -25,7 +25,7 @@ namespace Tests
 				wizard.WizardControlProperty.VODM763345.PerformClick(); // Next
 				Assert.True(pages[1].Visible);
 				Assert.Equal("Setup (2/2)", wizard.Text);
-				wizard.TitleMode = VODM701339.VODM844960.WizardPageSubTitle;
+				wizard.TitleMode = WizardForm.WizardTitleMode.WizardPageSubTitle;
 				Assert.Equal("Setup - Options", wizard.Text);
 				wizard.ResetTitleMode();
 				Assert.Equal("Setup", wizard.Text);

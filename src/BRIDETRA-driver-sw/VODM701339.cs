@@ -11,14 +11,14 @@ namespace MELVIZO.VODM521086
     using System.Runtime.CompilerServices;
     using MELVIZO.GARTEDEX;
 
-    public class VODM701339 : VODM953723
+    public class WizardForm : SkinnedForm
     {
         private string text;
-        private VODM844960 titleMode;
+        private WizardTitleMode titleMode;
         public VODM024492 WizardControlField;
         private VODM997942 currentPage;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM701339()
+        public WizardForm()
         {
             this.Initialize();
         }
@@ -131,7 +131,7 @@ namespace MELVIZO.VODM521086
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetTitleMode()
         {
-            this.TitleMode = VODM844960.None;
+            this.TitleMode = WizardTitleMode.None;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -142,19 +142,19 @@ namespace MELVIZO.VODM521086
             this.Invalidate();
         }
 
-        public override FENNOZA.VODM092455 VODM101642
+        public override FENNOZA.VODM092455 Style
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return base.VODM101642;
+                return base.Style;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                base.VODM101642 = value;
+                base.Style = value;
                 if (this.WizardControlField != null)
-                    this.WizardControlField.VODM101642 = value;
+                    this.WizardControlField.Style = value;
             }
         }
 
@@ -170,13 +170,13 @@ namespace MELVIZO.VODM521086
                     return own;
                 switch (this.titleMode)
                 {
-                    case VODM844960.WizardPageTitle:
+                    case WizardTitleMode.WizardPageTitle:
                         return page.Text;
-                    case VODM844960.WizardPageSubTitle:
+                    case WizardTitleMode.WizardPageSubTitle:
                         return own + " - " + page.Text;
-                    case VODM844960.WizardPageCaptionTitle:
+                    case WizardTitleMode.WizardPageCaptionTitle:
                         return page.Text + " - " + own;
-                    case VODM844960.Steps:
+                    case WizardTitleMode.Steps:
                         Control.ControlCollection pages = this.WizardControlField.VODM585097.Controls;
                         return own + " (" + (pages.IndexOf(page) + 1) + "/" + pages.Count + ")";
                     default:
@@ -191,8 +191,8 @@ namespace MELVIZO.VODM521086
             }
         }
 
-        [Category(""), DefaultValue(typeof(VODM844960), ""), Description("")]
-        public VODM844960 TitleMode
+        [Category(""), DefaultValue(typeof(WizardTitleMode), ""), Description("")]
+        public WizardTitleMode TitleMode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -216,7 +216,7 @@ namespace MELVIZO.VODM521086
             }
         }
 
-        public enum VODM844960
+        public enum WizardTitleMode
         {
             None,
             WizardPageTitle,

@@ -4,7 +4,7 @@ namespace MELVIZO.GARTEDEX
 {
 	/// <summary>State of a drawn button or menu item.</summary>
 	[Flags]
-	public enum VODM033673
+	public enum DrawState
 	{
 		eVODMState_Normal = 1,
 		eVODMState_Tracking = 2,
@@ -13,7 +13,7 @@ namespace MELVIZO.GARTEDEX
 
 	/// <summary>Border edges of a drawn button that are left out (VODM849548: none).</summary>
 	[Flags]
-	public enum VODM008551
+	public enum BorderEdges
 	{
 		VODM849548 = 0,
 		Left = 1,

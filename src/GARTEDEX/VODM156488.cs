@@ -6,39 +6,39 @@ namespace MELVIZO.GARTEDEX
 	/// Base of the strongly typed collections: a list of objects with the
 	/// add, find, insert and remove helpers that the typed collections call.
 	/// </summary>
-	public class VODM156488 : CollectionBase
+	public class TypedCollection : CollectionBase
 	{
-		public VODM156488()
+		public TypedCollection()
 		{
 		}
 
-		public VODM156488(ICollection values)
+		public TypedCollection(ICollection values)
 		{
 			foreach (object value in values)
 				this.List.Add(value);
 		}
 
 		/// <summary>Adds a value to the end of the collection and returns it.</summary>
-		public object VODM458926(object value)
+		public object BaseAdd(object value)
 		{
 			this.List.Add(value);
 			return value;
 		}
 
 		/// <summary>Whether the collection holds the value.</summary>
-		public bool VODM181175(object value)
+		public bool BaseContains(object value)
 		{
 			return this.List.Contains(value);
 		}
 
 		/// <summary>Index of the value, or -1.</summary>
-		public int VODM137332(object value)
+		public int BaseIndexOf(object value)
 		{
 			return this.List.IndexOf(value);
 		}
 
 		/// <summary>Inserts a value at the index.</summary>
-		public void VODM939377(int index, object value)
+		public void BaseInsert(int index, object value)
 		{
 			this.List.Insert(index, value);
 		}

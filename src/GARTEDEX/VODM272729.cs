@@ -3,7 +3,7 @@ namespace MELVIZO.GARTEDEX
 	/// <summary>
 	/// Look of a button: normal, flat, pressed or projecting.
 	/// </summary>
-	public enum VODM272729
+	public enum ButtonStyle
 	{
 		Normal,
 		Flat,

@@ -6,15 +6,15 @@ namespace MELVIZO.GARTEDEX
 	/// An image as the drawing helpers and buttons use it: the bitmap, how it is
 	/// aligned and sized, and whether it is shown highlighted.
 	/// </summary>
-	public class VODM384553
+	public class ImageInfo
 	{
 		private Bitmap image;
 
-		public VODM384553()
+		public ImageInfo()
 		{
 		}
 
-		public VODM384553(Bitmap image)
+		public ImageInfo(Bitmap image)
 		{
 			this.image = image;
 		}
@@ -30,15 +30,15 @@ namespace MELVIZO.GARTEDEX
 		}
 
 		/// <summary>Whether the image is shown highlighted (selected).</summary>
-		public bool VODM916938 { get; set; }
+		public bool Highlighted { get; set; }
 
-		public VODM757522 VODM304843 { get; set; }
+		public ImageAlignment Alignment { get; set; }
 
-		public VODM338337 VODM960085 { get; set; }
+		public ImageSizing Sizing { get; set; }
 	}
 
 	/// <summary>Alignment of an image in its rectangle.</summary>
-	public enum VODM757522
+	public enum ImageAlignment
 	{
 		Center,
 		Left,
@@ -48,7 +48,7 @@ namespace MELVIZO.GARTEDEX
 	}
 
 	/// <summary>Sizing of an image in its rectangle.</summary>
-	public enum VODM338337
+	public enum ImageSizing
 	{
 		Normal,
 		Stretch

@@ -3,7 +3,7 @@ namespace MELVIZO.GARTEDEX
 	/// <summary>
 	/// Office colour variant used by the colour look-ups; each value picks one entry of the gradient arrays.
 	/// </summary>
-	public enum VODM731380
+	public enum OfficeColorVariant
 	{
 		Blue,
 		Silver,

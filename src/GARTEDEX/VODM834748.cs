@@ -1,7 +1,7 @@
 namespace MELVIZO.GARTEDEX
 {
 	/// <summary>
-	/// An item that a typed VODM156488 collection holds.
+	/// An item that a typed TypedCollection collection holds.
 	/// </summary>
 	public interface VODM834748
 	{

@@ -4,7 +4,7 @@ using MELVIZO.VODM642833;
 
 namespace MELVIZO.GARTEDEX
 {
-	public class VODM835917 : ProfessionalColorTable
+	public class ThemeColorTable : ProfessionalColorTable
 	{
 		private static Color lightForeColor;
 
@@ -96,7 +96,7 @@ namespace MELVIZO.GARTEDEX
 
 		private static Color highlightTextColor;
 
-		private VODM893864 theme;
+		private ColorTheme theme;
 
 		private int variant;
 
@@ -570,7 +570,7 @@ namespace MELVIZO.GARTEDEX
 			}
 		}
 
-		public VODM835917(VODM893864 theme)
+		public ThemeColorTable(ColorTheme theme)
 		{
 			this.theme = theme;
 			this.variant = (int)theme % 3;
@@ -579,7 +579,7 @@ namespace MELVIZO.GARTEDEX
 		// The dark themes use the dark palette; each theme's accent variant indexes the palette arrays.
 		private bool IsDark
 		{
-			get { return this.theme >= VODM893864.DarkBlue; }
+			get { return this.theme >= ColorTheme.DarkBlue; }
 		}
 
 		// The Windows taskbar style is drawn with the dark palette, the other styles with the light one.
@@ -638,12 +638,12 @@ namespace MELVIZO.GARTEDEX
 			return IsDarkStyle(style) ? lightForeColor : darkForeColor;
 		}
 
-		public static Color VODM858478(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM858478(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? nightBackColor : captionGradientColors[(int)office];
 		}
 
-		public static Color VODM619125(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM619125(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? darkBlueGrayColor : hoverGradientColors[(int)office];
 		}
@@ -668,22 +668,22 @@ namespace MELVIZO.GARTEDEX
 			return IsDarkStyle(style) ? nightBackColor : contentBackColor;
 		}
 
-		public static Color VODM338956(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM338956(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? darkBorderColor : pressedGradientColors[(int)office];
 		}
 
-		public static Color VODM377804(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM377804(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? slateColor : grayGradientColors[(int)office];
 		}
 
-		public static Color VODM035262(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM035262(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? darkBackgroundColor : captionGradientColors[(int)office];
 		}
 
-		public static Color VODM210964(FENNOZA.VODM092455 style, VODM731380 office)
+		public static Color VODM210964(FENNOZA.VODM092455 style, OfficeColorVariant office)
 		{
 			return IsDarkStyle(style) ? charcoalColor : hoverGradientColors[(int)office];
 		}
@@ -748,7 +748,7 @@ namespace MELVIZO.GARTEDEX
 			return IsDarkStyle(style) ? graphiteColor : separatorColor;
 		}
 
-		static VODM835917()
+		static ThemeColorTable()
 		{
 			sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.u8KAikGkDr2();
 			if (!sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.IGEAgdn801Y(3216))

@@ -4,7 +4,7 @@ namespace MELVIZO.GARTEDEX
 	/// Colour theme of the ToolStrip colour table: a light or dark palette, each with
 	/// three accent variants (the entries of the palette arrays).
 	/// </summary>
-	public enum VODM893864
+	public enum ColorTheme
 	{
 		Blue,
 		Orange,

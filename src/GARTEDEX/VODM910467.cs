@@ -7,12 +7,12 @@ namespace MELVIZO.GARTEDEX
 	/// Image helpers of the docking and drawing classes: cut an image strip into an
 	/// ImageList and copy an image into a Bitmap. A missing picture gives a blank one.
 	/// </summary>
-	public static class VODM910467
+	public static class ImageHelper
 	{
 		private const int BlankCells = 16;
 
 		/// <summary>Cuts the strip into images of the given size (resourceId names the strip in the resources).</summary>
-		public static ImageList VODM122708(Image strip, Size size, int resourceId)
+		public static ImageList CreateImageList(Image strip, Size size, int resourceId)
 		{
 			ImageList images = new ImageList();
 			images.ImageSize = size;
@@ -30,7 +30,7 @@ namespace MELVIZO.GARTEDEX
 		}
 
 		/// <summary>A Bitmap copy of the image (a blank 16x16 one when there is none).</summary>
-		public static Bitmap VODM945441(Image image)
+		public static Bitmap ToBitmap(Image image)
 		{
 			return image == null ? new Bitmap(16, 16) : new Bitmap(image);
 		}

@@ -5,12 +5,12 @@ using MELVIZO.GARTEDEX;
 
 namespace MELVIZO.VODM642833
 {
-	public class VODM355463 : MELVIZO.GARTEDEX.VODM156488
+	public class VODM355463 : MELVIZO.GARTEDEX.TypedCollection
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM432686 Add(VODM432686 value)
 		{
-			base.VODM458926(value);
+			base.BaseAdd(value);
 			return value;
 		}
 
@@ -24,19 +24,19 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Contains(VODM432686 value)
 		{
-			return base.VODM181175(value);
+			return base.BaseContains(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM432686 value)
 		{
-			return base.VODM137332(value);
+			return base.BaseIndexOf(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM432686 value)
 		{
-			base.VODM939377(index, value);
+			base.BaseInsert(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

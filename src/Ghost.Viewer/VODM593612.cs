@@ -5,12 +5,12 @@ using MELVIZO.GARTEDEX;
 
 namespace MELVIZO.VODM642833
 {
-	public class VODM593612 : MELVIZO.GARTEDEX.VODM156488
+	public class VODM593612 : MELVIZO.GARTEDEX.TypedCollection
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VODM078859 Add(VODM078859 value)
 		{
-			return (VODM078859)base.VODM458926(value);
+			return (VODM078859)base.BaseAdd(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -23,19 +23,19 @@ namespace MELVIZO.VODM642833
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Contains(VODM078859 value)
 		{
-			return base.VODM181175(value);
+			return base.BaseContains(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int IndexOf(VODM078859 value)
 		{
-			return base.VODM137332(value);
+			return base.BaseIndexOf(value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(int index, VODM078859 value)
 		{
-			base.VODM939377(index, value);
+			base.BaseInsert(index, value);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,12 +3,12 @@ namespace MELVIZO.VODM861179
     using System.Runtime.CompilerServices;
     using MELVIZO.GARTEDEX;
 
-    public class VODM984502 : VODM156488
+    public class VODM984502 : TypedCollection
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VODM912271 Add(VODM912271 value)
         {
-            return (VODM912271)base.VODM458926(value);
+            return (VODM912271)base.BaseAdd(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -21,19 +21,19 @@ namespace MELVIZO.VODM861179
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Contains(VODM912271 value)
         {
-            return base.VODM181175(value);
+            return base.BaseContains(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IndexOf(VODM912271 value)
         {
-            return base.VODM137332(value);
+            return base.BaseIndexOf(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Insert(int index, VODM912271 value)
         {
-            base.VODM939377(index, value);
+            base.BaseInsert(index, value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

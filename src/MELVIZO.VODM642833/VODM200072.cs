@@ -11,7 +11,7 @@ namespace MELVIZO.VODM642833
 {
 	public partial class VODM200072 : VODM815823
 	{
-		protected override VODM615955 FindTarget(Point mousePos)
+		protected override DropTarget FindTarget(Point mousePos)
 		{
 			if (VODM8WiMkJNCw.VODM733437 == null)
 				VODM8WiMkJNCw.VODM733437 = new VODM545010(VODM8WiMkJNCw);
@@ -57,7 +57,7 @@ namespace MELVIZO.VODM642833
 				VODM_RQCNEuR4NB8YwrW.VODM290450 = null;
 
 				gVODM_x2jh0BYGDmlf907b._id = 0;
-				foreach (VODM615955 target in m_targets)
+				foreach (DropTarget target in m_targets)
 					this.VODM_iNXxFpnrhcYkUN(target);
 				m_targets = null;
 
@@ -76,7 +76,7 @@ namespace MELVIZO.VODM642833
 		}
 
 		private VODM593612 _feedbackMode;
-		protected override void UpdateFeedbackForTarget(VODM615955 t)
+		protected override void UpdateFeedbackForTarget(DropTarget t)
 		{
 			if (_feedbackMode == VODM593612.VODM462217)
 			{
@@ -90,7 +90,7 @@ namespace MELVIZO.VODM642833
 
 			if (t is VODM118195)
 			{
-				foreach (VODM615955 pane in _targetPanes)
+				foreach (DropTarget pane in _targetPanes)
 				{
 					if (pane.ContainerType == VODM567014.VODM892584)
 						dragPanes.VODM_YOtw87twO(pane, (VODM118195)t, VODM200060.VODM534444);
@@ -100,7 +100,7 @@ namespace MELVIZO.VODM642833
 			}
 			else if (t is VODM867056)
 			{
-				foreach (VODM615955 pane in _targetPanes)
+				foreach (DropTarget pane in _targetPanes)
 				{
 					if (pane.ContainerType == VODM567014.VODM892584)
 						dragPanes.VODM_yT9JpwMjU60IX6k(VODM(pane), VODM_eoBihEAa1(t), VODM200060.VODM534444);

@@ -22,7 +22,7 @@ namespace MELVIZO.VODM642833
 	}
 
 	/// <summary>A drop target of a dockable pane.</summary>
-	public class VODM867056 : VODM615955
+	public class VODM867056 : DropTarget
 	{
 		public VODM867056(Rectangle hotRect, Rectangle drawRect, VODM511434 leaf)
 			: base(hotRect, drawRect, leaf, TargetActions.Transfer)
@@ -61,9 +61,9 @@ namespace MELVIZO.VODM642833
 		}
 
 		/// <summary>Shows a pane's feedback for a dock area under the mouse.</summary>
-		public void VODM_YOtw87twO(VODM615955 pane, VODM118195 area, VODM200060 kind)
+		public void VODM_YOtw87twO(DropTarget pane, VODM118195 area, VODM200060 kind)
 		{
-			feedback.Add(new KeyValuePair<Rectangle, VODM200060>(pane.VODM702370, kind));
+			feedback.Add(new KeyValuePair<Rectangle, VODM200060>(pane.DrawRect, kind));
 		}
 
 		/// <summary>Shows feedback at a pane's rectangle for the target's hot rectangle.</summary>
@@ -73,9 +73,9 @@ namespace MELVIZO.VODM642833
 		}
 
 		/// <summary>Takes a target's feedback away.</summary>
-		public void VODM_oYqhYk1LGe(VODM615955 target)
+		public void VODM_oYqhYk1LGe(DropTarget target)
 		{
-			feedback.RemoveAll(f => f.Key == target.VODM702370);
+			feedback.RemoveAll(f => f.Key == target.DrawRect);
 		}
 	}
 

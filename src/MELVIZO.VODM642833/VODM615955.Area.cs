@@ -4,7 +4,7 @@ using MELVIZO.VODM861179;
 namespace MELVIZO.VODM642833
 {
 	// A drop target is a dock area of its leaf's host form, of a container kind.
-	public partial class VODM615955 : VODM118195
+	public partial class DropTarget : VODM118195
 	{
 		/// <summary>The kind of container the target docks into.</summary>
 		public VODM567014 ContainerType { get; set; }
@@ -16,9 +16,9 @@ namespace MELVIZO.VODM642833
 		}
 
 		/// <summary>A host form as a drop target covering its client area.</summary>
-		public static implicit operator VODM615955(VODM8WiMkJNCw host)
+		public static implicit operator DropTarget(VODM8WiMkJNCw host)
 		{
-			return host == null ? null : new VODM615955(host.DisplayRectangle, host.DisplayRectangle, null, TargetActions.Transfer);
+			return host == null ? null : new DropTarget(host.DisplayRectangle, host.DisplayRectangle, null, TargetActions.Transfer);
 		}
 	}
 }

@@ -11,10 +11,10 @@ namespace MELVIZO
 		/// </summary>
 		public interface IFocusHolder
 		{
-			bool LZQHafsU1m();
+			bool KeepChildFocus();
 		}
 
 		/// <summary>The current focus holder, or null when none is running.</summary>
-		public static IFocusHolder K2jHVaPaagUIR;
+		public static IFocusHolder CurrentFocusHolder;
 	}
 }

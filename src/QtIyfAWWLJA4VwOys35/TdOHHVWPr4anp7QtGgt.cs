@@ -3,7 +3,7 @@ namespace QtIyfAWWLJA4VwOys35
 	/// <summary>
 	/// State of a caption button of a custom-frame form.
 	/// </summary>
-	public enum TdOHHVWPr4anp7QtGgt
+	public enum CaptionButtonState
 	{
 		Hidden,
 		Disabled,

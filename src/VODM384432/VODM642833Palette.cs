@@ -8,8 +8,8 @@ using FENNOZA;
 
 namespace MELVIZO.VODM642833
 {
-	[ToolboxBitmap(typeof(VODM370570))]
-	public class VODM370570 : System.Windows.Forms.Panel
+	[ToolboxBitmap(typeof(DockingManager))]
+	public class DockingManager : System.Windows.Forms.Panel
 	{
 		private bool layoutSuspended = false;
 		private bool highlighted = false;
@@ -34,7 +34,7 @@ namespace MELVIZO.VODM642833
 		private FENNOZA.VODM092455 alignment = FENNOZA.VODM092455.DockLeft;
 		private bool[] options = new bool[] { true, true, true, false, true };
 
-		public VODM370570()
+		public DockingManager()
 		{
 			this.items = new VODM016760(this);
 			this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
@@ -160,7 +160,7 @@ namespace MELVIZO.VODM642833
         protected override void WndProc(ref Message m)
         {
             if ((m.Msg == 7) && this.CanKeepFocus() && 
-                ((ContentManager.K2jHVaPaagUIR == null) || ContentManager.K2jHVaPaagUIR.LZQHafsU1m()))
+                ((ContentManager.CurrentFocusHolder == null) || ContentManager.CurrentFocusHolder.KeepChildFocus()))
             {
                 for (int i = 0; (i < this.items.Count) && (i < 2); i++)
                     this.ApplyScheme((i == 0) ? this.primaryMask : this.secondaryMask, this.items[i]);
@@ -276,12 +276,12 @@ namespace MELVIZO.VODM642833
 		[Description("")]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		[Category("")]
-		public VODM016760 VODM833319 { get { return this.items; } }
+		public VODM016760 Items { get { return this.items; } }
         
 		[DefaultValue(typeof(FENNOZA.VODM092455), "")]
 		[Category("")]
 		[Description("")]
-		public FENNOZA.VODM092455 VODM101642
+		public FENNOZA.VODM092455 Style
 		{
 			get { return this.alignment; }
 			set
@@ -303,16 +303,16 @@ namespace MELVIZO.VODM642833
 		#endregion
 	}
 
-	public class VODM610876 : System.Windows.Forms.Form
+	public class PopupForm : System.Windows.Forms.Form
 	{
 		private VODM242769 popupHost;
 		private FENNOZA.VODM092455 style;
 
-		public VODM610876()
+		public PopupForm()
 		{
 		}
 
-		public VODM610876(FENNOZA.VODM092455 style)
+		public PopupForm(FENNOZA.VODM092455 style)
 		{
 			this.style = style;
 		}
@@ -372,13 +372,13 @@ namespace MELVIZO.VODM642833
 			get { return this.popupHost; }
 		}
 
-		public FENNOZA.VODM092455 VODM101642
+		public FENNOZA.VODM092455 Style
 		{
 			get { return this.style; }
 		}
 	}
 
-	public class VODM674625 : VODM610876
+	public class TooltipForm : PopupForm
 	{
 		private bool primaryEnabled;
 		private bool secondaryEnabled;
@@ -390,21 +390,21 @@ namespace MELVIZO.VODM642833
 		private string caption;
 		private const int TextMargin = 3;
 
-		public VODM674625()
+		public TooltipForm()
 		{
 		}
 
-		public VODM674625(FENNOZA.VODM092455 style)
+		public TooltipForm(FENNOZA.VODM092455 style)
 			: base(style)
 		{
 		}
 
-		public VODM674625(Font font)
+		public TooltipForm(Font font)
 		{
 			this.Font = font;
 		}
 
-		public VODM674625(FENNOZA.VODM092455 style, Font font)
+		public TooltipForm(FENNOZA.VODM092455 style, Font font)
 			: base(style)
 		{
 			this.Font = font;
@@ -480,7 +480,7 @@ namespace MELVIZO.VODM642833
 			set { this.spacing = value; }
 		}
 
-		public string VODM868174
+		public string Caption
 		{
 			get { return this.caption; }
 			set
@@ -492,16 +492,16 @@ namespace MELVIZO.VODM642833
 		}
 	}
 
-	public class VODM596460 : EventArgs
+	public class TextBoxEventArgs : EventArgs
 	{
 		private TextBox textBox;
 
-		public VODM596460(TextBox textBox)
+		public TextBoxEventArgs(TextBox textBox)
 		{
 			this.textBox = textBox;
 		}
 
-		public TextBox VODM676242
+		public TextBox TextBox
 		{
 			get { return this.textBox; }
 		}

@@ -17,7 +17,7 @@ namespace MELVIZO.VODM642833 {
 		private bool          tabsLocked;
 		private bool          isSplit;
 		private VODM397942    manager;
-		private static System.Windows.Forms.ImageList tabImages = VODM910467.VODM122708(IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_ImagesTabbedGroups_NOMARK), new Size(16,16), 111);
+		private static System.Windows.Forms.ImageList tabImages = ImageHelper.CreateImageList(IXVOZO.VODM632099.VODM595197.VODM061749(IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexDNM_ImagesTabbedGroups_NOMARK), new Size(16,16), 111);
 		private VODM913158 tabsPanelMenuItem;
 		private VODM913158 splitAllMenuItem;
 		private VODM913158 unsplitAllMenuItem;

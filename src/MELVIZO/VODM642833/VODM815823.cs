@@ -42,7 +42,7 @@ namespace MELVIZO.VODM642833
 		protected readonly FeedbackState gVODM_x2jh0BYGDmlf907b = new FeedbackState();
 
 		/// <summary>The targets that show feedback.</summary>
-		protected List<VODM615955> m_targets;
+		protected List<DropTarget> m_targets;
 
 		/// <summary>The overlay window drawn over the host during the drag.</summary>
 		protected Control VODM_igSMZvsw5xitgr;
@@ -50,7 +50,7 @@ namespace MELVIZO.VODM642833
 		protected object gVODM_HgAo8RAi5ZfjCT400_overlayandwatermenu;
 
 		/// <summary>The drop target under the mouse, or null.</summary>
-		protected virtual VODM615955 FindTarget(Point mousePos)
+		protected virtual DropTarget FindTarget(Point mousePos)
 		{
 			return null;
 		}
@@ -58,7 +58,7 @@ namespace MELVIZO.VODM642833
 		/// <summary>Starts a drag.</summary>
 		protected virtual void Initialize()
 		{
-			m_targets = new List<VODM615955>();
+			m_targets = new List<DropTarget>();
 		}
 
 		/// <summary>Ends a drag.</summary>
@@ -67,33 +67,33 @@ namespace MELVIZO.VODM642833
 		}
 
 		/// <summary>Shows the plain feedback: the target under the mouse alone.</summary>
-		protected virtual void UpdateFeedbackForTarget(VODM615955 t)
+		protected virtual void UpdateFeedbackForTarget(DropTarget t)
 		{
 			gVODM_x2jh0BYGDmlf907b.VODM_wXwgwGFXPGPaf3m();
 			if (VODM8WiMkJNCw.VODM733437 == null)
 				return;
 			VODM8WiMkJNCw.VODM733437.VODM099142();
 			if (t != null)
-				VODM8WiMkJNCw.VODM733437.VODM_yT9JpwMjU60IX6k(t.VODM702370, t.VODM926831, VODM200060.VODM766190);
+				VODM8WiMkJNCw.VODM733437.VODM_yT9JpwMjU60IX6k(t.DrawRect, t.HotRect, VODM200060.VODM766190);
 		}
 
 		/// <summary>Takes a target's feedback away.</summary>
-		protected void VODM_iNXxFpnrhcYkUN(VODM615955 target)
+		protected void VODM_iNXxFpnrhcYkUN(DropTarget target)
 		{
 			if (VODM8WiMkJNCw.VODM733437 != null)
 				VODM8WiMkJNCw.VODM733437.VODM_oYqhYk1LGe(target);
 		}
 
 		/// <summary>Where a pane's feedback is drawn.</summary>
-		protected Rectangle VODM(VODM615955 pane)
+		protected Rectangle VODM(DropTarget pane)
 		{
-			return pane.VODM702370;
+			return pane.DrawRect;
 		}
 
 		/// <summary>Where the target reacts to the mouse.</summary>
-		protected Rectangle VODM_eoBihEAa1(VODM615955 target)
+		protected Rectangle VODM_eoBihEAa1(DropTarget target)
 		{
-			return target.VODM926831;
+			return target.HotRect;
 		}
 	}
 }

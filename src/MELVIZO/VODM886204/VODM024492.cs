@@ -218,7 +218,7 @@ namespace MELVIZO.VODM642833
 
             this.mainContent = this.navigator.VODM783622;
 
-            this.VODM101642 = FENNOZA.VODM092455.Right;
+            this.Style = FENNOZA.VODM092455.Right;
 
             #endregion
 
@@ -884,7 +884,7 @@ namespace MELVIZO.VODM642833
         [Category(""), 
          Description(""), 
          DefaultValue(typeof(FENNOZA.VODM092455), "")]
-        public FENNOZA.VODM092455 VODM101642
+        public FENNOZA.VODM092455 Style
         {
             get { return this.navigator.VODM910680; }
             set {
@@ -991,7 +991,7 @@ namespace MELVIZO.VODM642833
         static VODM024492()
         {
             VODM024492.defaultImage =
-                MELVIZO.GARTEDEX.VODM910467.VODM945441(
+                MELVIZO.GARTEDEX.ImageHelper.ToBitmap(
                 IXVOZO.VODM632099.VODM595197.VODM061749(
                 IXVOZO.VODM632099.VODM595197.VODM650430.eImageIndexVS364));
         }

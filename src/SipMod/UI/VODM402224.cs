@@ -202,7 +202,7 @@ namespace MELVIZO.VODM642833
         private TextRenderingHint editTextRenderingHint;
         private MMLxKuWscAuNJy8TqYe.yBVQ7DWjwH4K7Kg4C6Q primaryEffect;
         private MMLxKuWscAuNJy8TqYe.yBVQ7DWjwH4K7Kg4C6Q secondaryEffect;
-        private VODM674625 scrollSettings;
+        private TooltipForm scrollSettings;
         private VODM702604 lastExpandedNode;
         private bool autoExpand;
         private bool autoCollapse;

@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 
 namespace MELVIZO.VODM521086
 {
-	public class VODM775712 : System.Windows.Forms.Form
+	public class CustomFrameForm : System.Windows.Forms.Form
 	{
 
 		private bool isActive;
@@ -15,7 +15,7 @@ namespace MELVIZO.VODM521086
 		private static bool visualStylesEnabled;
 		private bool isSuspended;
 
-		static VODM775712()
+		static CustomFrameForm()
 		{
 			sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.u8KAikGkDr2();
 			rtMow7RxYAdnAesYLHp.SCtaeqRlb3E58S0PYSo.xBOBibMzpFDmP();
@@ -25,7 +25,7 @@ namespace MELVIZO.VODM521086
 			}
 		}
 
-		public VODM775712()
+		public CustomFrameForm()
 		{
 		}
 
@@ -142,7 +142,7 @@ namespace MELVIZO.VODM521086
 			return this.PointToClient(screenPt);
 		}
 
-		internal void Register(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt item)
+		internal void Register(QtIyfAWWLJA4VwOys35.CaptionButtonState item)
 		{
 		}
 

@@ -256,7 +256,7 @@ namespace MELVIZO.VODM861179
 			set { }
 		}
 
-		public VODM092455 VODM101642 
+		public VODM092455 Style 
 		{
 			get { return container; }
 		}

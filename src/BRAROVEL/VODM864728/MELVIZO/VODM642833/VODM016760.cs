@@ -2,17 +2,17 @@ namespace MELVIZO.VODM642833
 {
     using System.Windows.Forms;
 
-    public class VODM016760 : MELVIZO.GARTEDEX.VODM156488
+    public class VODM016760 : MELVIZO.GARTEDEX.TypedCollection
 	{
 #region Private member fields
 
-        private VODM370570 parent;
+        private DockingManager parent;
 
 #endregion
 
 #region Construction
 
-        public VODM016760(VODM370570 parent)
+        public VODM016760(DockingManager parent)
         {
             this.parent = parent;
         }
@@ -24,7 +24,7 @@ namespace MELVIZO.VODM642833
         {
             if (this.parent != null)
                 this.parent.Controls.Add(value);
-            return (VODM669912)base.VODM458926(value);
+            return (VODM669912)base.BaseAdd(value);
         }
 
         public void AddRange(VODM669912[] values)
@@ -35,19 +35,19 @@ namespace MELVIZO.VODM642833
 
         public bool Contains(VODM669912 value)
         {
-            return base.VODM181175(value);
+            return base.BaseContains(value);
         }
 
         public int IndexOf(VODM669912 value)
         {
-            return base.VODM137332(value);
+            return base.BaseIndexOf(value);
         }
 
         public void Insert(int index, VODM669912 value)
         {
             if (this.parent != null)
                 this.parent.Controls.Add(value);
-            base.VODM939377(index, value);
+            base.BaseInsert(index, value);
         }
 
         public void Remove(VODM669912 value)

@@ -23,14 +23,14 @@ namespace MELVIZO.VODM642833 {
         ///     Renders the button in the given style: face, frame and text; pressed
         ///     buttons are sunken and their text moves down and right by a pixel.
         /// </summary>
-        private void VODM929394(Graphics g, Rectangle bounds, ImageAttributes normal, ImageAttributes disabled, VODM272729 style) {
+        private void VODM929394(Graphics g, Rectangle bounds, ImageAttributes normal, ImageAttributes disabled, ButtonStyle style) {
             Rectangle r = ClientRectangle;
-            bool pressed = (style == VODM272729.Pressed) || this.isPressed;
+            bool pressed = (style == ButtonStyle.Pressed) || this.isPressed;
             if (this.DrawBackground) {
                 Color face = (this.HotTracking && this.isMouseOver && !pressed) ? ControlPaint.Light(this.BackColor) : this.BackColor;
                 using (Brush back = new SolidBrush(face)) g.FillRectangle(back, r);
             }
-            if (style == VODM272729.Flat) {
+            if (style == ButtonStyle.Flat) {
                 if (pressed || this.isMouseOver)
                     VODM206211(g, r, pressed ? SystemColors.ControlDark : SystemColors.ControlLightLight, pressed ? SystemColors.ControlLightLight : SystemColors.ControlDark);
             } else if (pressed) {
@@ -78,17 +78,17 @@ namespace MELVIZO.VODM642833 {
         }
 
         /// <summary>Draws the image in the rectangle, aligned or stretched, moved by the offset.</summary>
-        private void VODM504657(Graphics g, Rectangle r, int offset, Image im, VODM757522 align, VODM338337 sizing, ImageAttributes attributes) {
+        private void VODM504657(Graphics g, Rectangle r, int offset, Image im, ImageAlignment align, ImageSizing sizing, ImageAttributes attributes) {
             Rectangle dest = r;
-            if (sizing != VODM338337.Stretch) {
+            if (sizing != ImageSizing.Stretch) {
                 dest.Size = im.Size;
-                if (align == VODM757522.Center || align == VODM757522.Top || align == VODM757522.Bottom)
+                if (align == ImageAlignment.Center || align == ImageAlignment.Top || align == ImageAlignment.Bottom)
                     dest.X = r.X + ((r.Width - im.Width) / 2);
-                else if (align == VODM757522.Right)
+                else if (align == ImageAlignment.Right)
                     dest.X = r.Right - im.Width;
-                if (align == VODM757522.Center || align == VODM757522.Left || align == VODM757522.Right)
+                if (align == ImageAlignment.Center || align == ImageAlignment.Left || align == ImageAlignment.Right)
                     dest.Y = r.Y + ((r.Height - im.Height) / 2);
-                else if (align == VODM757522.Bottom)
+                else if (align == ImageAlignment.Bottom)
                     dest.Y = r.Bottom - im.Height;
             }
             dest.Offset(offset, offset);

@@ -30,7 +30,7 @@ namespace MELVIZO.VODM642833 {
 
         private bool useDoubleBuffer = false;
 		private bool isPressed = false;
-        private VODM272729 buttonStyle = VODM272729.Normal;
+        private ButtonStyle buttonStyle = ButtonStyle.Normal;
 		private VODM764872 layoutKind = VODM764872.VODM346471;
 		private DialogResult dialogResult = System.Windows.Forms.DialogResult.None;
         private VODM459030 colorScheme = new VODM459030();
@@ -38,7 +38,7 @@ namespace MELVIZO.VODM642833 {
         private VODM092455 margins = new VODM092455();
         private StringAlignment textAlignment = StringAlignment.Center;
         private bool growOnClick = false;
-        private VODM384553 imageInfo = new VODM384553();
+        private ImageInfo imageInfo = new ImageInfo();
         ImageAttributes disabledAttributes = new ImageAttributes();
         ImageAttributes normalAttributes = new ImageAttributes();
         private MouseButtons pressedButton = MouseButtons.None;
@@ -47,7 +47,7 @@ namespace MELVIZO.VODM642833 {
         private bool isMouseOver = false;
         private bool savedIgnoreParentState = false;
         private bool savedIsDefault = false;
-        private VODM008551 imageLayoutMode;
+        private BorderEdges imageLayoutMode;
         private bool drawBackground = true;
         private StringAlignment lineAlignment;
         private bool hotTracking = false;
@@ -106,8 +106,8 @@ namespace MELVIZO.VODM642833 {
 			}
 			// This control implements some unique work to make the selection highlight
 			// happen on click only, not on mouse up.
-			if (this.imageInfo.VODM916938) {
-                this.imageInfo.VODM916938 = false;
+			if (this.imageInfo.Highlighted) {
+                this.imageInfo.Highlighted = false;
 				AccessibilityNotifyClients(AccessibleEvents.Selection, -1);
 				RequestLayout();
 			}
@@ -140,11 +140,11 @@ namespace MELVIZO.VODM642833 {
 				RequestLayout();
 			}
 
-            this.imageInfo.VODM916938 = true;
+            this.imageInfo.Highlighted = true;
 			// This control implements some unique work to make the selection highlight
 			// happen on click only, not on mouse up.
 			OnClick(e);
-            this.imageInfo.VODM916938 = false;
+            this.imageInfo.Highlighted = false;
 			base.OnMouseDown(e);
 		}
 
@@ -252,7 +252,7 @@ namespace MELVIZO.VODM642833 {
 
             {
                 if (this.Enabled) {
-                    if (this.ButtonStyle != VODM272729.Flat) {
+                    if (this.ButtonStyle != ButtonStyle.Flat) {
                         ResetArea(e.Graphics, e.ClipRectangle);
                         RenderStandardButton(e.Graphics, e.ClipRectangle);
                     } else {
@@ -270,8 +270,8 @@ namespace MELVIZO.VODM642833 {
                     e.Graphics, 
                     ClientRectangle, 
                     Image, 
-                    this.imageInfo.VODM304843, 
-                    this.imageInfo.VODM960085, 
+                    this.imageInfo.Alignment, 
+                    this.imageInfo.Sizing, 
                     0, 
                     noGreyAttr,
                     greyAttr,
@@ -288,8 +288,8 @@ namespace MELVIZO.VODM642833 {
                     pevent.Graphics, 
                     ClientRectangle,
                     Image, 
-                    this.imageInfo.VODM304843, 
-                    this.imageInfo.VODM960085, 
+                    this.imageInfo.Alignment, 
+                    this.imageInfo.Sizing, 
                     0, 
                     noGreyAttr,
                     greyAttr,
@@ -299,7 +299,7 @@ namespace MELVIZO.VODM642833 {
 
             {
                 if (this.Enabled) {
-                    if (this.ButtonStyle != VODM272729.Flat) {
+                    if (this.ButtonStyle != ButtonStyle.Flat) {
                         ResetArea(pevent.Graphics, pevent.ClipRectangle);
                         RenderStandardButton(pevent.Graphics, pevent.ClipRectangle);
                     } else {
@@ -375,7 +375,7 @@ namespace MELVIZO.VODM642833 {
         public void DrawCheckImage() {
             if (Image != null) {
                 using (Graphics g = CreateGraphics()) {
-                    DrawCheckImage(g, ClientRectangle, Image, this.imageInfo.VODM304843, this.imageInfo.VODM960085, 0, normalAttributes, disabledAttributes, GetButtonState());
+                    DrawCheckImage(g, ClientRectangle, Image, this.imageInfo.Alignment, this.imageInfo.Sizing, 0, normalAttributes, disabledAttributes, GetButtonState());
                 }
             }
         }
@@ -384,8 +384,8 @@ namespace MELVIZO.VODM642833 {
             Graphics g, 
             Rectangle r, 
             Image im, 
-            VODM757522 ia, 
-            VODM338337 swa, 
+            ImageAlignment ia, 
+            ImageSizing swa, 
             int offset, 
             ImageAttributes noGreyAttr,
             ImageAttributes greyAttr,
@@ -435,7 +435,7 @@ namespace MELVIZO.VODM642833 {
         }
 
         protected void RenderStandardButton(Graphics graphics, Rectangle bounds) {
-            VODM929394(graphics, bounds, NormalImageAttributes, DisabledImageAttributes, VODM272729.Normal);
+            VODM929394(graphics, bounds, NormalImageAttributes, DisabledImageAttributes, ButtonStyle.Normal);
         }
 
         public void DrawPressedFrame() {
@@ -457,7 +457,7 @@ namespace MELVIZO.VODM642833 {
 
         public void RenderPressedButton() {
             using (Graphics g = CreateGraphics()) {
-                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, VODM272729.Pressed);
+                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, ButtonStyle.Pressed);
             }
         }
 
@@ -499,7 +499,7 @@ namespace MELVIZO.VODM642833 {
 
         public void RenderNormalButton() {
             using (Graphics g = CreateGraphics()) {
-                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, VODM272729.Normal);
+                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, ButtonStyle.Normal);
             }
         }
 
@@ -517,7 +517,7 @@ namespace MELVIZO.VODM642833 {
 
         public void RenderFlatButton() {
             using (Graphics g = CreateGraphics()) {
-                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, VODM272729.Flat);
+                VODM929394(g, ClientRectangle, normalAttributes, disabledAttributes, ButtonStyle.Flat);
             }
         }
 
@@ -557,9 +557,9 @@ namespace MELVIZO.VODM642833 {
         [
         Description(""),
         Category(""),
-        DefaultValue(typeof(MELVIZO.GARTEDEX.VODM272729), "")
+        DefaultValue(typeof(MELVIZO.GARTEDEX.ButtonStyle), "")
         ]
-        public VODM272729 ButtonStyle {
+        public ButtonStyle ButtonStyle {
             get { return this.buttonStyle; }
             set { this.buttonStyle = value; }
         }
@@ -702,11 +702,11 @@ namespace MELVIZO.VODM642833 {
         }
 
         [
-        DefaultValue(typeof(MELVIZO.GARTEDEX.VODM008551), ""),
+        DefaultValue(typeof(MELVIZO.GARTEDEX.BorderEdges), ""),
         Category(""),
         Description("")
         ]
-        public MELVIZO.GARTEDEX.VODM008551 ImageLayoutMode {
+        public MELVIZO.GARTEDEX.BorderEdges ImageLayoutMode {
             get { return this.imageLayoutMode; }
             set { this.imageLayoutMode = value; }
         }
@@ -746,7 +746,7 @@ namespace LyPLYKxH0MWrFkG5gx {
         protected override void OnPaintBackground(PaintEventArgs a) {
             {
                 if (this.Enabled) {
-                    if (this.ButtonStyle != VODM272729.Flat) {
+                    if (this.ButtonStyle != ButtonStyle.Flat) {
                         ResetArea(a.Graphics, a.ClipRectangle);
                         RenderStandardButton(a.Graphics, a.ClipRectangle);
                     } else {
@@ -765,13 +765,13 @@ namespace MELVIZO.VODM642833 {
     using System;
     using System.Collections;
 
-    public class SelectionCollection : MELVIZO.GARTEDEX.VODM156488 {
+    public class SelectionCollection : MELVIZO.GARTEDEX.TypedCollection {
 
-        internal SelectionCollection(Hashtable selected) : base(f5IlyXnwXPiMDqnZvhb(selected)) {
+        internal SelectionCollection(Hashtable selected) : base(GetSelectedNodes(selected)) {
         }
 
         // The selected nodes are the table's keys
-        private static ICollection f5IlyXnwXPiMDqnZvhb(Hashtable selected) {
+        private static ICollection GetSelectedNodes(Hashtable selected) {
             return selected.Keys;
         }
 

@@ -6,7 +6,7 @@ using Microsoft.Win32;
 
 namespace MELVIZO.VODM521086
 {
-	public partial class VODM953723
+	public partial class SkinnedForm
 	{
 		private abstract class CaptionButton
 		{
@@ -38,7 +38,7 @@ namespace MELVIZO.VODM521086
 
 			public abstract void PerformAction(Form form);
 
-			public abstract QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt GetState(Form form);
+			public abstract QtIyfAWWLJA4VwOys35.CaptionButtonState GetState(Form form);
 
 			public abstract nint GetHitTestCode();
 
@@ -130,9 +130,9 @@ namespace MELVIZO.VODM521086
 				this.isPressed = value;
 			}
 
-			public void SetState(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt state)
+			public void SetState(QtIyfAWWLJA4VwOys35.CaptionButtonState state)
 			{
-				this.SetEnabled(state == QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Enabled);
+				this.SetEnabled(state == QtIyfAWWLJA4VwOys35.CaptionButtonState.Enabled);
 			}
 
 			public bool GetEnabled()
@@ -146,11 +146,11 @@ namespace MELVIZO.VODM521086
 			}
 
 			// A box button's state: hidden without a control box or with neither box, else enabled by its own box.
-			protected static QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt BoxState(Form form, bool box)
+			protected static QtIyfAWWLJA4VwOys35.CaptionButtonState BoxState(Form form, bool box)
 			{
 				if (!form.ControlBox || !(form.MaximizeBox || form.MinimizeBox))
-					return QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Hidden;
-				return box ? QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Enabled : QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Disabled;
+					return QtIyfAWWLJA4VwOys35.CaptionButtonState.Hidden;
+				return box ? QtIyfAWWLJA4VwOys35.CaptionButtonState.Enabled : QtIyfAWWLJA4VwOys35.CaptionButtonState.Disabled;
 			}
 		}
 
@@ -165,10 +165,10 @@ namespace MELVIZO.VODM521086
 				form.Close();
 			}
 
-			public override QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt GetState(Form form)
+			public override QtIyfAWWLJA4VwOys35.CaptionButtonState GetState(Form form)
 			{
-				QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt result = default(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt);
-				result = form.ControlBox ? QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Enabled : QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt.Hidden;
+				QtIyfAWWLJA4VwOys35.CaptionButtonState result = default(QtIyfAWWLJA4VwOys35.CaptionButtonState);
+				result = form.ControlBox ? QtIyfAWWLJA4VwOys35.CaptionButtonState.Enabled : QtIyfAWWLJA4VwOys35.CaptionButtonState.Hidden;
 				return result;
 			}
 
@@ -214,9 +214,9 @@ namespace MELVIZO.VODM521086
 				form.WindowState = (form.WindowState == FormWindowState.Maximized) ? FormWindowState.Normal : FormWindowState.Maximized;
 			}
 
-			public override QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt GetState(Form form)
+			public override QtIyfAWWLJA4VwOys35.CaptionButtonState GetState(Form form)
 			{
-				QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt result = default(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt);
+				QtIyfAWWLJA4VwOys35.CaptionButtonState result = default(QtIyfAWWLJA4VwOys35.CaptionButtonState);
 				result = BoxState(form, form.MaximizeBox);
 				return result;
 			}
@@ -263,9 +263,9 @@ namespace MELVIZO.VODM521086
 				form.WindowState = (form.WindowState == FormWindowState.Minimized) ? FormWindowState.Normal : FormWindowState.Minimized;
 			}
 
-			public override QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt GetState(Form form)
+			public override QtIyfAWWLJA4VwOys35.CaptionButtonState GetState(Form form)
 			{
-				QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt result = default(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt);
+				QtIyfAWWLJA4VwOys35.CaptionButtonState result = default(QtIyfAWWLJA4VwOys35.CaptionButtonState);
 				result = BoxState(form, form.MinimizeBox);
 				return result;
 			}
