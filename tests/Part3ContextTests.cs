@@ -26,9 +26,9 @@ namespace Tests
 			var leaf = new VODM511434();
 			var page = new VODM432686();
 			var menu = new[] { new MenuItem("Close") };
-			var context = new VODM559021(leaf, tabs, page, menu);
-			Assert.True(tabs.VODM740122.VODM380470.Contains(context));
-			Assert.Same(menu, context.VODM206877);
+			var context = new MenuTabContext(leaf, tabs, page, menu);
+			Assert.True(tabs.Contexts.VODM380470.Contains(context));
+			Assert.Same(menu, context.MenuItems);
 			Assert.True(context.VODM531192);
 			context.VODM531192 = false;
 			Assert.False(context.VODM531192);

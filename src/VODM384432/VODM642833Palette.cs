@@ -474,7 +474,7 @@ namespace MELVIZO.VODM642833
 			set { this.secondaryColor = value; }
 		}
 
-		public int VODM316076
+		public int Spacing
 		{
 			get { return this.spacing; }
 			set { this.spacing = value; }

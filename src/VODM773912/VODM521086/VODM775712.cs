@@ -41,14 +41,14 @@ namespace MELVIZO.VODM521086
 		{
 			base.OnActivated(e);
 			this.isActive = true;
-			this.VODM527568();
+			this.RefreshFrame();
 		}
 
 		protected override void OnDeactivate(EventArgs e)
 		{
 			base.OnDeactivate(e);
 			this.isActive = false;
-			this.VODM527568();
+			this.RefreshFrame();
 		}
 
 		protected override void OnHandleCreated(EventArgs e)
@@ -61,7 +61,7 @@ namespace MELVIZO.VODM521086
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			this.VODM194969(e.Graphics, new Rectangle(Point.Empty, this.ClientSize));
+			this.PaintFrame(e.Graphics, new Rectangle(Point.Empty, this.ClientSize));
 		}
 
 		protected virtual void VODM908492(IntPtr hWnd)
@@ -147,13 +147,13 @@ namespace MELVIZO.VODM521086
 		}
 
 
-		protected virtual bool VODM782171(Point pt)
+		protected virtual bool IsInCaption(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual void VODM649053()
+		protected virtual void InvalidateCaption()
 		{
 		}
 
@@ -164,34 +164,34 @@ namespace MELVIZO.VODM521086
 		}
 
 
-		protected virtual bool VODM699761(Point pt)
+		protected virtual bool OnFrameMouseDown(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual bool VODM553966(Point pt)
+		protected virtual bool OnFrameMouseUp(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual void VODM064782()
+		protected virtual void OnFrameMouseLeave()
 		{
 		}
 
 
-		protected virtual void VODM885073(Point pt)
+		protected virtual void OnFrameMouseMove(Point pt)
 		{
 		}
 
 
-		protected virtual void VODM194969(Graphics g, Rectangle bounds)
+		protected virtual void PaintFrame(Graphics g, Rectangle bounds)
 		{
 		}
 
 
-		protected virtual void VODM527568()
+		protected virtual void RefreshFrame()
 		{
 		}
 
@@ -202,24 +202,24 @@ namespace MELVIZO.VODM521086
 			switch (m.Msg)
 			{
 				case 0x0200: // WM_MOUSEMOVE
-					this.VODM885073(pt);
+					this.OnFrameMouseMove(pt);
 					break;
 				case 0x0201: // WM_LBUTTONDOWN
-					if (!this.VODM699761(pt))
+					if (!this.OnFrameMouseDown(pt))
 						return;
 					break;
 				case 0x0202: // WM_LBUTTONUP
-					if (!this.VODM553966(pt))
+					if (!this.OnFrameMouseUp(pt))
 						return;
 					break;
 				case 0x02A3: // WM_MOUSELEAVE
-					this.VODM064782();
+					this.OnFrameMouseLeave();
 					break;
 			}
 			base.WndProc(ref m);
 		}
 
-		protected internal bool VODM180994
+		protected internal bool IsTracking
 		{
 			get { return this.isTracking; }
 			set { this.isTracking = value; }
@@ -230,7 +230,7 @@ namespace MELVIZO.VODM521086
 			return this.isActive;
 		}
 
-		protected bool VODM978934 {
+		protected bool IsActive {
 			get { return this.isActive; }
 		}
 	}
