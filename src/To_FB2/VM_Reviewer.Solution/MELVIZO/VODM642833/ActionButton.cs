@@ -785,7 +785,7 @@ namespace MELVIZO.VODM642833 {
         
         public new VODM702604 this[int index] {
             get {
-                return ((VODM702604)(((object)(this.List[index]))));
+                return (VODM702604)this.List[index];
             }
         }
     }
