@@ -31,7 +31,7 @@ namespace Tests
 				using (var rg = Graphics.FromImage(red)) rg.Clear(Color.Red);
 				g.Clear(Color.White);
 				// pressed, pushed button with a border: pressed gradient, image, text, border
-				RenderHelper.VODM013555(g, VODM092455.eVODMStyle_Office2003, VODM459030.Horizontal, new Rectangle(0, 0, 120, 30),
+				RenderHelper.DrawStyleButton(g, VODM092455.eVODMStyle_Office2003, VODM459030.Horizontal, new Rectangle(0, 0, 120, 30),
 					DrawState.eVODMState_Pressed, true, BorderEdges.VODM849548, font, Color.Blue, Base, "Save", new ImageInfo(red), null,
 					Color.Orange, Color.Orange, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Black,
 					ButtonStyle.Normal, true, false, true, StringAlignment.Near, StringAlignment.Center);
@@ -42,7 +42,7 @@ namespace Tests
 
 				// checked menu item: its text and the tracked box of its check mark
 				var item = new Rectangle(0, 32, 200, 24);
-				RenderHelper.VODM411504(g, VODM092455.eVODMStyle_Office2003, item, DrawState.eVODMState_Normal, true, font, "Word wrap",
+				RenderHelper.DrawMenuItem(g, VODM092455.eVODMStyle_Office2003, item, DrawState.eVODMState_Normal, true, font, "Word wrap",
 					Shortcut.None, false, true, true, false, new Size(16, 16), null, Color.Black, Base,
 					Color.Yellow, Color.Empty, Color.Empty, Color.Green, Color.Empty, Color.Empty);
 				Assert.True(Any(bmp, new Rectangle(1, 32, 24, 24), c => c.ToArgb() == Color.Yellow.ToArgb()));
@@ -50,7 +50,7 @@ namespace Tests
 				Assert.True(Any(bmp, new Rectangle(28, 34, 150, 20), c => c.R < 80 && c.G < 80 && c.B < 80));
 
 				// unchecked item in a menu with check space: its own image
-				RenderHelper.VODM411504(g, VODM092455.eVODMStyle_Office2003, new Rectangle(0, 58, 200, 24), DrawState.eVODMState_Normal, true, font, "Open",
+				RenderHelper.DrawMenuItem(g, VODM092455.eVODMStyle_Office2003, new Rectangle(0, 58, 200, 24), DrawState.eVODMState_Normal, true, font, "Open",
 					Shortcut.None, false, true, false, false, new Size(16, 16), new ImageInfo(red), Color.Black, Base,
 					Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty);
 				Assert.True(Any(bmp, new Rectangle(0, 58, 24, 24), c => c.ToArgb() == Color.Red.ToArgb()));
@@ -65,7 +65,7 @@ namespace Tests
 			using (var font = new Font(FontFamily.GenericSansSerif, 9))
 			{
 				g.Clear(Color.White);
-				RenderHelper.VODM411504(g, VODM092455.eVODMStyle_ProfessionalWhidbey, new Rectangle(0, 0, 200, 24), DrawState.eVODMState_Normal, true, font, "Open",
+				RenderHelper.DrawMenuItem(g, VODM092455.eVODMStyle_ProfessionalWhidbey, new Rectangle(0, 0, 200, 24), DrawState.eVODMState_Normal, true, font, "Open",
 					Shortcut.None, false, false, false, false, new Size(16, 16), null, Color.Black, Base,
 					Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty);
 				Assert.True(Any(bmp, new Rectangle(24, 0, 150, 24), c => c.R < 80));
@@ -80,7 +80,7 @@ namespace Tests
 				using (var bmp = new Bitmap(50, height))
 				using (var g = Graphics.FromImage(bmp))
 				{
-					RenderHelper.VODM169794(g, panel, Color.White, Color.Red, Color.Blue, true);
+					RenderHelper.DrawControlBackground(g, panel, Color.White, Color.Red, Color.Blue, true);
 					Color top = bmp.GetPixel(25, 1), middle = bmp.GetPixel(25, height / 2), bottom = bmp.GetPixel(25, height - 2);
 					Assert.True(top.B > 200 && top.R < 60, height + " top " + top);
 					Assert.True(middle.B > middle.R + 40, height + " middle " + middle);
@@ -95,11 +95,11 @@ namespace Tests
 			using (var g = Graphics.FromImage(bmp))
 			{
 				g.Clear(Color.White);
-				RenderHelper.VODM805386(g, VODM092455.eVODMStyle_ProfessionalLight, new Rectangle(0, 0, 100, 20), Color.Black, Color.White, true);
+				RenderHelper.DrawGradientBackground(g, VODM092455.eVODMStyle_ProfessionalLight, new Rectangle(0, 0, 100, 20), Color.Black, Color.White, true);
 				Assert.True(bmp.GetPixel(50, 1).R < 40);
 				Assert.True(bmp.GetPixel(50, 18).R > 215);
 
-				RenderHelper.VODM192203(g, VODM092455.eVODMStyle_ProfessionalLight, VODM459030.Horizontal, new Rectangle(0, 20, 100, 20), Color.Black, Color.Black);
+				RenderHelper.DrawSeparator(g, VODM092455.eVODMStyle_ProfessionalLight, VODM459030.Horizontal, new Rectangle(0, 20, 100, 20), Color.Black, Color.Black);
 				int y = 20 + 7 + 3; // the middle of the space between the gaps
 				Assert.True(bmp.GetPixel(50, y).R < 60);
 				Assert.True(bmp.GetPixel(17, y).R > 200);

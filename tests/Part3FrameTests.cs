@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIZO.VODM521086;
+using MELVIZO.Frames;
 using Xunit;
 
 namespace Tests

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIZO.VODM521086;
+using MELVIZO.Frames;
 using MELVIZO.VODM642833;
 using Xunit;
 

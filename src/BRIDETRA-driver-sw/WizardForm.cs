@@ -1,4 +1,4 @@
-namespace MELVIZO.VODM521086
+namespace MELVIZO.Frames
 {
     using System;
     using System.ComponentModel;

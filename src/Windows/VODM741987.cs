@@ -502,7 +502,7 @@ namespace VODM525326
 		{
 		}
 
-		private void OnItemEvent( MELVIZO.VODM642833.VODM402224 source, MELVIZO.VODM642833.VODM987218 args )
+		private void OnItemEvent( MELVIZO.VODM642833.VODM402224 source, MELVIZO.VODM642833.NodeEventArgs args )
 		{
 		}
 

@@ -124,7 +124,7 @@ namespace MELVIZO.GARTEDEX
         public static void VODM826791(Graphics g, VODM092455 style, Rectangle drawRect)
         {
         }
-        public static void VODM356599(Graphics g, VODM092455 style, VODM459030 direction, Rectangle drawRect, DrawState state, ButtonStyle buttonStyle, bool pushed, bool enabled)
+        public static void DrawStyleButtonBackground(Graphics g, VODM092455 style, VODM459030 direction, Rectangle drawRect, DrawState state, ButtonStyle buttonStyle, bool pushed, bool enabled)
         {
         }
         private void DrawItemBackground(Graphics g, ToolStripItem item)

@@ -388,7 +388,7 @@ namespace ELBERIX.VODM677654
         /// <summary>
         /// Show the next topic of the current one
         /// </summary>
-        private void OnBrowseNext(VODM402224 sequence, VODM987218 e)
+        private void OnBrowseNext(VODM402224 sequence, NodeEventArgs e)
         {
             if (currentIndex < entries.Count)
                 VODM605764(entries[currentIndex]);
@@ -397,7 +397,7 @@ namespace ELBERIX.VODM677654
         /// <summary>
         /// Show the previous topic of the current one
         /// </summary>
-        private void OnBrowsePrevious(VODM402224 sequence, VODM987218 e)
+        private void OnBrowsePrevious(VODM402224 sequence, NodeEventArgs e)
         {
             if (currentIndex > 1)
                 VODM605764(entries[currentIndex - 2]);
@@ -406,7 +406,7 @@ namespace ELBERIX.VODM677654
         /// <summary>
         /// Disables/ Enables the next and previous button depending upon the availability of next items/ previous items
         /// </summary>
-        private void UpdateBrowseButtons(VODM402224 sequence, VODM987218 e)
+        private void UpdateBrowseButtons(VODM402224 sequence, NodeEventArgs e)
         {
             tsmiNextTopic.Enabled = currentIndex < entries.Count;
             tsmiPreviousTopic.Enabled = currentIndex > 1;

@@ -12,7 +12,7 @@ namespace MELVIZO.VODM642833
     public partial class VODM402224 : Control
     {
         /// <summary>A node event of the tree control that names the tree itself.</summary>
-        public delegate void VODM431729(VODM402224 sender, VODM987218 e);
+        public delegate void VODM431729(VODM402224 sender, NodeEventArgs e);
 
         private static ImageList kiUii8tenI;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-namespace MELVIZO.VODM521086
+namespace MELVIZO.Frames
 {
 	public class CustomFrameForm : System.Windows.Forms.Form
 	{

@@ -4,7 +4,7 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-namespace MELVIZO.VODM521086
+namespace MELVIZO.Frames
 {
 	public partial class SkinnedForm
 	{
