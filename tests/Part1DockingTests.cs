@@ -282,7 +282,7 @@ namespace Tests
 		{
 			using (var form = new Form { ClientSize = new Size(300, 200) })
 			{
-				var window = new VODM164869 { Dock = DockStyle.Fill };
+				var window = new DockingWindow { Dock = DockStyle.Fill };
 				var caption = new VODM548948 { Dock = DockStyle.Top };
 				form.Controls.Add(window);
 				window.Controls.Add(caption);
@@ -317,7 +317,7 @@ namespace Tests
 		public void DisposingCaptionsKeepsTheSharedImagesUntilTheLastOne()
 		{
 			FieldInfo images = typeof(VODM548948).GetField("_images", BindingFlags.Static | BindingFlags.NonPublic);
-			var window = new VODM164869();
+			var window = new DockingWindow();
 			var first = new VODM548948();
 			var second = new VODM548948();
 			first.VODM023401(window);

@@ -11,7 +11,7 @@ namespace Tests
 {
 	public class Part3FormBaseTests
 	{
-		class MrlForm : VODM576052
+		class MrlForm : frmMain
 		{
 			public int Maximized; // SC_MAXIMIZE commands handed on to the system
 

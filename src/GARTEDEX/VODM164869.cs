@@ -7,14 +7,14 @@ namespace MELVIZO.GARTEDEX
 	/// A window inside a docking zone: holds its caption and content and its share
 	/// of the zone's space.
 	/// </summary>
-	public class VODM164869 : Panel
+	public class DockingWindow : Panel
 	{
 		private decimal space;
 
 		private EventHandler stateChanged;
 
 		/// <summary>Share of the zone's space taken by this window.</summary>
-		public decimal VODM360418
+		public decimal Space
 		{
 			get { return this.space; }
 			set { this.space = value; }

@@ -87,7 +87,7 @@ namespace MELVIZO.VODM861179
 	}
 
 	/// <summary>A group of windows in a zone, with its share of the zone's space.</summary>
-	public class VODM459030 : VODM164869
+	public class VODM459030 : DockingWindow
 	{
 		private readonly ArrayList _windows = new ArrayList();
 

@@ -38,7 +38,7 @@ namespace MELVIZO.VODM861179
 			public Font VODM273279;
 		}
 
-		private VODM164869 _window;
+		private DockingWindow _window;
 
 		protected VODM335567 VODM404522;
 		protected Control VODM572787 = new Control();
@@ -71,13 +71,13 @@ namespace MELVIZO.VODM861179
 		}
 
 		/// <summary>The window the caption belongs to.</summary>
-		public VODM164869 VODM768579
+		public DockingWindow VODM768579
 		{
 			get { return _window; }
 			set { _window = value; }
 		}
 
-		public virtual void VODM023401(VODM164869 parent)
+		public virtual void VODM023401(DockingWindow parent)
 		{
 			VODM768579 = parent;
 		}
@@ -133,7 +133,7 @@ namespace MELVIZO.VODM861179
 			VODM450512.VODM021017.VODM080902(0, 0, Width - VODM047655.Width, Height);
 		}
 
-		public virtual void VODM922213(VODM164869 parent)
+		public virtual void VODM922213(DockingWindow parent)
 		{
 			VODM768579 = parent;
 		}

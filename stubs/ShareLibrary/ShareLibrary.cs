@@ -1,6 +1,6 @@
 // Stand-in for the in-house "mrl" ShareLibrary (outside code that cannot be had):
 // the debug log, the application settings, the Win32 message constants and the
-// calling-module helper that the mrl form base (VODM420952.VODM576052) calls.
+// calling-module helper that the mrl form base (VODM420952.frmMain) calls.
 using System;
 using System.Diagnostics;
 using System.Drawing;

@@ -20,7 +20,7 @@ namespace MELVIZO.VODM861179
 		
 		// Private variables
 		private VODM459030	windowGroup;
-		private MELVIZO.GARTEDEX.VODM164869 activeWindow;
+		private MELVIZO.GARTEDEX.DockingWindow activeWindow;
 		private DockStyle		dockStyle;
 		// we reserve the containing bar for this window
 		// it must be set at creation, cannot change
@@ -49,17 +49,17 @@ namespace MELVIZO.VODM861179
 		public void VODM037091(VODM481890 redock, VODM420695 VODM072372)
 		{
 			// Start with something simple
-			if(VODM022124.VODM360418 > 0)
-				VODM102290(VODM022124, VODM022124.VODM360418+0.1M);
-			else if(VODM022124.VODM360418 < 0)
-				VODM102290(VODM022124, VODM022124.VODM360418-0.1M);
+			if(VODM022124.Space > 0)
+				VODM102290(VODM022124, VODM022124.Space+0.1M);
+			else if(VODM022124.Space < 0)
+				VODM102290(VODM022124, VODM022124.Space-0.1M);
 			else 
 			{
-				foreach(VODM164869 w in VODM022124.VODM944714)
+				foreach(DockingWindow w in VODM022124.VODM944714)
 				{
-					if(w.VODM360418 != 0)
+					if(w.Space != 0)
 					{
-						VODM102290(w, w.VODM360418 + 0.1M);
+						VODM102290(w, w.Space + 0.1M);
 						break;
 					}
 				}
@@ -78,7 +78,7 @@ namespace MELVIZO.VODM861179
 		{
 		}
 
-		private void UpdateWindow(VODM164869 window)
+		private void UpdateWindow(DockingWindow window)
 		{
 		}
 	
@@ -91,7 +91,7 @@ namespace MELVIZO.VODM861179
 		{
 		}
 
-		private void AdjustNeighbours(VODM164869 window, out VODM103392 previous, out VODM103392 next, out VODM103392 remaining)
+		private void AdjustNeighbours(DockingWindow window, out VODM103392 previous, out VODM103392 next, out VODM103392 remaining)
 		{
 			previous = VODM103392.VODM304916;
 			next = VODM103392.VODM304916;
@@ -116,20 +116,20 @@ namespace MELVIZO.VODM861179
 			return true;
 		}
 
-		public bool VODM960080(VODM164869 w)
+		public bool VODM960080(DockingWindow w)
 		{
 			return true;
 		}
 
-		public void VODM010221(VODM164869 w)
+		public void VODM010221(DockingWindow w)
 		{
 		}
 		
-		public void VODM102290(VODM164869 w, decimal newSpace)
+		public void VODM102290(DockingWindow w, decimal newSpace)
 		{
 		}
 
-		private void SetWindowSpace(VODM164869 window, int space)
+		private void SetWindowSpace(DockingWindow window, int space)
 		{
 		}
 		
@@ -172,7 +172,7 @@ namespace MELVIZO.VODM861179
 		{
 		}
 		
-		public override CDnmRestore VODM816227(VODM164869 w, object child, CDnmRestore childRestore)
+		public override CDnmRestore VODM816227(DockingWindow w, object child, CDnmRestore childRestore)
 		{			
 			return null;
 		}
@@ -186,7 +186,7 @@ namespace MELVIZO.VODM861179
 		{
 		}
 
-		private void SetChildPosition(VODM164869 window)
+		private void SetChildPosition(DockingWindow window)
 		{
 		}
 	

@@ -71,7 +71,7 @@ namespace MELVIZO.VODM861179
 		/// <summary>
 		/// Called to restore a child object to a previously known state
 		/// </summary>
-		public virtual CDnmRestore VODM816227(VODM164869 w, object child, CDnmRestore childRestore)
+		public virtual CDnmRestore VODM816227(DockingWindow w, object child, CDnmRestore childRestore)
 		{			
 			return CDnmRestore.VODM240279;
 		}
@@ -127,7 +127,7 @@ namespace MELVIZO.VODM861179
 		}
 
 		/// <summary>
-		/// The object paired to this docked object (eg a VODM164869 with a VODM859593)
+		/// The object paired to this docked object (eg a DockingWindow with a VODM859593)
 		/// </summary>
 		public VODM413273 VODM182468
 		{

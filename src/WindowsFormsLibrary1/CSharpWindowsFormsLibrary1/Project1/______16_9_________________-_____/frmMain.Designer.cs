@@ -1,6 +1,6 @@
 namespace VODM420952
 {
-    partial class VODM576052
+    partial class frmMain
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -5,7 +5,7 @@ using MELVIZO;
 
 namespace VODM420952
 {
-    public partial class VODM576052 : System.Windows.Forms.Form
+    public partial class frmMain : System.Windows.Forms.Form
     {
         private MyDoubleClickEventHandler myDoubleClickHandler;
 
@@ -43,7 +43,7 @@ namespace VODM420952
 
         //コンストラクタ
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM576052()
+        public frmMain()
             : base()
         {
             this.InitializeComponent();

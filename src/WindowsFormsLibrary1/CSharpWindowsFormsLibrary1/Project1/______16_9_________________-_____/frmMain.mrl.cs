@@ -4,7 +4,7 @@ using ShareLibrary;
 
 namespace VODM420952
 {
-    public partial class VODM576052
+    public partial class frmMain
     {
         //サイズ変更終了時：設定された最大サイズを超えないようにする
         private void mEventFormResizeEnd(object sender, EventArgs e)
