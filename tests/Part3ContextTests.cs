@@ -12,11 +12,11 @@ namespace Tests
 		public void DropTargetReportsItsRectanglesLeafAndAction()
 		{
 			var leaf = new VODM511434();
-			var target = new VODM615955(new Rectangle(1, 2, 3, 4), new Rectangle(5, 6, 7, 8), leaf, VODM615955.TargetActions.GroupBottom);
-			Assert.Equal(VODM615955.TargetActions.GroupBottom, target.Action);
-			Assert.Equal(new Rectangle(1, 2, 3, 4), target.VODM926831);
-			Assert.Equal(new Rectangle(5, 6, 7, 8), target.VODM702370);
-			Assert.Same(leaf, target.VODM769639);
+			var target = new DropTarget(new Rectangle(1, 2, 3, 4), new Rectangle(5, 6, 7, 8), leaf, DropTarget.TargetActions.GroupBottom);
+			Assert.Equal(DropTarget.TargetActions.GroupBottom, target.Action);
+			Assert.Equal(new Rectangle(1, 2, 3, 4), target.HotRect);
+			Assert.Equal(new Rectangle(5, 6, 7, 8), target.DrawRect);
+			Assert.Same(leaf, target.Leaf);
 		}
 
 		[Fact]
@@ -26,9 +26,9 @@ namespace Tests
 			var leaf = new VODM511434();
 			var page = new VODM432686();
 			var menu = new[] { new MenuItem("Close") };
-			var context = new VODM559021(leaf, tabs, page, menu);
-			Assert.True(tabs.VODM740122.VODM380470.Contains(context));
-			Assert.Same(menu, context.VODM206877);
+			var context = new MenuTabContext(leaf, tabs, page, menu);
+			Assert.True(tabs.Contexts.VODM380470.Contains(context));
+			Assert.Same(menu, context.MenuItems);
 			Assert.True(context.VODM531192);
 			context.VODM531192 = false;
 			Assert.False(context.VODM531192);

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MELVIZO.VODM521086;
+using MELVIZO.Frames;
 using Xunit;
 
 namespace Tests
@@ -9,7 +9,7 @@ namespace Tests
 	public class Part3FrameTests
 	{
 		// The frame as the program gets it, with a way to send it the mouse messages a user's click makes.
-		class Frame : VODM953723
+		class Frame : SkinnedForm
 		{
 			public void Click(Point pt)
 			{

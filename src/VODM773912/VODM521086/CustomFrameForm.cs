@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-namespace MELVIZO.VODM521086
+namespace MELVIZO.Frames
 {
-	public class VODM775712 : System.Windows.Forms.Form
+	public class CustomFrameForm : System.Windows.Forms.Form
 	{
 
 		private bool isActive;
@@ -15,7 +15,7 @@ namespace MELVIZO.VODM521086
 		private static bool visualStylesEnabled;
 		private bool isSuspended;
 
-		static VODM775712()
+		static CustomFrameForm()
 		{
 			sudGnjR4vVC50YZvnmj.T7thBFRicBYFelPOwRk.u8KAikGkDr2();
 			rtMow7RxYAdnAesYLHp.SCtaeqRlb3E58S0PYSo.xBOBibMzpFDmP();
@@ -25,7 +25,7 @@ namespace MELVIZO.VODM521086
 			}
 		}
 
-		public VODM775712()
+		public CustomFrameForm()
 		{
 		}
 
@@ -41,14 +41,14 @@ namespace MELVIZO.VODM521086
 		{
 			base.OnActivated(e);
 			this.isActive = true;
-			this.VODM527568();
+			this.RefreshFrame();
 		}
 
 		protected override void OnDeactivate(EventArgs e)
 		{
 			base.OnDeactivate(e);
 			this.isActive = false;
-			this.VODM527568();
+			this.RefreshFrame();
 		}
 
 		protected override void OnHandleCreated(EventArgs e)
@@ -61,7 +61,7 @@ namespace MELVIZO.VODM521086
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			this.VODM194969(e.Graphics, new Rectangle(Point.Empty, this.ClientSize));
+			this.PaintFrame(e.Graphics, new Rectangle(Point.Empty, this.ClientSize));
 		}
 
 		protected virtual void VODM908492(IntPtr hWnd)
@@ -142,18 +142,18 @@ namespace MELVIZO.VODM521086
 			return this.PointToClient(screenPt);
 		}
 
-		internal void Register(QtIyfAWWLJA4VwOys35.TdOHHVWPr4anp7QtGgt item)
+		internal void Register(QtIyfAWWLJA4VwOys35.CaptionButtonState item)
 		{
 		}
 
 
-		protected virtual bool VODM782171(Point pt)
+		protected virtual bool IsInCaption(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual void VODM649053()
+		protected virtual void InvalidateCaption()
 		{
 		}
 
@@ -164,34 +164,34 @@ namespace MELVIZO.VODM521086
 		}
 
 
-		protected virtual bool VODM699761(Point pt)
+		protected virtual bool OnFrameMouseDown(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual bool VODM553966(Point pt)
+		protected virtual bool OnFrameMouseUp(Point pt)
 		{
 			return true;
 		}
 
 
-		protected virtual void VODM064782()
+		protected virtual void OnFrameMouseLeave()
 		{
 		}
 
 
-		protected virtual void VODM885073(Point pt)
+		protected virtual void OnFrameMouseMove(Point pt)
 		{
 		}
 
 
-		protected virtual void VODM194969(Graphics g, Rectangle bounds)
+		protected virtual void PaintFrame(Graphics g, Rectangle bounds)
 		{
 		}
 
 
-		protected virtual void VODM527568()
+		protected virtual void RefreshFrame()
 		{
 		}
 
@@ -202,24 +202,24 @@ namespace MELVIZO.VODM521086
 			switch (m.Msg)
 			{
 				case 0x0200: // WM_MOUSEMOVE
-					this.VODM885073(pt);
+					this.OnFrameMouseMove(pt);
 					break;
 				case 0x0201: // WM_LBUTTONDOWN
-					if (!this.VODM699761(pt))
+					if (!this.OnFrameMouseDown(pt))
 						return;
 					break;
 				case 0x0202: // WM_LBUTTONUP
-					if (!this.VODM553966(pt))
+					if (!this.OnFrameMouseUp(pt))
 						return;
 					break;
 				case 0x02A3: // WM_MOUSELEAVE
-					this.VODM064782();
+					this.OnFrameMouseLeave();
 					break;
 			}
 			base.WndProc(ref m);
 		}
 
-		protected internal bool VODM180994
+		protected internal bool IsTracking
 		{
 			get { return this.isTracking; }
 			set { this.isTracking = value; }
@@ -230,7 +230,7 @@ namespace MELVIZO.VODM521086
 			return this.isActive;
 		}
 
-		protected bool VODM978934 {
+		protected bool IsActive {
 			get { return this.isActive; }
 		}
 	}
